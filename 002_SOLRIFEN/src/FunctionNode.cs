@@ -1,0 +1,82 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// A function node is a deterministic node that contains an instance of the deterministic function
+	/// calculus. It is possible to evaluate this expression without adding any evidence.
+	/// <p/>
+	/// The function may contain references to Boolean, label, or interval discrete nodes
+	/// (see <see cref="BooleanDCNode"/>, <see cref="LabelledDCNode"/>, and <see cref="IntervalDCNode"/>).
+	/// That is, the function is a function of discrete variables. In a compiled network, the value of a function
+	/// node can be retrieved from the junction tree using the method <see cref="GetValue"/> or <see
+	/// cref="GetPredictedValue"/>. These methods may also be used in uncompiled networks. For interval nodes
+	/// we need the sampled value, which is returned by the <see cref="GetSampledValue"/> method.
+	/// </summary>
+	[GuidAttribute("8ba9a045-cea7-921f-0506-5dd7337ce2d5")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public class FunctionNode : Node
+	{
+		/// <summary>
+		/// Creates a new node in the given model; the three constants select the native category,
+		/// kind and subtype.
+		/// </summary>
+		internal FunctionNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh14451.hhh12688,
+			hhh14692.hhh5070.hhh9831.hhh5151, hhh14692.hhh5070.hhh10293.hhh5920)
+		{ }
+
+		/// <summary>
+		/// Wraps an existing native node without creating a new one.
+		/// </summary>
+		internal unsafe FunctionNode (void* ptr) : base (ptr)
+		{ }
+
+		public override Node.Category GetCategory ()
+		{
+			Node.Category result = Node.Category.H_CATEGORY_FUNCTION;
+			return result;
+		}
+
+		public override Node.Kind GetKind ()
+		{
+			Node.Kind result = Node.Kind.H_KIND_OTHER;
+			return result;
+		}
+
+		/// <summary>
+		/// The native call gives no error value, so the pending engine error is checked afterwards
+		/// instead.
+		/// </summary>
+		public unsafe double GetValue ()
+		{
+			double result;
+			result = hhh15926.hhh6758.hhh7579 (hhh8056 ());
+			ExceptionIxsazo.ThrowException ();
+			return result;
+		}
+
+		/// <summary>
+		/// A negative result is treated as an engine error; prune converts the time step to the
+		/// native unsigned form.
+		/// </summary>
+		public unsafe double GetPredictedValue (int time)
+		{
+			double result = hhh15926.hhh6758.hhh16845 (hhh8056 (), hhh16791.prune (time));
+			ExceptionIxsazo.ThrowIfUnderZero (result);
+			return result;
+		}
+
+		/// <summary>
+		/// Returns the sampled value that interval parents need; pending engine errors are raised
+		/// after the call.
+		/// </summary>
+		public unsafe double GetSampledValue ()
+		{
+			double result;
+			result = hhh15926.hhh6758.hhh8121 (hhh8056 ());
+			ExceptionIxsazo.ThrowException ();
+			return result;
+		}
+	}
+}

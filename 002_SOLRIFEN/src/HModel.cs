@@ -1,0 +1,158 @@
+#pragma warning disable 1591
+
+namespace SOLRIFEN
+{
+	using AFX = hhh14692;
+	using ASS = hhh15926;
+
+	using System;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	///  An <code>HModel</code> determines the conditional probability table of a node
+	///  from expressions instead of from numbers entered directly into the table.
+	///  The model is built from a list of model nodes; each configuration of the
+	///  model nodes selects a row of the model, and each row holds an expression.
+	/// </summary>
+	[Guid("88124030-b4cf-b200-aa1f-166c150c470e")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public class HModel
+	{
+		/// <summary>
+		/// Handle to the engine object; every native call goes through it.
+		/// </summary>
+		internal AFX.hhh6893 hhh12488;
+		/// <summary>
+		/// Returns the native pointer, throwing ExceptionObjectNotAlive once the engine object is
+		/// gone, so no call ever uses a dead pointer.
+		/// </summary>
+		internal unsafe void* hhh8056()
+		{
+		void* pointer; bool alive=hhh12488.hhh14524(); if (!alive) { throw new ExceptionObjectNotAlive(); }
+		pointer=hhh12488.hhh15790(); return pointer;
+		}
+		/// <summary>
+		/// Tells whether the object is alive
+		/// </summary>
+		/// <returns>Whether the object is alive.</returns>
+		public bool IsAlive()
+		{
+		// Checks the handle without throwing, unlike the pointer accessor.
+		bool alive=hhh12488.hhh14524(); return alive;
+		}
+		/// <summary>
+		/// Wraps a pointer the engine already owns and registers this wrapper with it, so later
+		/// lookups of the same pointer return this instance.
+		/// </summary>
+		internal unsafe HModel(void* pointer)
+		{
+		hhh12488=new AFX.hhh6893(this,pointer);
+		ASS.hhh6758.hhh13713(hhh8056(), AFX.hhh12374.hhh13455(hhh12488));
+		
+		}
+		/// <summary>
+		/// Creates a new <code>HModel</code> for the given node from the given list of model nodes.
+		/// </summary>
+		/// <param name="belongsTo">The node to which the new model should belong.</param>
+		/// <param name="modelNodes">The list of model nodes.</param>
+		/// <exception cref="ExceptionIxsazo">if the model cannot be created</exception>
+		public unsafe HModel(Node belongsTo,NodeList modelNodes)
+		{ bool isNull; isNull=belongsTo == null; if (!isNull) { isNull=modelNodes == null; } ExceptionIxsazo.ThrowArgumentIsNull(isNull);
+		// Both arguments are checked for null first, because their pointers are read here; a null
+		// result from the engine throws.
+		void* pointer=ASS.hhh6758.hhh14941(belongsTo.hhh8056(),modelNodes.hhh12729()); ExceptionIxsazo.ThrowIfNull(pointer);
+		// The wrapper is registered right after creation so lookups by pointer find this object
+		// instead of building a second one.
+		hhh12488=new AFX.hhh6893(this,pointer); ASS.hhh6758.hhh13713(hhh8056(), AFX.hhh12374.hhh13455(hhh12488));
+		
+		}
+		/// <summary>
+		/// deletes this HModel
+		/// </summary>
+		public unsafe void Delete()
+		{  ExceptionIxsazo.ThrowException(ASS.hhh6758.hhh16433(hhh8056())); }
+		/// <summary>
+		/// Returns the list of nodes on this model. 
+		/// </summary>
+		/// <returns>the list of nodes</returns>
+		public unsafe NodeList GetNodes()
+		{ NodeList h; h=new NodeList(ASS.hhh6758.hhh11658(hhh8056())); return h;
+		}
+		/// <summary>
+		/// Maps a native pointer to its wrapper: null throws, an unregistered pointer gets a new
+		/// HModel, and a registered one returns the existing wrapper.
+		/// </summary>
+		internal static unsafe HModel hhh9046( void* pointer)
+		{HModel model; bool valid=!(pointer==null); if (!valid)
+		{ ExceptionIxsazo.ThrowException(); return null;} else
+		{model=null;
+		// An index of -1 means no wrapper is registered for this pointer yet.
+		int index=ASS.hhh6758.hhh14051(pointer); valid=!(index==-1);if (!valid)
+		{model=new HModel(pointer);} else
+		{model=(HModel)AFX.hhh12374.hhh13938(index).hhh8881();} return model;}
+		
+		}
+		/// <summary>
+		/// Returns the size of the table required to represent the conditional probability distribution for the model.
+		/// </summary>
+		/// <returns>Number of rows in the distribution for this node</returns>
+		public unsafe int GetSize()
+		{int h; uint size=ASS.hhh6758.hhh8860(hhh8056()); ExceptionIxsazo.ThrowException(); h=hhh16791.prune(size);
+		// The unsigned size is checked for an engine error before being narrowed to int.
+		return h;}
+		
+		/// <summary>
+		///  This method sets number of sample saved per interval.
+		///  If this number is negative, no samples are saved at all.
+		/// </summary>
+		/// <param name="count">number of samples</param>
+		public unsafe void SetNumberOfSamplesPerInterval(int count)
+		{ ExceptionIxsazo.ThrowException(ASS.hhh6758.hhh16334(hhh8056(), hhh16791.prune(count)));}
+		
+		/// <summary>
+		///  This method returns number of sample saved per interval.
+		/// </summary>
+		/// <returns>Returns number of sample saved per interval</returns>
+		public unsafe int GetNumberOfSamplesPerInterval()
+		{int h=ASS.hhh6758.hhh16360(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(h);
+		// A negative result is treated as an error and throws before the cast to unsigned.
+		int count=hhh16791.prune((uint)h); return count;}
+		
+		/// <summary>
+		/// Returns the expression on row index.
+		/// </summary>
+		/// <param name="index">The row index</param>
+		/// <returns>The expression on row index</returns>
+		public unsafe Expression GetExpression(int index)
+		{void* pointer=ASS.hhh6758.hhh12419(hhh8056(), hhh16791.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer); Expression h; h=Expression.hhh11249(pointer);
+		// A null pointer means the row has no expression or the index is out of range, and it
+		// throws.
+		return h;}
+		
+		/// <summary>
+		/// Sets the expression of row index.
+		/// <p>The expression should only depend on instances of other nodes. An error
+		/// will occur if it depends on itself (directly or indirectly) or on
+		/// parameters.</p>
+		/// </summary>
+		/// <param name="index">The table row index (starting from zero).</param>
+		/// <param name="expression">Expression the new state probability value.</param>
+		public unsafe void SetExpression(int index, Expression expression)
+		{void* pointer=expression.hhh14502(); ExceptionIxsazo.ThrowException();
+		// The native copy of the expression is freed if setting it fails, so a failed call leaves
+		// nothing behind; on success the engine keeps it.
+		try {ExceptionIxsazo.ThrowException(ASS.hhh6758.hhh7018(hhh8056(), hhh16791.prune(index), pointer));}
+		catch (ExceptionIxsazo exception) {ASS.hhh6758.hhh13552(pointer); throw exception;} }
+		
+		/// <summary>
+		/// Sets the expression of row index from its text form.
+		/// <p>The expression should only depend on instances of other nodes. An error
+		/// will occur if it depends on itself (directly or indirectly) or on
+		/// parameters.</p>
+		/// </summary>
+		/// <param name="index">The table row index (starting from zero).</param>
+		/// <param name="expression">The expression as a string.</param>
+		/// <param name="parseListener">The parse listener</param>
+		public void SetExpressionFromString(int index, string expression, ParseListener parseListener) { Expression e=Expression.StringToExpression(expression,this,parseListener); SetExpression(index,e); }
+		}
+}

@@ -1,0 +1,37 @@
+#pragma warning disable 1591
+
+namespace SOLRIFEN
+{
+	using AFX = hhh14692;
+	
+	
+	/// <summary>
+	/// Adapts engine parse errors to the listener, casting the unsigned position to int.
+	/// </summary>
+	internal class ParseErrorForwarder
+	{
+		private ParseListener listener;
+		public ParseErrorForwarder(ParseListener parseListener)
+		{
+			listener=parseListener;
+		}
+		public void ParseError(uint position,string msg )
+		{
+			// The listener must be non-null, because it is called without any check.
+			listener.ParseError((int)position,msg);
+		}
+	}
+	
+	internal class hhh10960
+	{
+		public static AFX.hhh5806 GetParseErrorCallback(ParseListener parseListener)
+		{
+			ParseErrorForwarder forwarder=new ParseErrorForwarder(parseListener);
+			// The delegate is bound to the forwarder, so the forwarder lives as long as the
+			// delegate does.
+			AFX.hhh5806 callback=new AFX.hhh5806(forwarder.ParseError);
+			return callback;
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,180 @@
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// A junction tree is the result of compiling a <code>Domain</code> (or a flat <code>Network</code>).
+	/// <p/>
+	/// Using a junction tree, novel evidence can be propagated by calling the inherited <code>Propagate</code> method.
+	/// <p/>
+	/// Inspection of the junction tree can be done via the methods <code>GetCliques</code>, <code>GetRoot</code>,
+	/// <code>GetTotalSize</code>, and <code>GetTotalCGSize</code>.
+	/// <p/>
+	/// A new junction tree is created by using the class <code>Domain.NetworkCompiler</code> or <code>Network.compile</code>.
+	/// </summary>
+	[GuidAttribute("2ebad507-50d6-4f6e-0b4c-817e309ad51f")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public class JunctionTree
+	{
+		/// <summary>
+		/// Handle binding this wrapper to its native junction tree; all native calls pass through
+		/// it.
+		/// </summary>
+		internal hhh14692.hhh6893 hhh12488;
+
+		/// <summary>
+		/// Every native call goes through here, so using a tree whose native object is gone throws
+		/// ExceptionObjectNotAlive instead of passing a stale pointer.
+		/// </summary>
+		internal unsafe void* hhh8056 ()
+		{
+			void* result;
+			if (!hhh12488.hhh14524 ())
+				throw new ExceptionObjectNotAlive ();
+			result = hhh12488.hhh15790 ();
+			return result;
+		}
+
+		public bool IsAlive ()
+		{
+			bool result = hhh12488.hhh14524 ();
+			return result;
+		}
+
+		/// <summary>
+		/// Registers this wrapper with the native object so later lookups return this instance and
+		/// do not build a second wrapper.
+		/// </summary>
+		internal unsafe JunctionTree (void* ptr)
+		{
+			ExceptionIxsazo.ThrowIfNull (ptr);
+			hhh12488 = new hhh14692.hhh6893 (this, ptr);
+			hhh15926.hhh6758.hhh15371 (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488));
+		}
+
+		/// <summary>
+		/// Maps a native pointer to its wrapper; a null pointer raises any pending engine error and
+		/// otherwise yields null.
+		/// </summary>
+		internal static unsafe JunctionTree hhh9046 (void* ptr)
+		{
+			bool myResult = ptr != null;
+			if (!myResult) {
+				ExceptionIxsazo.ThrowException ();
+				return null;
+			}
+
+			JunctionTree result = null;
+			int typeNumber = hhh15926.hhh6758.hhh6284 (ptr);
+			// -1 means no wrapper is registered yet, so a new one is created and registered.
+			myResult = !(typeNumber == -1);
+			if (!myResult)
+				return new JunctionTree (ptr);
+			// Otherwise the registered wrapper is reused, so each native tree has one .NET object.
+			result = (JunctionTree) hhh14692.hhh12374.hhh13938 (typeNumber).hhh8881 ();
+			return result;
+		}
+
+		public unsafe bool CgEvidenceIsPropagated ()
+		{
+			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh14387 (hhh8056 ()));
+			return result;
+		}
+
+		public unsafe bool EquilibriumIs (Domain.Equilibrium equilibrium)
+		{
+			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh8590 (hhh8056 (), Domain.toC (equilibrium
+				)));
+			return result;
+		}
+
+		public unsafe bool EvidenceIsPropagated ()
+		{
+			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh7404 (hhh8056 ()));
+			return result;
+		}
+
+		public unsafe bool EvidenceModeIs (Domain.EvidenceMode mode)
+		{
+			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh11400 (hhh8056 (), Domain.toC (mode)));
+			return result;
+		}
+
+		public unsafe bool EvidenceToPropagate ()
+		{
+			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh9567 (hhh8056 ()));
+			return result;
+		}
+
+		public unsafe CliqueList GetCliques ()
+		{
+			CliqueList result = new CliqueList (hhh15926.hhh6758.hhh14287 (hhh8056 ()));
+			return result;
+		}
+
+		/// <summary>
+		/// A negative conflict value signals an engine error.
+		/// </summary>
+		public unsafe double GetConflict ()
+		{
+			double result = hhh15926.hhh6758.hhh14660 (hhh8056 ());
+			ExceptionIxsazo.ThrowIfUnderZero (result);
+			return result;
+		}
+
+		public unsafe Clique GetRoot ()
+		{
+			Clique result = Clique.hhh9046 (hhh15926.hhh6758.hhh15680 (hhh8056 ()));
+			return result;
+		}
+
+		public unsafe bool LikelihoodIsPropagated ()
+		{
+			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh10513 (hhh8056 ()));
+			return result;
+		}
+
+		/// <summary>
+		/// Raises an exception when the native status reports failure.
+		/// </summary>
+		public unsafe void Propagate (Domain.Equilibrium equilibrium, Domain.EvidenceMode evidenceMode)
+		{
+			ExceptionIxsazo.ThrowException (hhh15926.hhh6758.hhh17097 (hhh8056 (), Domain.toC (equilibrium),
+				Domain.toC (evidenceMode)));
+		}
+
+		public unsafe bool TablesToPropagate ()
+		{
+			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh10140 (hhh8056 ()));
+			return result;
+		}
+
+		/// <summary>
+		/// The native size is unsigned; pending errors are checked before it is narrowed to int by
+		/// prune.
+		/// </summary>
+		public unsafe int GetTotalCGSize ()
+		{
+			int result;
+			uint pruneMe;
+			pruneMe = hhh15926.hhh6758.hhh7946 (hhh8056 ());
+			ExceptionIxsazo.ThrowException ();
+			result = hhh16791.prune (pruneMe);
+			return result;
+		}
+
+		/// <summary>
+		/// The native size is unsigned; pending errors are checked before it is narrowed to int by
+		/// prune.
+		/// </summary>
+		public unsafe int GetTotalSize ()
+		{
+			int result;
+			uint pruneMe;
+			pruneMe = hhh15926.hhh6758.hhh16019 (hhh8056 ());
+			ExceptionIxsazo.ThrowException ();
+			result = hhh16791.prune (pruneMe);
+			return result;
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System.Runtime.InteropServices;
+using HVBA;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// A <code>LabelExpression</code> is a constant expression whose value
+	/// is an element of a label type. 
+	/// </summary>
+	[GuidAttribute("0e9a7ee6-014d-ac2b-3baa-04f0b07db263")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public class LabelExpression : ConstantExpression
+	{
+		internal string value;
+
+		/// <summary>
+		/// A null label is rejected here, so value is never null.
+		/// </summary>
+		internal LabelExpression (string label)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull (label);
+			value = label;
+		}
+
+		/// <summary>
+		/// Returns the element of <code>this</code> as a string.
+		/// </summary>
+		public string GetLabel ()
+		{
+			string result = value;
+			return result;
+		}
+
+		public override Expression.Operator GetOperator ()
+		{
+			Expression.Operator result = Expression.Operator.H_OPERATOR_LABEL;
+			return result;
+		}
+
+		/// <summary>
+		/// Builds a fresh native label expression from the string; a null native result is raised
+		/// as an error.
+		/// </summary>
+		internal override unsafe void* hhh14502 ()
+		{
+			void* result = hhh15926.hhh6758.hhh14706 (value);
+			ExceptionIxsazo.ThrowIfNull (result);
+			void* product = result;
+			return product;
+		}
+	}
+}

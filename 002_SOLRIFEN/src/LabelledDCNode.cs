@@ -1,0 +1,47 @@
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// A labelled discrete chance node is a chance node with a finite ordered set of states.
+	/// Each state has an associated textual description that is shown to the user of the network.
+	/// </summary>
+	[GuidAttribute("3f2469cc-b265-1674-4435-1cde77a34ee3")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public class LabelledDCNode : DiscreteChanceNode
+	{
+		/// <summary>
+		/// The constant selects the labelled subtype for the new native node.
+		/// </summary>
+		internal LabelledDCNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh10293.hhh5920)
+		{ }
+
+		/// <summary>
+		/// Rebinds the native object of an existing discrete node as labelled.
+		/// </summary>
+		internal LabelledDCNode (DiscreteNode node) : base (node.hhh12488, hhh14692.hhh5070.hhh10293.hhh5920)
+		{ }
+
+		internal unsafe LabelledDCNode (void* ptr) : base (ptr)
+		{ }
+
+		/// <summary>
+		/// Reorders the states of <code>this</code>.  The new order of the states is described
+		/// by <code>order</code>. <code>order</code> is an array of labels.  Entry <code>i</code>
+		/// of <code>order</code> must be the label of a state in <code>this</code>.  After
+		/// the call the label of state <code>i</code> is the label in entry <code>i</code> of
+		/// <code>order</code>.
+		/// <p/>
+		/// <code>order</code> must contain an entry for each state in <code>this</code>.
+		/// <p/>
+		/// If an error occurs, then the state of <code>this</code> is undefined.
+		/// </summary>
+		public unsafe void ReorderStates (string[] order)
+		{
+			// Checked here so null never reaches native code; the engine validates that the labels
+			// match the states.
+			ExceptionIxsazo.ThrowArgumentIsNull (order);
+			ExceptionIxsazo.ThrowException (hhh15926.hhh6758.hhh12334 (hhh8056 (), order));
+		}
+	}
+}

@@ -1,0 +1,55 @@
+#pragma warning disable 1591
+
+namespace SOLRIFEN
+{
+	using AFX = hhh14692;
+	using ASS = hhh15926;
+	
+	using System;
+	using System.Runtime.InteropServices;
+	
+	/// <summary>
+	///  NodeExpression represents a node as an expression.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.AutoDual),Guid("f3b36aa1-f821-f613-ed67-4526298a3a44")]
+	public class NodeExpression: Expression
+	{
+		/// <summary>
+		/// Set once by the constructor and never null after it.
+		/// </summary>
+		internal Node n=null;
+		
+		/// <summary>
+		/// Constructs a node expression from a node.
+		/// </summary>
+		/// <param name="node">The node to be used as an expression</param>
+		internal NodeExpression(Node node)
+		{ ExceptionIxsazo.ThrowArgumentIsNull((object)node); n=node; }
+		
+		/// <summary>
+		/// Returns the node stored in this NodeExpression.
+		/// </summary>
+		/// <returns>The node stored in this NodeExpression</returns>
+		public Node GetNode()
+		{Node h=n; return h;}
+		
+		/// <summary>
+		/// Returns the type of this operator
+		/// </summary>
+		/// <returns>The operator</returns>
+		public override Expression.Operator GetOperator()
+		{
+		// Marks this as a leaf that refers to a node rather than a composite.
+		Operator h=Operator.H_OPERATOR_NODE; return h;
+		}
+		
+		
+		
+		internal override unsafe void*  hhh14502()
+		{
+		// Builds a fresh native expression for the node, which needs a live node; a null result
+		// throws.
+		void* pointer=ASS.hhh6758.hhh12504(n.hhh8056()); ExceptionIxsazo.ThrowIfNull(pointer); void* x=pointer;
+		return x; }
+	}
+}

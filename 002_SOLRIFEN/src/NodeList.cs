@@ -1,0 +1,64 @@
+#pragma warning disable 1591
+
+namespace SOLRIFEN
+{
+	using AFX = hhh14692;
+	using ASS = hhh15926;
+	
+	using System;
+	using System.Runtime.InteropServices;
+	using System.Collections;
+	using System.Collections.Generic;
+	
+	/// <summary>
+	/// COM clients see only INodeList, because no class interface is generated.
+	/// </summary>
+	[ComDefaultInterface(typeof(HVBA.INodeList)),ClassInterface(ClassInterfaceType.None),Guid("6ea71f40-de69-c538-86ed-4c60f86ef136")]
+	public class NodeList: List<Node>,HVBA.INodeList
+	{
+		/// <summary>
+		/// Empty list filled by the caller.
+		/// </summary>
+		internal NodeList() { }
+		
+		internal unsafe NodeList(void* listPointer)
+		{
+		// The engine list ends at its first null entry; index runs one ahead, so each fetch reads
+		// position index-1, which is 0, 1, 2 and so on.
+		ExceptionIxsazo.ThrowIfNull(listPointer);
+		{void* nodePointer=ASS.hhh6758.hhh12262(listPointer, 0); int index=1; for (; nodePointer != null; ++index, nodePointer=ASS.hhh6758.hhh12262(listPointer, index-1)) {Add(Node.hhh9046(nodePointer));}
+		}
+		}
+		
+		/// <summary>
+		/// Collects node handles, calling hhh8056 first so that a dead node throws before its
+		/// handle is added.
+		/// </summary>
+		internal unsafe List<AFX.hhh6893> hhh12729()
+		{
+		bool hasNext;
+		List<AFX.hhh6893> handles = new List<AFX.hhh6893>();
+		IEnumerator enumerator;
+		Node node;
+		enumerator=GetEnumerator();
+		try
+		{ while (hasNext=enumerator.MoveNext()) {node=(Node)(enumerator.Current); node.hhh8056(); handles.Add(node.hhh12488);}
+		}
+		finally
+		{ System.IDisposable disposable = enumerator as System.IDisposable; hasNext=disposable==null; if (!hasNext) {disposable.Dispose();} }
+		List<AFX.hhh6893> result=handles;
+		return result; }
+		
+		/// <summary>
+		/// Hides the generic enumerator so that COM gets a non-generic IEnumerator.
+		/// </summary>
+		public new IEnumerator GetEnumerator() { IEnumerator h=base.GetEnumerator(); return h; }
+		/// <summary>
+		/// Explicit members forward COM calls to the List&lt;Node&gt; methods.
+		/// </summary>
+		Node HVBA.INodeList.this[int index] { get { Node h=base[index]; return h; } set { base[index]=value; } }
+		int HVBA.INodeList.IndexOf(Node item,int index) { int h=IndexOf(item,index); return h; }
+		int HVBA.INodeList.IndexOf(Node item,int index,int count) { int h=IndexOf(item,index,count); return h; }
+		void HVBA.INodeList.Reverse() { Reverse(); }
+	}
+}

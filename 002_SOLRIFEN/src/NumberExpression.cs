@@ -1,0 +1,48 @@
+#pragma warning disable 1591
+
+namespace SOLRIFEN
+{
+	using AFX = hhh14692;
+	using ASS = hhh15926;
+	using System;
+	using System.Runtime.InteropServices;
+	
+	/// <summary>
+	/// NumberExpression represents a number as an expression.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.AutoDual),Guid("badba4bd-f4c9-d87e-56fe-08de4f536402")]
+	public class NumberExpression: ConstantExpression
+	{
+		/// <summary>
+		/// Kept on the managed side; a native copy is made only when the expression is converted.
+		/// </summary>
+		private double value;
+		
+		internal NumberExpression(double number)
+		{
+		value=number;
+		}
+		/// <summary>
+		/// Returns the value of this NumberExpression.
+		/// </summary>
+		/// <returns>The value of this NumberExpression</returns>
+		public double GetNumber()
+		{double h=value; return h;}
+		
+		/// <summary>
+		/// Returns the type of this operator
+		/// </summary>
+		/// <returns>The operator</returns>
+		public override Expression.Operator GetOperator()
+		{
+		Operator h=Operator.H_OPERATOR_NUMBER; return h;
+		}
+		
+		
+		internal override unsafe void *hhh14502()
+		{
+		// Each conversion allocates a new native number expression; a null result throws.
+		void *pointer=ASS.hhh6758.hhh10419(value);  ExceptionIxsazo.ThrowIfNull(pointer); void* p=pointer;
+		return p;}
+	}
+}

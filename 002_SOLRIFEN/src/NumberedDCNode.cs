@@ -1,0 +1,80 @@
+#pragma warning disable 1591
+
+namespace SOLRIFEN
+{
+	using ASS=hhh15926;
+	using AFX=hhh14692;
+	using System;
+	using System.Runtime.InteropServices;
+	
+	/// <summary>
+	/// Chance node with ordered states, each assigned a real number.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.AutoDual),Guid("e2d5acd8-dc0f-f376-862c-0ade573c12b9")]
+	public class NumberedDCNode: DiscreteChanceNode,NumericDiscreteNode
+	{
+		/// <summary>
+		/// Creates a new node in the model with the numbered subtype flag, so that its states carry
+		/// real values.
+		/// </summary>
+		internal NumberedDCNode(NetworkModel belongsTo):base(belongsTo,AFX.hhh5070.hhh10293.hhh7144)
+		{}
+		
+		/// <summary>
+		/// Reuses the existing node's handle with the numbered subtype.
+		/// </summary>
+		internal NumberedDCNode(DiscreteNode node):base(node.hhh12488,AFX.hhh5070.hhh10293.hhh7144)
+		{}
+		
+		
+		/// <summary>
+		/// Wraps a node pointer that already exists in the engine.
+		/// </summary>
+		internal unsafe NumberedDCNode(void* pointer):base(pointer){}
+		
+		/// <summary>
+		/// Returns the index of the state with a particular numerical value. This method is similar to the <a href="#GetStateIndex">GetStateIndex</a> method in <a href="DiscreteNode.html">DiscreteNode</a>, but it takes the value of the state as an argument instead of the label of the state. 
+		/// </summary>
+		/// <param name="value">A numerical value.</param>
+		/// <returns>The number of the state with the given value or -1, if no state has the given value.</returns>
+		public unsafe int GetStateIndex(double value)
+		{int h; int index=ASS.hhh6758.hhh9139(hhh8056(),value); ExceptionIxsazo.ThrowIfUnderZero(index); h=index;
+		// A negative result throws, so the documented -1 for "no state has this value" reaches
+		// callers as an exception instead.
+		return h;}
+		
+		/// <summary>
+		/// Returns the numerical value assigned to a given state.
+		/// </summary>
+		/// <param name="s">The state number</param>
+		/// <returns>The numerical value of the state with the given number</returns>
+		public unsafe double GetStateValue(int s)
+		{double h; double stateValue=ASS.hhh6758.hhh11164(hhh8056(), hhh16791.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); h=stateValue;
+		// Any negative return is treated as an error, so a state whose assigned value is negative
+		// also throws.
+		return h;}
+		/// <summary>
+		/// Assigns a numerical value to a given state.
+		/// </summary>
+		/// <param name="s">The state number this is applied to, zero-based.</param>
+		/// <param name="v">The numerical value which should be assigned to state number s.</param>
+		public unsafe void SetStateValue(int s,double v)
+		{ExceptionIxsazo.ThrowException(ASS.hhh6758.hhh13539(hhh8056(), hhh16791.prune(s),v));}
+		
+		/// <summary>
+		/// Returns a state number with a certain associated numerical cumulative probability. If the
+		/// probabilities of the states with the lowest, second lowest, and so on numbers are
+		/// <i>p<sub>0</sub>, p<sub>1</sub>, ...,
+		/// p<sub>n-1</sub></i> then the numbered state associated with cumulative probability <i>c</i> is
+		/// the state with state number <i>i</i> where <i>i</i> is the smallest number such that
+		/// <i>p<sub>0</sub> + p<sub>1</sub> + ... + p<sub>i</sub> &gt;= p</i>.
+		/// </summary>
+		/// <param name="probability">The cumulative probability</param>
+		/// <returns>The number of the state</returns>
+		public unsafe double GetQuantile(double probability)
+		{double h; double quantile=ASS.hhh6758.hhh10374(hhh8056(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile); h=quantile;
+		// A negative result throws, so states with negative values cannot be returned as
+		// quantiles.
+		return h;}
+	}
+}

@@ -1,0 +1,191 @@
+using System;
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace SOLRIFEN
+{
+/// <summary>
+/// Managed wrapper for a native model attached to a node; every operation goes through the handle,
+/// which is checked for liveness first.
+/// </summary>
+[ClassInterface(ClassInterfaceType.AutoDual)]
+[System.Runtime.InteropServices.GuidAttribute("fd081344-6228-a1b1-c9b2-71c65c357c08")]
+public class HModel
+{
+  // member variable
+  internal SOLRIFEN.hhh14692.hhh6893 hhh12488;
+
+  //------------------------------------------------------------- hhh8056() -
+  // this method gets the handle of the model, throwing if it has been deleted
+  internal unsafe void* hhh8056()
+   {
+     // Every native call in this class goes through here, so any use after Delete throws
+     // ExceptionObjectNotAlive instead of passing a stale handle.
+     void* val;
+     if (!hhh12488.hhh14524())
+       throw new SOLRIFEN.ExceptionObjectNotAlive();
+     val = hhh12488.hhh15790();
+     return val;
+   }
+
+  
+
+  //---------------------------------------------------------- IsAlive() -
+  // this method tests whether the model has been deleted
+  public bool IsAlive()
+   {
+     bool val;
+     val = hhh12488.hhh14524();
+     return val;
+   }
+
+  // this constructor is used internally by the system - never call it from
+  // your own code
+  internal unsafe HModel(void* handle)
+   {
+    
+     // The wrapper is registered with the native side right after creation, so later lookups of
+     // the same handle return this object instead of a second wrapper.
+     hhh12488 = new SOLRIFEN.hhh14692.hhh6893(this, handle);
+     SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hhh14692.hhh12374.hhh13455(hhh12488));
+   }
+
+  // this constructor should be used only internally by the 
+  // EquationNetworkModel::CreateEquationModel() method!
+  public unsafe HModel(SOLRIFEN.Node belongsTo, SOLRIFEN.NodeList modelNodes)
+   {
+     // Both arguments are checked together before the native call, so neither null reaches the
+     // engine.
+     SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(belongsTo == null || modelNodes == null);
+     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.hhh8056(), modelNodes.hhh12729());
+     // A null handle means the native creation failed, and this throws before any wrapper state is
+     // set up.
+     SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
+     hhh12488 = new SOLRIFEN.hhh14692.hhh6893(this, handle);
+     SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hhh14692.hhh12374.hhh13455(hhh12488));
+   }
+
+  //------------------------------------------------------------- Delete() -
+  // this method deletes the model
+  public unsafe void Delete()
+   {
+     // The native status result is turned into an exception when it reports failure.
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16433(hhh8056()));
+   }
+
+  //----------------------------------------------------------- GetNodes() -
+  // this method gets the nodes in the model
+  public unsafe SOLRIFEN.NodeList GetNodes()
+   {
+     SOLRIFEN.NodeList nodes = new SOLRIFEN.NodeList(SOLRIFEN.hhh15926.hhh6758.hhh11658(hhh8056()));
+     return nodes;
+   }
+
+  //------------------------------------------------------------- hhh9046() -
+  // this method gets the model object for a handle, creating it if needed
+  internal static unsafe SOLRIFEN.HModel hhh9046(void* handle)
+   {
+     // Returns the existing wrapper for a handle, or creates and registers one, so each native
+     // model has only one managed object.
+     SOLRIFEN.HModel javaModel;
+     SOLRIFEN.HModel val;
+     if ((IntPtr)handle == (IntPtr)0)
+        {
+          // A null handle raises the pending native error; null is returned only if no exception
+          // is thrown.
+          SOLRIFEN.ExceptionIxsazo.ThrowException();
+          val = null;
+        }
+     else
+        {
+          javaModel = null;
+          int index = SOLRIFEN.hhh15926.hhh6758.hhh14051(handle);
+          // An index of -1 means no wrapper is registered yet for this handle.
+          if (index == -1) 
+            {
+              javaModel = new SOLRIFEN.HModel(handle);
+            }
+          else
+            javaModel = (SOLRIFEN.HModel)SOLRIFEN.hhh14692.hhh12374.hhh13938(index).hhh8881();
+          val = javaModel;
+        }
+     return val;
+   }
+
+  //----------------------------------------------------------- GetSize() -
+  // this method gets the serialized size of the model.
+  public unsafe int GetSize()
+   {
+     int val;
+     // The pending native error is checked after the call, since the size alone does not signal
+     // failure; the unsigned size is then converted to int by prune.
+     uint size = SOLRIFEN.hhh15926.hhh6758.hhh8860(hhh8056());
+     SOLRIFEN.ExceptionIxsazo.ThrowException();
+     val = SOLRIFEN.hhh16791.prune(size);
+     return val;
+   }
+
+  //------------------------------------ SetNumberOfSamplesPerInterval() -
+  // this method sets the number of samples to generate per interval
+  public unsafe void SetNumberOfSamplesPerInterval(int count)
+   {
+     // The count is converted by prune before it reaches the native call, and a failure status
+     // becomes an exception.
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(hhh8056(), SOLRIFEN.hhh16791.prune(count)));
+   }
+
+  //------------------------------------ GetNumberOfSamplesPerInterval() -
+  // this method gets the number of samples to generate per interval
+  public unsafe int GetNumberOfSamplesPerInterval()
+   {
+     int num = SOLRIFEN.hhh15926.hhh6758.hhh16360(hhh8056());
+     // A negative count signals a native error, so it is checked before the value is cast to
+     // unsigned.
+     SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(num);
+     int val = SOLRIFEN.hhh16791.prune((uint)num);
+     return val;
+   }
+
+  //-------------------------------------------------------- GetExpression -
+  // this method gets the expression used by a continuous node
+  public unsafe SOLRIFEN.Expression GetExpression(int index)
+   {
+     // A null handle means the index was rejected or no expression is set.
+     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12419(hhh8056(), SOLRIFEN.hhh16791.prune(index));
+     SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
+     SOLRIFEN.Expression expression = SOLRIFEN.Expression.hhh11249(handle);
+     return expression;
+   }
+
+  //--------------------------------------------------------- SetExpression -
+  // this method sets the expression used by a continuous node
+  public unsafe void SetExpression(int index, SOLRIFEN.Expression expression)
+   {
+     // The expression is built into a native handle first; if attaching it fails, the handle is
+     // freed before rethrowing so it is not leaked.
+     void* handle = expression.hhh14502();
+     SOLRIFEN.ExceptionIxsazo.ThrowException();
+     try
+       {
+         SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(hhh8056(), SOLRIFEN.hhh16791.prune(index), handle));
+       }
+     catch(SOLRIFEN.ExceptionIxsazo e)
+       {
+         SOLRIFEN.hhh15926.hhh6758.hhh13552(handle);
+         // Rethrowing with "throw e" resets the stack trace to this line.
+         throw e;
+       }
+   }
+
+  //---------------------------------------------- SetExpressionFromString -
+  // this method sets the expression used by a continuous node
+  public void SetExpressionFromString(int index, string expression, SOLRIFEN.ParseListener parseListener)
+   {
+     // Parse errors are reported to parseListener; the parsed expression is then attached through
+     // SetExpression and its cleanup path.
+     SOLRIFEN.Expression parsed = SOLRIFEN.Expression.StringToExpression(expression, this, parseListener);
+     SetExpression(index, parsed);
+   }
+
+}
+}

@@ -1,0 +1,45 @@
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace SOLRIFEN
+{
+/// <summary>
+/// Constant expression holding a number; the native form is built fresh on each call from the
+/// stored value.
+/// </summary>
+[ClassInterface(ClassInterfaceType.AutoDual)]
+[System.Runtime.InteropServices.GuidAttribute("a8d1a085-fbb2-c1cf-6cca-6b08c13d5672")]
+public class NumberExpression : SOLRIFEN.ConstantExpression
+{
+  private double value;
+
+  internal NumberExpression(double number)
+   {
+     value = number;
+   }
+
+  public double GetNumber()
+   {
+      double val;
+      val = value;
+      return val;
+   }
+
+  public override SOLRIFEN.Expression.Operator GetOperator() 
+   { 
+     SOLRIFEN.Expression.Operator val;
+     val = SOLRIFEN.Expression.Operator.H_OPERATOR_NUMBER;
+     return val;
+   }
+
+  internal override unsafe void* hhh14502() 
+   { 
+     // Each call builds a new native handle, which the caller owns; SetExpression frees it on
+     // failure.
+     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh10419(value);
+     SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
+     void* val = handle;
+     return val;
+   }
+}
+}

@@ -1,0 +1,71 @@
+using System.Runtime.InteropServices;
+using System.CodeDom.Compiler;
+
+namespace SOLRIFEN
+{
+/// <summary>
+/// Discrete chance node whose states carry numeric values, with index, value and quantile lookups
+/// done by the native engine.
+/// </summary>
+[ClassInterface(ClassInterfaceType.AutoDual)]
+[System.Runtime.InteropServices.GuidAttribute("17130573-f74d-ccab-7b99-6ca1fc4cde62")]
+public class NumberedDCNode : SOLRIFEN.DiscreteChanceNode, SOLRIFEN.NumericDiscreteNode
+{
+  internal NumberedDCNode(SOLRIFEN.NetworkModel belongsTo) : base(belongsTo, SOLRIFEN.hhh14692.hhh5070.hhh10293.hhh7144)
+  {
+  }
+
+  // this constructor should be used only internally by the 
+  // DiscreteNode::FindUsingClass() method!
+  internal NumberedDCNode(SOLRIFEN.DiscreteNode node) : base(node.hhh12488, SOLRIFEN.hhh14692.hhh5070.hhh10293.hhh7144)
+  {
+  }
+
+  // this constructor should be used only internally by the hhh11249() method!
+  internal unsafe NumberedDCNode(void* handle) : base(handle)
+   {
+   }
+
+  // this method gets the index of a state value
+  public unsafe int GetStateIndex(double value)
+   {
+     // A negative index signals that no state matches the value or that the call failed, and
+     // becomes an exception.
+     int index= SOLRIFEN.hhh15926.hhh6758.hhh9139(hhh8056(), value);
+     SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(index);
+     int result = index;
+     return result;
+   }
+
+  // this method gets the value of a state
+  public unsafe double GetStateValue(int s)
+   {
+     double val = SOLRIFEN.hhh15926.hhh6758.hhh11164(hhh8056(), SOLRIFEN.hhh16791.prune(s));
+     // The value is checked for being under zero, so a real negative state value is reported as an
+     // error here too.
+     SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(val);
+     double state = val;
+     return state;
+   }
+
+  // this method sets the value of a state
+  public unsafe void SetStateValue(int s, double v)
+   {
+     // The state index is converted by prune before the native call; a failure status becomes an
+     // exception.
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh13539(hhh8056(), SOLRIFEN.hhh16791.prune(s), v));
+   }
+
+  //-------------------------------------------------------- GetQuantile() -
+  // this method gets the quantile 
+  public unsafe double GetQuantile(double probability)
+   {
+     // The result is checked for being under zero, so a negative quantile also raises an
+     // exception.
+     double val = SOLRIFEN.hhh15926.hhh6758.hhh10374(hhh8056(), probability);
+     SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(val);
+     double quantile = val;
+     return quantile;
+   }
+}
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN
+{
+    /// <summary>
+    /// Utility node exposed to COM; its category is always utility and its kind is always discrete.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    [Guid("21e60c00-d324-5aea-6e04-4e352954aafa")]
+    public class UtilityNode : Node
+    {
+        /// <summary>
+        /// Creates a new node in the given model, passing fixed category, kind and subtype values
+        /// to the base constructor.
+        /// </summary>
+        internal UtilityNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh14451.hhh6845, hhh14692.hhh5070.hhh9831.hhh5151, hhh14692.hhh5070.hhh10293.hhh5920) { }
+
+        /// <summary>
+        /// Wraps an existing native node instead of creating one.
+        /// </summary>
+        internal unsafe UtilityNode(void* native) : base(native) { }
+
+        public override Category GetCategory()
+        {
+            Category val = Category.H_CATEGORY_UTILITY;
+            return val;
+        }
+
+        public override Kind GetKind()
+        {
+            Kind kind = Kind.H_KIND_DISCRETE;
+            return kind;
+        }
+
+        /// <summary>
+        /// Generate the table from the utility expressions and store the computed utility values in the table
+        /// </summary>
+        public unsafe void GenerateTable()
+        {
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16006(hhh8056()));
+        }
+
+        /// <summary>
+        /// Returns the expected utility of this utility node.
+        /// </summary>
+        /// <returns>The expected utility.</returns>
+        public unsafe float GetExpectedUtility()
+        {
+            // The second argument is fixed at 0.
+            float utility = hhh15926.hhh6758.hhh6568(hhh8056(), 0);
+            // A negative result is treated as an error, so a negative utility cannot be returned
+            // through this method.
+            SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(utility);
+            return utility;
+        }
+
+        /// <summary>
+        /// Returns the variance (uncertainty) of the expected utility. 
+        /// </summary>
+        /// <returns>The variance of the expected utility.</returns>
+        public unsafe float GetVarianceOfUtility()
+        {
+            float variance = hhh15926.hhh6758.hhh9123(hhh8056());
+            // A variance cannot be negative, so a negative value here can only come from an error.
+            SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(variance);
+            return variance;
+        }
+
+        /// <summary>
+        /// Returns the minimum value of this Utility Node.
+        /// </summary>
+        /// <returns>The minimum value of this Utility Node.</returns>
+        public unsafe float GetMinUtility()
+        {
+            float minimum = hhh15926.hhh6758.hhh11730(hhh8056());
+            // The same check applies, so a negative minimum utility raises an exception instead of
+            // being returned.
+            SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(minimum);
+            return minimum;
+        }
+
+        /// <summary>
+        /// Returns the maximum value of this Utility Node.
+        /// </summary>
+        /// <returns>The maximum value of this Utility Node.</returns>
+        public unsafe float GetMaxUtility()
+        {
+            float maximum = hhh15926.hhh6758.hhh8620(hhh8056());
+            // Negative maximum values are treated as failures in the same way.
+            SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(maximum);
+            return maximum;
+        }
+
+        /// <summary>
+        /// Returns a sampled value based on the values in the table of the Utility Node.
+        /// </summary>
+        /// <returns>A sampled value based on the values in the table of the Utility Node.</returns>
+        public unsafe float GetSampledUtility()
+        {
+            float sample = hhh15926.hhh6758.hhh10751(hhh8056());
+            // Negative samples also raise an exception.
+            SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(sample);
+            return sample;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+
+namespace SOLRIFEN
+{
+    /// <summary>
+    /// Converts between signed and unsigned counts, throwing instead of letting a value wrap
+    /// silently.
+    /// </summary>
+    class hhh16791
+    {
+        /// <summary>
+        /// Example: 2147483648u exceeds Int32.MaxValue and throws, while 5u returns 5.
+        /// </summary>
+        public static int prune(uint i)
+        {
+            int result;
+            if (i > Int32.MaxValue)
+            {
+                throw new ExceptionUsage(hhh16342.hhh8436);
+            }
+            result = (int)i;
+            return result;
+        }
+
+        /// <summary>
+        /// Example: -1 throws instead of becoming 4294967295.
+        /// </summary>
+        public static uint prune(int i)
+        {
+            uint result;
+            if (i < 0)
+            {
+                throw new ExceptionUsage(hhh16342.hhh8436);
+            }
+            result = (uint)i;
+            return result;
+        }
+    }
+}

@@ -1,0 +1,221 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN
+{
+    [Guid("558849f4-0be4-9918-2a67-156e31cb4853")]
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    public class Table : object
+    {
+        /// <summary>
+        /// Every native call goes through this accessor, so a handle that is no longer alive raises
+        /// ExceptionObjectNotAlive here instead of reaching native code.
+        /// </summary>
+        internal unsafe void* hhh8056()
+        {
+            void* pointer;
+            bool alive = hhh12488.hhh14524();
+            if (!alive)
+            {
+                throw new ExceptionObjectNotAlive();
+            }
+            pointer = hhh12488.hhh15790();
+            return pointer;
+        }
+
+        public bool IsAlive()
+        {
+            bool alive = hhh12488.hhh14524();
+            return alive;
+        }
+
+        /// <summary>
+        /// Link between this wrapper and its native object; it is created in the constructor and
+        /// consulted on every access.
+        /// </summary>
+        internal unsafe hhh14692.hhh6893 hhh12488;
+
+        /// <summary>
+        /// Private so that wrappers are only made through hhh9046, which reuses an existing wrapper
+        /// for a native pointer already seen.
+        /// </summary>
+        private unsafe Table(void* native)
+        {
+            hhh12488 = new hhh14692.hhh6893(this, native);
+
+            // Registers the new wrapper with the native object; this must follow the assignment of
+            // hhh12488, because hhh8056 reads it.
+            hhh15926.hhh6758.hhh15834(hhh8056(), hhh14692.hhh12374.hhh13455(hhh12488));
+        }
+
+        /// <summary>
+        /// Returns the single wrapper for a native table: a lookup result of -1 means none exists
+        /// yet and one is built, otherwise the stored wrapper is cast back to Table.
+        /// </summary>
+        internal static unsafe Table hhh9046(void* native)
+        {
+            // A null native pointer throws here, before any lookup or wrapper creation.
+            SOLRIFEN.ExceptionIxsazo.ThrowIfNull(native);
+
+            Table table = null;
+
+            int index = hhh15926.hhh6758.hhh12512(native);
+            if (index == -1)
+            {
+                table = new Table(native);
+            }
+            else
+            {
+                table = (Table)hhh14692.hhh12374.hhh13938(index).hhh8881();
+            }
+
+            return table;
+        }
+
+        public unsafe void Delete()
+        {
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11101(hhh8056()));
+        }
+
+        /// <summary>
+        /// Throws if either node is null; a negative i is refused by the signed-to-unsigned
+        /// conversion before the native call.
+        /// </summary>
+        public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2)
+        {
+            SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node1 == null || node2 == null);
+            double y = hhh15926.hhh6758.hhh14627(hhh8056(), hhh16791.prune(i), node1.hhh8056(), node2.hhh8056());
+            SOLRIFEN.ExceptionIxsazo.ThrowException();
+            return y;
+        }
+
+        /// <summary>
+        /// Returns the size of the data array of this Table.
+        /// </summary>
+        /// <returns>The size of the data array of this Table.</returns>
+        public int GetSize()
+        {
+            // Sizes above Int32.MaxValue cannot be shown to COM as int, so they throw rather than
+            // wrap to a negative count.
+            int size = hhh16791.prune(GetSizeNative());
+            return size;
+        }
+
+        unsafe uint GetSizeNative()
+        {
+            uint size = hhh15926.hhh6758.hhh10277(hhh8056());
+            SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(size);
+            return size;
+        }
+
+        /// <summary>
+        /// The index is converted and bounds-checked against the native size before the data
+        /// pointer is read, so a negative or too-large index throws instead of reading outside the
+        /// array.
+        /// </summary>
+        public unsafe float GetDataItem(int index)
+        {
+            uint position, size = GetSizeNative();
+            position = hhh16791.prune(index);
+            if (position >= size)
+            {
+                throw new ExceptionUsage(hhh16342.hhh14463);
+            }
+            else
+            {
+                // The raw pointer is only checked through the pending native error, which is why
+                // ThrowException follows before any dereference.
+                float* data = hhh15926.hhh6758.hhh5512(hhh8056());
+                SOLRIFEN.ExceptionIxsazo.ThrowException();
+                float item = data[position];
+                return item;
+            }
+        }
+
+        public unsafe double GetMean(int i, ContinuousChanceNode node)
+        {
+            SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node);
+            double mean = hhh15926.hhh6758.hhh9267(hhh8056(), hhh16791.prune(i), node.hhh8056());
+            SOLRIFEN.ExceptionIxsazo.ThrowException();
+            return mean;
+        }
+
+        public unsafe NodeList GetNodes()
+        {
+            NodeList nodes = new NodeList(hhh15926.hhh6758.hhh11359(hhh8056()));
+            return nodes;
+        }
+
+        public unsafe double GetVariance(int i, ContinuousChanceNode node)
+        {
+            SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node);
+            double variance = hhh15926.hhh6758.hhh10042(hhh8056(), hhh16791.prune(i), node.hhh8056());
+            SOLRIFEN.ExceptionIxsazo.ThrowException();
+            return variance;
+        }
+
+        public unsafe void ReorderNodes(NodeList nodes)
+        {
+            SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(nodes);
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11758(hhh8056(), nodes.hhh12729()));
+        }
+
+        /// <summary>
+        /// Same bounds rule as GetDataItem; after the write the native side is notified so it can
+        /// react to the changed data.
+        /// </summary>
+        public unsafe void SetDataItem(int index, float value)
+        {
+            uint position, size = GetSizeNative();
+            position = hhh16791.prune(index);
+            if (position >= size)
+            {
+                throw new ExceptionUsage(hhh16342.hhh14463);
+            }
+            else
+            {
+                float* data = hhh15926.hhh6758.hhh5512(hhh8056());
+                SOLRIFEN.ExceptionIxsazo.ThrowException();
+                data[position] = value;
+                // Must follow every direct write through the data pointer; skipping it leaves the
+                // native engine unaware of the change.
+                hhh15926.hhh6758.hhh5278(hhh8056());
+            }
+        }
+
+        /// <summary>
+        /// With a size of zero the loop writes nothing, but the change notification is still sent.
+        /// </summary>
+        public unsafe void SetAllDataItems(float value)
+        {
+            uint position, size = GetSizeNative();
+            float* data = hhh15926.hhh6758.hhh5512(hhh8056());
+            SOLRIFEN.ExceptionIxsazo.ThrowException();
+            for (position = 0; position < size; position++)
+            {
+                data[position] = value;
+            }
+            hhh15926.hhh6758.hhh5278(hhh8056());
+        }
+
+        public unsafe int GetCGSize()
+        {
+            int size;
+            uint nativeSize = hhh15926.hhh6758.hhh17181(hhh8056());
+            SOLRIFEN.ExceptionIxsazo.ThrowException();
+            size = hhh16791.prune(nativeSize);
+            return size;
+        }
+
+        /// <summary>
+        /// The engine's result is returned only when no native error is pending; otherwise
+        /// ThrowException raises it.
+        /// </summary>
+        public unsafe double ComputeProbabilityOfInterval(double x, double y)
+        {
+            double probability = hhh15926.hhh6758.hhh10593(hhh8056(), x, y);
+            SOLRIFEN.ExceptionIxsazo.ThrowException();
+            return probability;
+        }
+    }
+}

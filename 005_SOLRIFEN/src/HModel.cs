@@ -1,0 +1,166 @@
+namespace SOLRIFEN
+{
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+	[System.Runtime.InteropServices.Guid("07f6a2cd-3dc6-d5ce-209d-8c4968682865")]
+	public class HModel
+	{
+		internal SOLRIFEN.hhh14692.hhh6893 hhh12488;
+
+		/// <summary>
+		/// Returns the native pointer, throwing ExceptionObjectNotAlive once the proxy reports it
+		/// is no longer valid, so every native call below fails early on a dead object.
+		/// </summary>
+		internal unsafe void* hhh8056()
+		{
+			void* @object;
+
+			bool validptr = hhh12488.hhh14524();
+
+			if (!validptr)
+			{
+				throw new ExceptionObjectNotAlive();
+			}
+
+			@object = hhh12488.hhh15790();
+			return @object;
+		}
+
+		public bool IsAlive()
+		{
+            bool isAlive = hhh12488.hhh14524();
+            return isAlive;
+		}
+
+
+		/// <summary>
+		/// Wraps an existing native model and registers the proxy with it, so later lookups of the
+		/// same pointer return this instance.
+		/// </summary>
+		internal unsafe HModel(void* pointer)
+		{
+			hhh12488 = new SOLRIFEN.hhh14692.hhh6893(this, pointer);
+			SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hhh14692.hhh12374.hhh13455(hhh12488));
+		}
+
+		public unsafe HModel(Node belongsTo, NodeList modelNodes)
+		{
+
+			// Both arguments are required; a null model node or node list is rejected before any
+			// native call.
+			ExceptionIxsazo.ThrowArgumentIsNull(null == belongsTo || null == modelNodes);
+
+			void* hModel = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.hhh8056(), modelNodes.hhh12729());
+			ExceptionIxsazo.ThrowIfNull(hModel);
+			hhh12488 = new SOLRIFEN.hhh14692.hhh6893(this, hModel);
+
+			SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hhh14692.hhh12374.hhh13455(hhh12488));
+		}
+
+		public unsafe void Delete()
+		{
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16433(hhh8056()));
+		}
+
+		public unsafe NodeList GetNodes()
+		{
+			NodeList nodeList = new NodeList(SOLRIFEN.hhh15926.hhh6758.hhh11658(hhh8056()));
+			return nodeList;
+		}
+
+		/// <summary>
+		/// Maps a native pointer to its managed wrapper: an unregistered pointer (index -1) gets a
+		/// new HModel, otherwise the registered instance is reused, keeping one wrapper per native
+		/// model.
+		/// </summary>
+		internal unsafe static HModel hhh9046(void* pointer)
+		{
+			HModel res;
+
+			// A null pointer means the native call failed, so the pending native error is raised
+			// here.
+			if (pointer == null)
+			{
+				ExceptionIxsazo.ThrowException();
+                res = null;
+			}
+			else
+			{
+				res = null;
+				int registryIndex = SOLRIFEN.hhh15926.hhh6758.hhh14051(pointer);
+				if (registryIndex == -1)
+				{
+					res = new HModel(pointer);
+				}
+				else
+				{
+					res = (HModel)SOLRIFEN.hhh14692.hhh12374.hhh13938(registryIndex).hhh8881();
+				}
+			}
+            return res;
+		}
+
+		public unsafe int GetSize()
+		{
+            // The native size is unsigned and is converted to int after the error check.
+            int size;
+
+            uint res = SOLRIFEN.hhh15926.hhh6758.hhh8860(hhh8056());
+            ExceptionIxsazo.ThrowException();
+            size = SOLRIFEN.hhh16791.prune(res);
+
+			return size;
+		}
+
+		public unsafe void SetNumberOfSamplesPerInterval(int count)
+		{
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(hhh8056(), SOLRIFEN.hhh16791.prune(count)));
+		}
+
+		public unsafe int GetNumberOfSamplesPerInterval()
+		{
+			int count = SOLRIFEN.hhh15926.hhh6758.hhh16360(hhh8056());
+			// A negative count signals a native error.
+			ExceptionIxsazo.ThrowIfUnderZero(count);
+			return SOLRIFEN.hhh16791.prune((uint)count);
+		}
+
+		public unsafe Expression GetExpression(int index)
+		{
+			void* expr = SOLRIFEN.hhh15926.hhh6758.hhh12419(hhh8056(), SOLRIFEN.hhh16791.prune(index));
+			ExceptionIxsazo.ThrowIfNull(expr);
+			Expression e = Expression.hhh11249(expr);
+			return e;
+		}
+
+		/// <summary>
+		/// The expression is converted to a native copy first; if attaching it to the model fails,
+		/// that copy is freed before rethrowing so it does not leak.
+		/// </summary>
+		public unsafe void SetExpression(int index, Expression expression)
+		{
+			void* expr = expression.hhh14502();
+			ExceptionIxsazo.ThrowException();
+
+			try
+			{
+				ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(hhh8056(), SOLRIFEN.hhh16791.prune(index), expr));
+			}
+			catch (ExceptionIxsazo ex)
+			{
+				SOLRIFEN.hhh15926.hhh6758.hhh13552(expr);
+				throw ex;
+			}
+		}
+
+		/// <summary>
+		/// Parses the text against this model, reporting syntax errors through the listener, then
+		/// stores the result like SetExpression.
+		/// </summary>
+		public void SetExpressionFromString(int index, string expression, ParseListener parseListener)
+		{
+			Expression e = Expression.StringToExpression(expression, this, parseListener);
+			SetExpression(index, e);
+		}
+	}
+
+}

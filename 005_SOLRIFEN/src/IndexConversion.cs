@@ -1,0 +1,26 @@
+namespace SOLRIFEN 
+{
+	internal class IndexConversion 
+	{
+		/// <summary>
+		/// Narrows an unsigned native count to int; values above int.MaxValue throw ExceptionUsage
+		/// instead of wrapping negative.
+		/// </summary>
+		public static int prune(uint i) {
+			int result;
+			if(i > int.MaxValue) { throw new ExceptionUsage(hhh16342.hhh8436); }
+			result = (int) i;
+			return result;
+		}
+		/// <summary>
+		/// Widens a managed index to unsigned; negative values throw instead of becoming large
+		/// unsigned numbers.
+		/// </summary>
+		public static uint prune(int i) {
+			uint result;
+			if(i < 0) {  throw new ExceptionUsage(hhh16342.hhh8436); }
+			result = (uint) i;
+			return result;
+		}
+	}
+}

@@ -1,0 +1,41 @@
+namespace SOLRIFEN
+{
+
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+	[System.Runtime.InteropServices.Guid("9ee8fc1a-42a8-98f9-dfa8-478d77fc3891")]
+	public class NodeExpression : Expression
+	{
+		internal Node n = null;
+
+		internal NodeExpression(Node node)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull(node);
+			n = node;
+		}
+
+		public Node GetNode()
+		{
+			Node res = n;
+			return res;
+		}
+
+		public override Expression.Operator GetOperator()
+		{
+			Expression.Operator @operator = Expression.Operator.H_OPERATOR_NODE;
+			return @operator;
+		}
+
+		/// <summary>
+		/// Builds a fresh native expression for the node; a null result from the native side raises
+		/// the pending error.
+		/// </summary>
+		internal override unsafe void* hhh14502()
+		{
+			void* node = SOLRIFEN.hhh15926.hhh6758.hhh12504(n.hhh8056());
+			ExceptionIxsazo.ThrowIfNull(node);
+			void* expr = node;
+			return expr;
+		}
+	}
+
+}

@@ -1,0 +1,40 @@
+namespace SOLRIFEN
+{
+
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+	[System.Runtime.InteropServices.Guid("200f654d-efe0-c8e5-84fd-ff24b697216b")]
+	public class NumberExpression : ConstantExpression
+	{
+		private double value;
+
+		internal NumberExpression(double number)
+		{
+			value = number;
+		}
+
+		public double GetNumber()
+		{
+			double res = value;
+			return res;
+		}
+
+		public override Expression.Operator GetOperator()
+		{
+			Expression.Operator @operator = Expression.Operator.H_OPERATOR_NUMBER;
+			return @operator;
+		}
+
+		/// <summary>
+		/// Creates a new native number expression on every call; a null result raises the pending
+		/// native error.
+		/// </summary>
+		internal override unsafe void* hhh14502()
+		{
+			void* num = SOLRIFEN.hhh15926.hhh6758.hhh10419(value);
+			ExceptionIxsazo.ThrowIfNull(num);
+			void* expr = num;
+			return expr;
+		}
+	}
+
+}

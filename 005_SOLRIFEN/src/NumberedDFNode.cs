@@ -1,0 +1,50 @@
+namespace SOLRIFEN
+{
+
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+	[System.Runtime.InteropServices.Guid("c96ac651-8ee5-49c0-f7ed-8e717c7b6c28")]
+	public class NumberedDFNode : DiscreteFunctionNode, NumericDiscreteNode
+	{
+		internal NumberedDFNode(NetworkModel belongsTo) : base(belongsTo, SOLRIFEN.hhh14692.hhh5070.hhh10293.hhh7144)
+		{
+		}
+
+		internal NumberedDFNode(DiscreteFunctionNode node) : base(node.hhh12488, SOLRIFEN.hhh14692.hhh5070.hhh10293.hhh7144)
+		{
+		}
+
+		internal unsafe NumberedDFNode(void* pointer) : base(pointer)
+		{
+		}
+
+		public unsafe int GetStateIndex(double value)
+		{
+			// A negative index signals that no state matches the value or a native error occurred.
+			int state = SOLRIFEN.hhh15926.hhh6758.hhh9139(hhh8056(), value);
+			ExceptionIxsazo.ThrowIfUnderZero(state);
+			return state;
+		}
+
+		public unsafe double GetStateValue(int s)
+		{
+			double value = SOLRIFEN.hhh15926.hhh6758.hhh11164(hhh8056(), SOLRIFEN.hhh16791.prune(s));
+			// Negative returns are treated as native errors, so a state value below zero cannot be
+			// read back through this method.
+			ExceptionIxsazo.ThrowIfUnderZero(value);
+			return value;
+		}
+
+		public unsafe void SetStateValue(int s, double v)
+		{
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh13539(hhh8056(), SOLRIFEN.hhh16791.prune(s), v));
+		}
+
+		public unsafe double GetQuantile(double probability)
+		{
+			double value = SOLRIFEN.hhh15926.hhh6758.hhh10374(hhh8056(), probability);
+			ExceptionIxsazo.ThrowIfUnderZero(value);
+			return value;
+		}
+	}
+
+}

@@ -1,0 +1,79 @@
+using System;
+
+namespace SOLRIFEN
+{
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+	[System.Runtime.InteropServices.Guid("27bce559-183a-44fb-0e01-7014f47b6a42")]
+	public class Table
+	{
+		/// <summary>
+		/// Checks that the native object is still alive before handing out its pointer, so a
+		/// deleted table fails with ExceptionObjectNotAlive instead of passing a dangling handle
+		/// on.
+		/// </summary>
+		internal unsafe void* GetHandle() { void* handle; bool alive = handleHolder.hhh14524(); if (!alive) throw new ExceptionObjectNotAlive(); handle = this.handleHolder.hhh15790(); return handle; }
+		internal hhh14692.hhh6893 handleHolder;
+		public bool IsAlive() { bool alive = handleHolder.hhh14524(); return alive; }
+		/// <summary>
+		/// Private so that Table objects are only made through FromHandle, which reuses an existing
+		/// wrapper for the same native table.
+		/// </summary>
+		private unsafe Table(void* handle) 
+		{
+			handleHolder = new hhh14692.hhh6893(this, handle);
+			// Registers this wrapper against the native handle; FromHandle looks it up there, so
+			// there is one managed Table per native table.
+			hhh15926.hhh6758.hhh15834(GetHandle(), hhh14692.hhh12374.hhh13455(handleHolder));
+		}
+		
+		/// <summary>
+		/// Returns the registered wrapper for a handle, or creates one when the lookup gives -1. A
+		/// null handle throws before any lookup.
+		/// </summary>
+		internal static unsafe Table FromHandle(void* handle) 
+		{
+			ExceptionIxsazo.ThrowIfNull(handle);
+			Table table = null;
+			int pos = hhh15926.hhh6758.hhh12512(handle);
+			if(pos == -1) {
+				table = new Table(handle);
+			} else {
+				table = (Table) hhh14692.hhh12374.hhh13938(pos).hhh8881();
+			}
+			return table;
+		}
+		
+  public unsafe void Delete() { { ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11101(GetHandle())); } } 
+  public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2) { if (node1 == null || node2 == null) ExceptionIxsazo.ThrowArgumentIsNull(true); double result; double value = hhh15926.hhh6758.hhh14627(GetHandle(), IndexConversion.prune(i), node1.hhh8056(), node2.hhh8056()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  /// <summary>
+  /// The native size is unsigned; prune throws ExceptionUsage if it exceeds int.MaxValue instead of
+  /// wrapping to a negative count.
+  /// </summary>
+  public int GetSize() { int result = IndexConversion.prune(this.GetSizeNative()); return result; } 
+  private unsafe uint GetSizeNative() { uint result = hhh15926.hhh6758.hhh10277(GetHandle()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+  /// <summary>
+  /// A negative index makes prune throw, and an index at or past the size throws ExceptionUsage,
+  /// before the raw data pointer is read.
+  /// </summary>
+  public unsafe double GetDataItem(int index) { uint uindex; double result; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(hhh16342.hhh14463); } data = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); result = *(data + uindex); return result; } 
+  public unsafe double GetMean(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hhh15926.hhh6758.hhh9267(GetHandle(), IndexConversion.prune(i), node.hhh8056()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe NodeList GetNodes() { NodeList result = new NodeList(hhh15926.hhh6758.hhh11359(GetHandle())); return result; } 
+  public unsafe double GetVariance(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hhh15926.hhh6758.hhh10042(GetHandle(), IndexConversion.prune(i), node.hhh8056()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe void ReorderNodes(NodeList nodes) { ExceptionIxsazo.ThrowArgumentIsNull(nodes); { ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11758(GetHandle(), nodes.hhh12729())); } } 
+  /// <summary>
+  /// Writes straight into the native data array, then makes a second native call on the table after
+  /// the write.
+  /// </summary>
+  public unsafe void SetDataItem(int index, double value) { uint uindex; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(hhh16342.hhh14463); } data = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); *(data + uindex) = value; { hhh15926.hhh6758.hhh5278(GetHandle()); } } 
+  /// <summary>
+  /// Fills every entry through the raw pointer. With size 0 the loop does nothing, but the native
+  /// call after it still runs.
+  /// </summary>
+  public unsafe void SetAllDataItems(double value) { uint size = this.GetSizeNative(); double* ptr = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); uint idx = 0; while(idx < size) { *(ptr + idx) = value; ++idx; } { hhh15926.hhh6758.hhh5278(GetHandle()); } } 
+  /// <summary>
+  /// The unsigned native count passes through prune, so values above int.MaxValue throw.
+  /// </summary>
+  public unsafe int GetCGSize() { int result; uint value = hhh15926.hhh6758.hhh17181(GetHandle()); ExceptionIxsazo.ThrowException(); result = IndexConversion.prune(value); return result; } 
+  public unsafe double ComputeProbabilityOfInterval(double x, double y) { double result; double value = hhh15926.hhh6758.hhh10593(GetHandle(), x, y); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+	}
+}

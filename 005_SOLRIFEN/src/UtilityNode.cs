@@ -1,0 +1,38 @@
+using System;
+
+namespace SOLRIFEN
+{
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+	[System.Runtime.InteropServices.Guid("7454d06a-333f-6f63-fa8c-82845ed62350")]
+	public class UtilityNode : Node 
+	{
+		/// <summary>
+		/// Passes fixed native category, sign and kind codes for a newly created utility node in
+		/// the given model.
+		/// </summary>
+		internal UtilityNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.NativeEnums.NodeCategoryCode.Code9, hhh14692.NativeEnums.SignCode.MinusOne, hhh14692.NativeEnums.NodeKindCode.Code30) {}
+		internal unsafe UtilityNode(void* handle) : base(handle) {}
+		public override Node.Category GetCategory() { 
+			Node.Category result = Category.H_CATEGORY_UTILITY;
+			return result;
+		}
+		public override Node.Kind GetKind() { 
+			Node.Kind result = Kind.H_KIND_DISCRETE;
+			return result;
+		}
+		public unsafe void GenerateTable() {  ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16006(hhh8056())); } 
+		/// <summary>
+		/// The second argument to the native call is fixed at 0. Results are checked by
+		/// ThrowIfUnderZero, so a negative value the check rejects throws rather than being
+		/// returned.
+		/// </summary>
+		public unsafe double GetExpectedUtility() { double result = hhh15926.hhh6758.hhh6568(hhh8056(), 0); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetVarianceOfUtility() { double result = hhh15926.hhh6758.hhh9123(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		/// <summary>
+		/// Uses the same under-zero check as the other utility statistics.
+		/// </summary>
+		public unsafe double GetMinUtility() { double result = hhh15926.hhh6758.hhh11730(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetMaxUtility() { double result = hhh15926.hhh6758.hhh8620(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetSampledUtility() { double result = hhh15926.hhh6758.hhh10751(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+	}
+}

@@ -1,0 +1,7 @@
+namespace hhh14692 
+{
+	/// <summary>
+	/// Receives a native error code along with its message text.
+	/// </summary>
+	internal delegate void ErrorHandler(uint code, string message);
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+namespace SOLRIFEN
+{
+    [Guid("6b78638c-8e9e-9334-8020-8bc793752df3"), ClassInterface(ClassInterfaceType.AutoDual)]
+    public class IntervalDCNode : DiscreteChanceNode, NumericDiscreteNode
+    {
+        /// <summary>
+        /// The three interval node classes share one native subtype code and differ only in their
+        /// chance, decision or function base.
+        /// </summary>
+        internal IntervalDCNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+        {
+        }
+        internal IntervalDCNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7918)
+        {
+        }
+                internal unsafe IntervalDCNode(void* handle) : base(handle)
+        {
+        }
+                /// <summary>
+                /// Maps a numeric value to the index of the state whose interval contains it; a
+                /// negative result means an error and is raised.
+                /// </summary>
+                public unsafe int GetStateIndex(double value)
+        {
+            int result;
+            result = hhh15926.hhh6758.hhh9139(this.hhh8056(), value);
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+                public unsafe double GetStateValue(int s)
+        {
+            double result;
+            // State indices are converted with prune before crossing to native code.
+            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), hhh16791.prune(s));
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+                public unsafe void SetStateValue(int s, double v)
+        {
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), hhh16791.prune(s), v));
+        }
+                /// <summary>
+                /// A negative result is treated as an error, so this wrapper cannot return a
+                /// negative quantile.
+                /// </summary>
+                public unsafe double GetQuantile(double probability)
+        {
+            double result;
+            result = hhh15926.hhh6758.hhh10374(this.hhh8056(), probability);
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+    };
+};

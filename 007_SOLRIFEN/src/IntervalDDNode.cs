@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.InteropServices;
+namespace SOLRIFEN
+{
+    [Guid("f150c9b0-637b-c43a-7ce7-8d889ff0b75a"), ClassInterface(ClassInterfaceType.AutoDual)]
+    public class IntervalDDNode : DiscreteDecisionNode, NumericDiscreteNode
+    {
+        /// <summary>
+        /// Same subtype code as the other interval nodes, on a decision base.
+        /// </summary>
+        internal IntervalDDNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+        {
+        }
+        internal IntervalDDNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7918)
+        {
+        }
+                internal unsafe IntervalDDNode(void* handle) : base(handle)
+        {
+        }
+                /// <summary>
+                /// A negative native index signals an error and is turned into an exception.
+                /// </summary>
+                public unsafe int GetStateIndex(double value)
+        {
+            int result;
+            result = hhh15926.hhh6758.hhh9139(this.hhh8056(), value);
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+                public unsafe double GetStateValue(int s)
+        {
+            double result;
+            // Because of the negative-means-error check, a state with a negative value is reported
+            // as a failure.
+            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), hhh16791.prune(s));
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+                public unsafe void SetStateValue(int s, double v)
+        {
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), hhh16791.prune(s), v));
+        }
+                /// <summary>
+                /// A negative quantile is reported as an exception instead of being returned.
+                /// </summary>
+                public unsafe double GetQuantile(double probability)
+        {
+            double result;
+            result = hhh15926.hhh6758.hhh10374(this.hhh8056(), probability);
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+    };
+};

@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.InteropServices;
+namespace SOLRIFEN
+{
+    [Guid("79b374b2-1768-d1e5-e583-913f06bdac7a"), ClassInterface(ClassInterfaceType.AutoDual)]
+    public class IntervalDFNode : DiscreteFunctionNode, NumericDiscreteNode
+    {
+        /// <summary>
+        /// Same subtype code as the other interval nodes, on a function base.
+        /// </summary>
+        internal IntervalDFNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+        {
+        }
+        internal IntervalDFNode(DiscreteFunctionNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7918)
+        {
+        }
+                internal unsafe IntervalDFNode(void* handle) : base(handle)
+        {
+        }
+                /// <summary>
+                /// Value-to-index lookup; a negative index is raised as an error.
+                /// </summary>
+                public unsafe int GetStateIndex(double value)
+        {
+            int result;
+            result = hhh15926.hhh6758.hhh9139(this.hhh8056(), value);
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+                public unsafe double GetStateValue(int s)
+        {
+            double result;
+            // The index is converted with prune; a negative result is treated as a native error.
+            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), hhh16791.prune(s));
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+                public unsafe void SetStateValue(int s, double v)
+        {
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), hhh16791.prune(s), v));
+        }
+                /// <summary>
+                /// Negative results are raised as an error, so negative quantiles cannot be
+                /// returned.
+                /// </summary>
+                public unsafe double GetQuantile(double probability)
+        {
+            double result;
+            result = hhh15926.hhh6758.hhh10374(this.hhh8056(), probability);
+            ExceptionIxsazo.ThrowIfUnderZero(result);
+            return result;
+        }
+    };
+};

@@ -1,0 +1,85 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+namespace SOLRIFEN
+{
+    /// <summary>
+    /// List of junction trees exposed to COM through an explicit interface, like ExpressionList.
+    /// </summary>
+    [Guid("d75329d3-fa11-f544-495c-55b426b5c926"), ClassInterface(ClassInterfaceType.None), ComDefaultInterface(typeof(HVBA.IJunctionTreeList))]
+    public class JunctionTreeList : System.Collections.Generic.List<JunctionTree>, HVBA.IJunctionTreeList
+    {
+        public JunctionTreeList() : base()
+        {
+        }
+                /// <summary>
+                /// Walks a native linked list with hhh7317 until it reaches a zero pointer; each
+                /// element goes through hhh9046, so trees that already have wrappers keep their
+                /// existing instances.
+                /// </summary>
+                internal unsafe JunctionTreeList(void* listHandle) : base()
+        {
+            ExceptionIxsazo.ThrowIfNull(listHandle);
+            for (void* item = listHandle; (IntPtr)(item) != IntPtr.Zero; item = hhh15926.hhh6758.hhh7317(item))
+            {
+                this.Add(JunctionTree.hhh9046(item));
+            }
+        }
+                /// <summary>
+                /// Collects the handle wrappers of all trees, in list order.
+                /// </summary>
+                internal List<hhh14692.hhh6893> hhh7666()
+        {
+            List<hhh14692.hhh6893> result;
+            result = new List<hhh14692.hhh6893>();
+            foreach (JunctionTree item in this)
+            {
+                result.Add(item.hhh12488);
+            }
+            return result;
+        }
+        /** @deprecated 
+  * @brief Standard Microsoft IEnumerable GetEnumerator
+  * @see http://support.microsoft.com/default.aspx kbid=319077
+  */
+        public IEnumerator GetEnumerator()
+        {
+            IEnumerator result;
+            result = (IEnumerator)base.GetEnumerator();
+            return result;
+        }
+        JunctionTree HVBA.IJunctionTreeList.this[int index]
+        {
+            get
+            {
+                JunctionTree result;
+                result = base[index];
+                return result;
+            }
+            set
+            {
+                base[index] = value;
+            }
+        }
+        int HVBA.IJunctionTreeList.IndexOf(JunctionTree itemp1, int index)
+        {
+            int result;
+            result = this.IndexOf(itemp1, index);
+            return result;
+        }
+        int HVBA.IJunctionTreeList.IndexOf(JunctionTree itemp1, int index, int count)
+        {
+            int result;
+            result = this.IndexOf(itemp1, index, count);
+            return result;
+        }
+        /// <summary>
+        /// Calls List.Reverse on this instance, reversing the elements in place.
+        /// </summary>
+        void HVBA.IJunctionTreeList.Reverse()
+        {
+            this.Reverse();
+        }
+    };
+};

@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+namespace SOLRIFEN
+{
+    [Guid("dbf273b2-d53d-26fb-014c-21be7f86c8cb"), ClassInterface(ClassInterfaceType.AutoDual)]
+    public class LabelExpression : ConstantExpression
+    {
+        /// <summary>
+        /// The label is held only on the managed side; a native copy is created when hhh14502 is
+        /// called.
+        /// </summary>
+        internal string value;
+        internal LabelExpression(string label) : base()
+        {
+            // A null label is rejected here, so hhh14502 never passes null to native code.
+            ExceptionIxsazo.ThrowArgumentIsNull(label);
+            value = label;
+        }
+                public string GetLabel()
+        {
+            string result;
+            result = value;
+            return result;
+        }
+                public override SOLRIFEN.Expression.Operator GetOperator()
+        {
+            SOLRIFEN.Expression.Operator result;
+            result = Expression.Operator.H_OPERATOR_LABEL;
+            return result;
+        }
+                /// <summary>
+                /// Creates a native label expression from the stored string; a null handle raises
+                /// the native error.
+                /// </summary>
+                internal unsafe override void* hhh14502()
+        {
+            void* result;
+            result = hhh15926.hhh6758.hhh14706(value);
+            ExceptionIxsazo.ThrowIfNull(result);
+            return result;
+        }
+    };
+};

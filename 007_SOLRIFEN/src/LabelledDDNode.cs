@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.InteropServices;
+namespace SOLRIFEN
+{
+    [Guid("9cbce171-5194-dd9f-9697-5b547bb7907a"), ClassInterface(ClassInterfaceType.AutoDual)]
+    public class LabelledDDNode : DiscreteDecisionNode
+    {
+        /// <summary>
+        /// Same labelled subtype code as the other labelled nodes, on a decision base.
+        /// </summary>
+        internal LabelledDDNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh5920)
+        {
+        }
+        internal LabelledDDNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh5920)
+        {
+        }
+                internal unsafe LabelledDDNode(void* handle) : base(handle)
+        {
+        }
+        /** @brief Reorder the states of the node.
+  *
+  * The function reorders the states of the node according to the given ordering.
+  * Please note that reordering the states is only done to the internally
+  * stored copy, ie. not the loaded copy if a file has been loaded.
+  *
+  * The given array contains the labels of all states and must have as many
+  * elements as the number of states for the node.
+  *
+  * @param[in] order
+  *          The array of state labels.
+  * @par Exceptions:
+  *          @link ExceptionInvalidOperation ExceptionInvalidOperation@endlink \n
+  *          @link Exception.H_EXCEPTION_WRONG_HOME_CLASS H_EXCEPTION_WRONG_HOME_CLASS@endlink \n
+  *          @link Exception.H_EXCEPTION_MISSING_LABEL H_EXCEPTION_MISSING_LABEL@endlink \n
+  *          @link Exception.H_EXCEPTION_DUPLICATE_LABEL H_EXCEPTION_DUPLICATE_LABEL@endlink \n
+  *          @link Exception.H_EXCEPTION_ARGUMENT_IS_NULL H_EXCEPTION_ARGUMENT_IS_NULL@endlink
+  */
+        public unsafe void ReorderStates(string[] order)
+        {
+            ExceptionIxsazo.ThrowArgumentIsNull(order);
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh12334(this.hhh8056(), order));
+        }
+    };
+};

@@ -1,0 +1,61 @@
+using System;
+using HVBA;
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN
+{
+    // NodeExpression /////////////////////////////////////////////////////////////////////
+    /// <summary>
+    /// This class represents <a href="class_ixsazo_expert_1_1_node.html">node</a> expressions.
+    /// </summary>    
+    [Guid("0594602a-4306-d9c6-b8b5-438b45471e40")]
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    public class NodeExpression : Expression
+    {
+
+        /// <summary>
+        /// The wrapped node; the constructor never lets it be null.
+        /// </summary>
+        internal Node n = null;
+        internal NodeExpression(Node node) {
+            // A null node is rejected here, because hhh14502 dereferences it later.
+            ExceptionIxsazo.ThrowArgumentIsNull(node);
+            n = node;
+        }
+
+        /// <summary>
+        /// Get the <see cref="Node">node</see> associated with the <see cref="NodeExpression"/>.
+        /// </summary>
+        /// <returns>
+        /// The associated <see cref="Node"/>
+        /// </returns>
+        public Node GetNode()
+        {
+            Node node = n;
+            return node;
+        }
+        
+        /// <summary>
+        /// Fixed operator tag for a node reference.
+        /// </summary>
+        public override Expression.Operator GetOperator()
+        {
+            Expression.Operator @operator = Expression.Operator.H_OPERATOR_NODE;
+            return @operator;
+        }
+        
+        /// <summary>
+        /// Builds a native node expression from the node's native handle and throws if creation
+        /// returns null.
+        /// </summary>
+        internal unsafe override void* hhh14502() {
+            void* created = hhh15926.hhh6758.hhh12504(n.hhh8056());
+            ExceptionIxsazo.ThrowIfNull(created);
+            void* expressionPointer = created;
+            return expressionPointer;
+        }
+
+
+    }
+
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using HVBA;
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN {
+    // NodeList ///////////////////////////////////////////////////////////////////////////
+    // <summary>
+    // The class <b>NodeList</b> extends the generic List&lt;Node>&gt; to
+    // provide automation support.
+    // </summary>    
+    [Guid("b3251983-17ae-fc12-5f0d-2c3e7e9409f3")]
+    [ComDefaultInterface(typeof(INodeList))]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class NodeList :  List<Node>, INodeList {
+    
+    
+    
+            internal NodeList() { }
+            /// <summary>
+            /// Reads native entries from index 0 upward until the first null pointer, so an empty
+            /// native list gives an empty NodeList.
+            /// </summary>
+            internal unsafe NodeList(void* listPointer) {        
+                ExceptionIxsazo.ThrowIfNull(listPointer);
+                int i;
+                void* nodePointer;
+                nodePointer = hhh15926.hhh6758.hhh12262(listPointer, 0);
+                for (i = 1;!((IntPtr)nodePointer==IntPtr.Zero);i++) {
+                    this.Add(Node.hhh9046(nodePointer));
+                    // i starts at 1 because entry 0 was read before the loop.
+                    nodePointer = hhh15926.hhh6758.hhh12262(listPointer, i);
+                }            
+            }
+        
+            /// <summary>
+            /// Builds a list of native handles in list order, for passing to native calls.
+            /// </summary>
+            internal unsafe List<hhh14692.hhh6893> ToNativeList() {
+                List<hhh14692.hhh6893> list = new List<hhh14692.hhh6893>();
+                foreach (Node n in this) {
+                    // Called only for its check, which is expected to throw for a deleted node;
+                    // the return value is discarded.
+                    n.hhh8056();
+                    list.Add(n.hhh12488);
+                }
+                return list;
+            }
+        
+    
+    
+            /// <summary>
+            /// Non-generic enumerator, for COM automation clients.
+            /// </summary>
+            public new System.Collections.IEnumerator GetEnumerator() {
+                System.Collections.IEnumerator @in;
+                @in = base.GetEnumerator();
+                return @in;
+            }
+
+          /// <summary>
+          /// Explicit interface indexer for COM; it forwards to the List indexer, including its
+          /// range checks.
+          /// </summary>
+          Node HVBA.INodeList.this[int index] {
+            get { 
+                Node @node;
+                @node = base[index];
+                return @node; 
+            }        
+            set { 
+                base[index] = value;
+            }        
+          }
+
+          int HVBA.INodeList.IndexOf(Node item, int index) {
+                int result;
+                result = IndexOf(item, index);
+                return result;
+          }
+
+          int HVBA.INodeList.IndexOf(Node item, int index, int count) {
+                int result;
+                result = IndexOf(item, index, count);
+                return result;
+          }
+
+        /// <summary>
+        /// Reverses the list in place.
+        /// </summary>
+        void HVBA.INodeList.Reverse()
+        {
+            Reverse();
+        }
+
+    }
+    
+}

@@ -1,0 +1,61 @@
+using System;
+using HVBA;
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN
+{
+    // NumberExpression ///////////////////////////////////////////////////////////////////
+    /// <summary>
+    /// This class represents numeric expressions.
+    /// </summary>    
+    /// <remarks>
+    /// See <a href="page_expression_syntax.html">Expression syntax</a> for a description of numeric expressions.
+    /// </remarks>
+    [Guid("502c3e70-45b2-8ca9-4221-6c1a3612ab9f")]
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    public class NumberExpression : ConstantExpression
+    {
+
+        /// <summary>
+        /// Set once by the constructor; it is never changed afterwards.
+        /// </summary>
+        private double value;
+        internal NumberExpression(double number) {
+            value = number;
+        }
+
+        /// <summary>
+        /// Get the associated value.
+        /// </summary>
+        /// <returns>
+        /// The value of this numeric expression.
+        /// </returns>
+        public double GetNumber()
+        {
+            double number = value;
+            return number;
+        }
+        
+        /// <summary>
+        /// Fixed operator tag for a number constant.
+        /// </summary>
+        public override Expression.Operator GetOperator()
+        {
+            Expression.Operator @operator = Expression.Operator.H_OPERATOR_NUMBER;
+            return @operator;
+        }
+        
+        /// <summary>
+        /// Builds a new native number expression on every call; a null result throws.
+        /// </summary>
+        internal unsafe override void* hhh14502() {
+            void* created = hhh15926.hhh6758.hhh10419(value);
+            ExceptionIxsazo.ThrowIfNull(created);
+            void* expressionPointer = created;
+            return expressionPointer;
+        }
+
+        
+    }
+
+}

@@ -1,0 +1,109 @@
+using System;
+using HVBA;
+using System.Runtime.InteropServices;
+
+namespace SOLRIFEN {
+
+    // NumberedDCNode ///////////////////////////////////////////////////////////////////
+    /// <summary>
+    /// The class <b>NumberedDCNode</b> represents a discrete chance node that is associated
+    /// with numeric data.
+    /// </summary>    
+    /// <remarks>
+    /// Use this type of node when you want to represent for example age or BMI.
+    /// All states in a <b>NumberedDCNode</b> must be numeric values.
+    /// Functions like <see cref="NumberedDCNode.GetQuantile"/> work on <b>NumberedDCNode</b>'s, 
+    /// but not on <see cref="DCNode"/>'s.
+    /// </remarks>
+    [Guid("677169d8-0de0-4099-4e24-7edc21ff1504")]
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    public class NumberedDCNode : DiscreteChanceNode, NumericDiscreteNode {
+    
+            /// <summary>
+            /// Created in the network with the same kind tag that every numbered node type here
+            /// uses.
+            /// </summary>
+            internal NumberedDCNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh7144) {}
+
+            /// <summary>
+            /// Takes over the native handle of an existing discrete node, with the numbered kind
+            /// tag.
+            /// </summary>
+            internal NumberedDCNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7144) {}
+            
+            /// <summary>
+            /// Wraps an existing native node.
+            /// </summary>
+            internal unsafe NumberedDCNode(void* nodePointer) : base(nodePointer) {}
+
+            /// <summary>
+            /// Get the index for a state value.
+            /// </summary>
+            /// <param name="value">
+            /// The state value, the index of which will be retrieved.
+            /// </param>
+            /// <returns>The zero-based index of a state's value.</returns>
+            public unsafe int GetStateIndex(double value) {
+                // A negative result means no state has this value, or a native error, and throws.
+                int rawIndex = hhh15926.hhh6758.hhh9139(hhh8056(), value);
+                ExceptionIxsazo.ThrowIfUnderZero(rawIndex);
+                int index = rawIndex;
+                return index;
+            }
+
+            /// <summary>
+            /// Get the numeric value associated with a state.
+            /// </summary>
+            /// <param name="s">
+            /// The index to the state.
+            /// </param>
+            /// <returns>The numeric value associated with a state.</returns>
+            public unsafe double GetStateValue(int s) {
+                // Index goes through prune before the native call.
+                double rawValue = hhh15926.hhh6758.hhh11164(hhh8056(), hhh16791.prune(s));
+                // Every negative result throws, so a state value below zero can never be returned.
+                ExceptionIxsazo.ThrowIfUnderZero(rawValue);
+                double stateValue = rawValue;
+                return stateValue;
+            }
+
+            /// <summary>
+            /// Set the numeric value associated with a state.
+            /// </summary>
+            /// <param name="s">
+            /// The index of the state, the value of which will be changed.
+            /// </param>
+            /// <param name="v">
+            /// The new numeric value to associate with the state.
+            /// </param>
+            /// <remarks>
+            /// You can only change the numeric value of a state, if the node has not been 
+            /// <see cref="SOLRIFEN.Ixsazo.Domain.Construct()">compiled</see>. 
+            /// If the Bayesian network has already been compiled, any attempt to change the 
+            /// numeric value of a state will result in an exception being thrown.
+            /// </remarks>
+            public unsafe void SetStateValue(int s, double v) {
+                // The native error code is turned into an exception, for example when the network
+                // is already compiled.
+                ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(hhh8056(), hhh16791.prune(s), v));
+            }
+            /// <summary>
+            /// Calculate the quantile of a Bayesian network marginal distribution.
+            /// </summary>
+            /// <param name="probability">
+            /// A value between <b>0</b> and <b>1</b>.
+            /// </param>
+            /// <returns>
+            /// The <i>p</i>-quantile, where <i>p</i> is the <paramref name="probability"/>.
+            /// </returns>
+            public unsafe double GetQuantile(double probability) {
+                // Every negative result throws, so a quantile below zero can never be returned.
+                double rawQuantile = hhh15926.hhh6758.hhh10374(hhh8056(), probability);
+                ExceptionIxsazo.ThrowIfUnderZero(rawQuantile);
+                double quantile = rawQuantile;
+                return quantile;
+            }
+
+    }
+    
+}

@@ -1,0 +1,38 @@
+using HVBA;
+
+namespace SOLRIFEN
+{
+    /// <summary>
+    /// Turns a native callback with an unsigned position into a ParseListener call with an int
+    /// position.
+    /// </summary>
+    internal class ParseListenerAdapter {
+
+        ParseListener p;
+        public ParseListenerAdapter(ParseListener listener) {
+            p = listener;
+        }
+
+        public void ParseError(uint position, string msg) {
+            // The cast to int wraps for positions above int.MaxValue.
+            p.ParseError((int)(position), msg);
+        }
+    
+    }
+
+    internal class ParseErrorCallbackFactory {
+    
+        /// <summary>
+        /// The returned delegate holds the adapter, so the listener stays reachable while the
+        /// delegate is alive.
+        /// </summary>
+        public static hhh14692.hhh5806 GetParseErrorCallback(ParseListener parseListener) {
+
+            hhh14692.hhh5806 p;
+            ParseListenerAdapter h = new ParseListenerAdapter(parseListener);
+            
+            p = new hhh14692.hhh5806(h.ParseError);
+            return p;
+        }
+    }
+}

@@ -2,7 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 
 using NativeTypes.Errors;
-using NativeApi;
+using hcs_CApi;
+using NativeErrorCode = hhh14692.hhh5070.hhh6001;
+using Messages = SOLRIFEN.ExceptionMessages;
 
 namespace SOLRIFEN
 {
@@ -20,13 +22,21 @@ namespace SOLRIFEN
       /// this object is still being built.
       /// </summary>
       internal ExceptionIxsazo(ErrorCode error)
-         : base (CheckString (ErrorFunctions.ErrorName (error))
+         : base (CheckString (hcs_C.UTF8ToString (hcs_C.h_error_name ((hhh14692.hhh5070.hhh8918) error)))
                  + ": "
-                 + CheckString (ErrorFunctions.ErrorDescription (error)))
+                 + CheckString (hcs_C.UTF8ToString (hcs_C.h_error_description ((hhh14692.hhh5070.hhh8918) error))))
       {
          // Every constructor records the new instance as the last exception, so a scripting client
          // that cannot catch .NET exceptions can still read the failure afterwards.
          HVBA.LastException = this;
+      }
+
+      /// <summary>
+      /// Takes a status value, which numbers the codes as ErrorCode does.
+      /// </summary>
+      internal ExceptionIxsazo(NativeErrorCode error)
+         : this ((ErrorCode) error)
+      {
       }
 
       /// <summary>
@@ -267,7 +277,7 @@ namespace SOLRIFEN
       /// </summary>
       static internal void ThrowException ()
       {
-         ErrorCode error = ErrorFunctions.GetErrorCode ();
+         ErrorCode error = (ErrorCode) hcs_C.h_error_code ();
          if (error != ErrorCode.None)
          {
             ThrowException (error);

@@ -1,0 +1,58 @@
+namespace NativeTypes.Errors
+{
+	/// <summary>
+	/// The engine's error codes under the names ExceptionIxsazo.ThrowException uses. The values run
+	/// from 0 to 47 in the order of that switch and equal the engine's codes (hhh14692.hhh5070.hhh8918),
+	/// so a status returned by the engine casts straight to its code. Value 15 has no case and no name.
+	/// </summary>
+	internal enum ErrorCode
+	{
+		None = 0,
+		Usage = 1,
+		IO = 2,
+		Memory = 3,
+		CGLIMIDsNotSupported = 4,
+		Twice = 5,
+		InvalidName = 6,
+		CyclicNetwork = 7,
+		CyclicFunctionalDependency = 8,
+		FunctionalDependency = 9,
+		SizeTooLarge = 10,
+		FastRetraction = 11,
+		Rounding = 12,
+		BadKBPassword = 13,
+		BadKBVersion = 14,
+		BadKBFormat = 16,
+		NotCompiled = 17,
+		InvalidProbabilityPotential = 18,
+		ChainGraph = 19,
+		Enumeration = 20,
+		NoEquilibrium = 21,
+		LowDensity = 22,
+		ZeroVariance = 23,
+		InconsistencyOrUnderflow = 24,
+		Overflow = 25,
+		CGEvidenceIncorporated = 26,
+		Normalization = 27,
+		Compressed = 28,
+		TableTooLarge = 29,
+		InvalidEvidence = 30,
+		CaseStateTooLarge = 31,
+		NoValue = 32,
+		Parse = 33,
+		InvalidExpression = 34,
+		Syntax = 35,
+		DivisionByZero = 36,
+		InappropriateArguments = 37,
+		ComputationFailed = 38,
+		InsufficientStateRange = 39,
+		InvalidStateValues = 40,
+		CyclicInstanceHierarchy = 41,
+		IllegalBinding = 42,
+		Locale = 43,
+		InvalidLicense = 44,
+		ExpiredLicense = 45,
+		Demo = 46,
+		Error = 47,
+	}
+}

@@ -1347,6 +1347,18 @@ namespace hcs_CApi {
 
 
   /// <summary>
+  /// Hands the labels to the engine as native strings made by hcs_allocate_string, the form
+  /// h_node_reorder_states takes, and frees them once the call returns.
+  /// </summary>
+  internal static hhh14692.hhh5070.hhh6001 h_node_reorder_states (void* node, string[] labels)
+  {
+     void*[] native = new void*[labels.Length];
+     for (int i = 0; i < labels.Length; i++) native[i] = hcs_allocate_string(UTF8(labels[i]));
+     try { return h_node_reorder_states(node, native); }
+     finally { for (int i = 0; i < native.Length; i++) hcs_free(native[i]); }
+  }
+
+  /// <summary>
   /// Reads one entry from a native pointer array such as those returned by the h_*_get_* list
   /// functions. No bounds check is made; index must fall within the list the native side returned.
   /// </summary>

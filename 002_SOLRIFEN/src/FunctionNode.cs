@@ -22,7 +22,7 @@ namespace SOLRIFEN
 		/// Creates a new node in the given model; the three constants select the native category,
 		/// kind and subtype.
 		/// </summary>
-		internal FunctionNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh14451.hhh12688,
+		public FunctionNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh14451.hhh12688,
 			hhh14692.hhh5070.hhh9831.hhh5151, hhh14692.hhh5070.hhh10293.hhh5920)
 		{ }
 
@@ -51,7 +51,7 @@ namespace SOLRIFEN
 		public unsafe double GetValue ()
 		{
 			double result;
-			result = hhh15926.hhh6758.hhh7579 (hhh8056 ());
+			result = hcs_CApi.hcs_C.h_node_get_value (hhh8056 ());
 			ExceptionIxsazo.ThrowException ();
 			return result;
 		}
@@ -62,7 +62,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetPredictedValue (int time)
 		{
-			double result = hhh15926.hhh6758.hhh16845 (hhh8056 (), hhh16791.prune (time));
+			double result = hcs_CApi.hcs_C.h_node_get_predicted_value (hhh8056 (), hhh16791.prune (time));
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
@@ -74,7 +74,7 @@ namespace SOLRIFEN
 		public unsafe double GetSampledValue ()
 		{
 			double result;
-			result = hhh15926.hhh6758.hhh8121 (hhh8056 ());
+			result = hcs_CApi.hcs_C.h_node_get_sampled_value (hhh8056 ());
 			ExceptionIxsazo.ThrowException ();
 			return result;
 		}

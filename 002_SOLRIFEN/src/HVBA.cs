@@ -12,5 +12,16 @@ namespace SOLRIFEN
 		/// The exception raised last, or null after a call that succeeded.
 		/// </summary>
 		public static ExceptionIxsazo LastException;
+
+		/// <summary>
+		/// The COM interface of NodeList.
+		/// </summary>
+		public interface INodeList
+		{
+			Node this [int index] { get; set; }
+			int IndexOf (Node item, int index);
+			int IndexOf (Node item, int index, int count);
+			void Reverse ();
+		}
 	}
 }

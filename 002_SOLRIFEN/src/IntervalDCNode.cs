@@ -18,7 +18,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// The constant selects the interval subtype for the new native node.
 		/// </summary>
-		internal IntervalDCNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+		public IntervalDCNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
 		{ }
 
 		/// <summary>
@@ -35,7 +35,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe int GetStateIndex (double value)
 		{
-			int result = hhh15926.hhh6758.hhh9139 (hhh8056 (), value);
+			int result = hcs_CApi.hcs_C.h_node_get_state_index_from_value (hhh8056 (), value);
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
@@ -46,7 +46,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetStateValue (int s)
 		{
-			double result = hhh15926.hhh6758.hhh11164 (hhh8056 (), hhh16791.prune (s));
+			double result = hcs_CApi.hcs_C.h_node_get_state_value (hhh8056 (), hhh16791.prune (s));
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
@@ -56,7 +56,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SetStateValue (int s, double v)
 		{
-			ExceptionIxsazo.ThrowException (hhh15926.hhh6758.hhh13539 (hhh8056 (), hhh16791.prune (s), v));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_state_value (hhh8056 (), hhh16791.prune (s), v));
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetQuantile (double probability)
 		{
-			double result = hhh15926.hhh6758.hhh10374 (hhh8056 (), probability);
+			double result = hcs_CApi.hcs_C.h_node_get_quantile (hhh8056 (), probability);
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}

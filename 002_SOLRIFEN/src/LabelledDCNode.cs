@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// The constant selects the labelled subtype for the new native node.
 		/// </summary>
-		internal LabelledDCNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh10293.hhh5920)
+		public LabelledDCNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh10293.hhh5920)
 		{ }
 
 		/// <summary>
@@ -41,7 +41,7 @@ namespace SOLRIFEN
 			// Checked here so null never reaches native code; the engine validates that the labels
 			// match the states.
 			ExceptionIxsazo.ThrowArgumentIsNull (order);
-			ExceptionIxsazo.ThrowException (hhh15926.hhh6758.hhh12334 (hhh8056 (), order));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_reorder_states (hhh8056 (), order));
 		}
 	}
 }

@@ -3,7 +3,7 @@
 namespace SOLRIFEN
 {
 	using AFX = hhh14692;
-	using ASS = hhh15926;
+	using ASS = hcs_CApi;
 	
 	using System;
 	using System.Runtime.InteropServices;
@@ -26,15 +26,15 @@ namespace SOLRIFEN
 		// The engine list ends at its first null entry; index runs one ahead, so each fetch reads
 		// position index-1, which is 0, 1, 2 and so on.
 		ExceptionIxsazo.ThrowIfNull(listPointer);
-		{void* nodePointer=ASS.hhh6758.hhh12262(listPointer, 0); int index=1; for (; nodePointer != null; ++index, nodePointer=ASS.hhh6758.hhh12262(listPointer, index-1)) {Add(Node.hhh9046(nodePointer));}
+		{void* nodePointer=ASS.hcs_C._h_node_get_node_from_list((void**)listPointer, 0); int index=1; for (; nodePointer != null; ++index, nodePointer=ASS.hcs_C._h_node_get_node_from_list((void**)listPointer, index-1)) {Add(Node.hhh9046(nodePointer));}
 		}
 		}
 		
 		/// <summary>
-		/// Collects node handles, calling hhh8056 first so that a dead node throws before its
-		/// handle is added.
+		/// Collects the native nodes into the null-terminated array the engine takes, calling
+		/// hhh8056 first so that a dead node throws before its handle is added.
 		/// </summary>
-		internal unsafe List<AFX.hhh6893> hhh12729()
+		internal unsafe void*[] hhh12729()
 		{
 		bool hasNext;
 		List<AFX.hhh6893> handles = new List<AFX.hhh6893>();
@@ -46,7 +46,8 @@ namespace SOLRIFEN
 		}
 		finally
 		{ System.IDisposable disposable = enumerator as System.IDisposable; hasNext=disposable==null; if (!hasNext) {disposable.Dispose();} }
-		List<AFX.hhh6893> result=handles;
+		void*[] result=new void*[handles.Count+1];
+		for (int i=0; i<handles.Count; i++) {result[i]=handles[i].hhh15790();}
 		return result; }
 		
 		/// <summary>

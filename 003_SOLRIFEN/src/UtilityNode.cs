@@ -14,7 +14,7 @@ namespace SOLRIFEN
         /// Creates a new node in the given model, passing fixed category, kind and subtype values
         /// to the base constructor.
         /// </summary>
-        internal UtilityNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh14451.hhh6845, hhh14692.hhh5070.hhh9831.hhh5151, hhh14692.hhh5070.hhh10293.hhh5920) { }
+        public UtilityNode (NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh14451.hhh6845, hhh14692.hhh5070.hhh9831.hhh5151, hhh14692.hhh5070.hhh10293.hhh5920) { }
 
         /// <summary>
         /// Wraps an existing native node instead of creating one.
@@ -38,7 +38,7 @@ namespace SOLRIFEN
         /// </summary>
         public unsafe void GenerateTable()
         {
-            SOLRIFEN.ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16006(hhh8056()));
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_generate_table(hhh8056()));
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace SOLRIFEN
         public unsafe float GetExpectedUtility()
         {
             // The second argument is fixed at 0.
-            float utility = hhh15926.hhh6758.hhh6568(hhh8056(), 0);
+            float utility = hcs_CApi.hcs_C.h_node_get_expected_utility(hhh8056(), 0);
             // A negative result is treated as an error, so a negative utility cannot be returned
             // through this method.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(utility);
@@ -61,7 +61,7 @@ namespace SOLRIFEN
         /// <returns>The variance of the expected utility.</returns>
         public unsafe float GetVarianceOfUtility()
         {
-            float variance = hhh15926.hhh6758.hhh9123(hhh8056());
+            float variance = hcs_CApi.hcs_C.h_node_get_variance_of_utility(hhh8056());
             // A variance cannot be negative, so a negative value here can only come from an error.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(variance);
             return variance;
@@ -73,7 +73,7 @@ namespace SOLRIFEN
         /// <returns>The minimum value of this Utility Node.</returns>
         public unsafe float GetMinUtility()
         {
-            float minimum = hhh15926.hhh6758.hhh11730(hhh8056());
+            float minimum = hcs_CApi.hcs_C.h_node_get_min_utility(hhh8056());
             // The same check applies, so a negative minimum utility raises an exception instead of
             // being returned.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(minimum);
@@ -86,7 +86,7 @@ namespace SOLRIFEN
         /// <returns>The maximum value of this Utility Node.</returns>
         public unsafe float GetMaxUtility()
         {
-            float maximum = hhh15926.hhh6758.hhh8620(hhh8056());
+            float maximum = hcs_CApi.hcs_C.h_node_get_max_utility(hhh8056());
             // Negative maximum values are treated as failures in the same way.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(maximum);
             return maximum;
@@ -98,7 +98,7 @@ namespace SOLRIFEN
         /// <returns>A sampled value based on the values in the table of the Utility Node.</returns>
         public unsafe float GetSampledUtility()
         {
-            float sample = hhh15926.hhh6758.hhh10751(hhh8056());
+            float sample = hcs_CApi.hcs_C.h_node_get_sampled_utility(hhh8056());
             // Negative samples also raise an exception.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(sample);
             return sample;

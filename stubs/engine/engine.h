@@ -23,9 +23,93 @@ enum {
 	E_INAPPROPRIATE_ARGUMENTS = 37, E_ILLEGAL_BINDING = 42, E_ERROR = 47
 };
 
+/* Every engine object starts with this header. Objects are never freed: a deleted object is marked
+ * dead, so a stale pointer handed back by the caller is recognised and refused. */
+enum { T_DOMAIN = 1, T_CLASS, T_NODE, T_TABLE, T_MODEL, T_EXPR, T_JT, T_CLIQUE, T_CC };
+typedef void (*delete_object_t)(int index);
+typedef struct obj { int type; int dead; int index; delete_object_t del; } obj_t;
+
+/* A growable list of pointers, kept null-terminated so it can be returned as a native list. */
+typedef struct list { void **v; int n, cap; } list_t;
+
+typedef struct network network_t;
+typedef struct node node_t;
+typedef struct table table_t;
+typedef struct model model_t;
+typedef struct expr expr_t;
+typedef struct jt jt_t;
+typedef struct clique clique_t;
+typedef struct cc cc_t;
+
+/* Node categories, kinds and subtypes (the managed hhh14692.hhh5070 enums). */
+enum { C_FUNCTION = 5, C_CHANCE = 6, C_DECISION = 7, C_INSTANCE = 8, C_UTILITY = 9 };
+enum { K_OTHER = -1, K_DISCRETE = 0, K_CONTINUOUS = 1 };
+enum { S_LABEL = 30, S_BOOLEAN = 31, S_NUMBER = 32, S_INTERVAL = 33 };
+
+struct network {              /* a domain, or a class of a class collection */
+	obj_t o;
+	char *name;
+	cc_t *cc;
+	list_t nodes, inputs, outputs;
+	jt_t *jt;
+	int compiled;
+};
+
+struct node {
+	obj_t o;
+	network_t *home;
+	int category, kind, subtype;
+	char *name;
+	int n_states;
+	char **labels;
+	double *values;           /* n_states + 1 entries: an interval node's bounds */
+	list_t parents, children;
+	table_t *table;
+	model_t *model;
+	int selected;             /* selected state, or -1 */
+	double *belief;           /* after propagation */
+	network_t *instance_of;   /* instance nodes */
+	list_t clones, inputs, actuals;
+	node_t *master, *instance; /* output clones */
+	list_t scratch;
+};
+
+struct table {
+	obj_t o;
+	node_t *owner;
+	list_t nodes;
+	h_size_t size;            /* product of the state counts of the discrete nodes */
+	float *data;
+	double *mean, *var;       /* per configuration, for the owner's continuous node */
+};
+
+struct model { obj_t o; node_t *owner; list_t nodes; h_size_t size; expr_t **exprs; int samples; };
+struct expr { obj_t o; int op; double number; char *label; node_t *node; list_t args; };
+
 /* Sets the pending error code; returns it so a status function can end with "return fail(..)". */
 int fail(int code);
 /* Clears the pending error code; returns 0 (success). */
 int ok(void);
+
+void obj_init(void *o, int type);
+void obj_kill(void *o);
+void obj_set_backpointer(void *o, int index, delete_object_t del);
+/* Returns p when it is a live object of the type (T_DOMAIN also takes a class); else sets Usage. */
+void *check(void *p, int type);
+void *xcalloc(size_t n, size_t size);
+char *xstrdup(const char *s);
+
+void list_add(list_t *l, void *p);
+int list_find(const list_t *l, const void *p);
+void list_remove(list_t *l, const void *p);
+void list_clear(list_t *l);
+void **list_items(list_t *l);
+
+/* Structure changes: a compiled domain becomes uncompiled. */
+void net_uncompile(network_t *net);
+/* Lays the node's table out again over its parents and itself, with fresh data. */
+void table_refresh(node_t *n);
+/* Moves the data of every table holding the node after its states are reordered. */
+void table_permute_states(node_t *n, const int *perm);
 
 #endif

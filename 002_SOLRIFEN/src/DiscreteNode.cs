@@ -1,0 +1,65 @@
+using System.Runtime.InteropServices;
+using hcs_CApi;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// A node with a finite set of states.
+	/// </summary>
+	[Guid("9d1c7a40-2b55-4e6f-8c13-7f0e2a9b4c52")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public abstract class DiscreteNode : Node
+	{
+		internal DiscreteNode (NetworkModel belongsTo, hhh14692.hhh5070.hhh14451 category, hhh14692.hhh5070.hhh10293 subtype)
+			: base (belongsTo, category, hhh14692.hhh5070.hhh9831.hhh6923, subtype)
+		{ }
+
+		/// <summary>
+		/// Gives the native node of an existing wrapper the category and subtype of this class, and
+		/// binds the handle to this wrapper instead.
+		/// </summary>
+		internal unsafe DiscreteNode (hhh14692.hhh6893 handle, hhh14692.hhh5070.hhh14451 category, hhh14692.hhh5070.hhh10293 subtype)
+		{
+			if (!handle.hhh14524 ())
+				throw new ExceptionObjectNotAlive ();
+			ExceptionIxsazo.ThrowException (hcs_C._h_node_set_discrete_type (handle.hhh15790 (), category, subtype));
+			handle.target = this;
+			hhh12488 = handle;
+		}
+
+		internal unsafe DiscreteNode (void* ptr) : base (ptr)
+		{ }
+
+		public override Node.Kind GetKind ()
+		{
+			return Node.Kind.H_KIND_DISCRETE;
+		}
+
+		/// <summary>
+		/// Sets the number of states of this node.
+		/// </summary>
+		public unsafe void SetNumberOfStates (int count)
+		{
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_number_of_states (hhh8056 (), hhh16791.prune (count)));
+		}
+
+		/// <summary>
+		/// Sets the label of state s.
+		/// </summary>
+		public unsafe void SetStateLabel (int s, string label)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull (label);
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_state_label (hhh8056 (), hhh16791.prune (s), hcs_C.UTF8 (label)));
+		}
+
+		/// <summary>
+		/// Returns the label of state s, or null when it has none.
+		/// </summary>
+		public unsafe string GetStateLabel (int s)
+		{
+			string label = hcs_C.UTF8ToString (hcs_C.h_node_get_state_label (hhh8056 (), hhh16791.prune (s)));
+			ExceptionIxsazo.ThrowIfNull (label);
+			return label;
+		}
+	}
+}

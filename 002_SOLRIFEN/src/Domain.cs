@@ -1,0 +1,48 @@
+using System.Runtime.InteropServices;
+using hcs_CApi;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// A belief network or influence diagram: nodes that are compiled into junction trees.
+	/// </summary>
+	[Guid("28b62836-ae21-4e95-a209-bd3577ea9835")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public class Domain : NetworkModel
+	{
+		/// <summary>
+		/// The equilibrium a propagation establishes; the values are the engine's.
+		/// </summary>
+		public enum Equilibrium
+		{
+			H_EQUILIBRIUM_NONE = hhh14692.hhh5070.hhh16613.hhh11188,
+			H_EQUILIBRIUM_SUM = hhh14692.hhh5070.hhh16613.hhh12718,
+			H_EQUILIBRIUM_MAX = hhh14692.hhh5070.hhh16613.hhh10959,
+		}
+
+		/// <summary>
+		/// How a propagation incorporates evidence; the values are the engine's.
+		/// </summary>
+		public enum EvidenceMode
+		{
+			H_EVIDENCE_MODE_NORMAL = hhh14692.hhh5070.hhh14602.hhh8094,
+			H_EVIDENCE_MODE_FAST_RETRACTION = hhh14692.hhh5070.hhh14602.hhh16158,
+		}
+
+		/// <summary>
+		/// Creates a new, empty domain.
+		/// </summary>
+		public unsafe Domain () : base (hcs_C.h_new_domain ())
+		{ }
+
+		internal static hhh14692.hhh5070.hhh16613 toC (Equilibrium equilibrium)
+		{
+			return (hhh14692.hhh5070.hhh16613) equilibrium;
+		}
+
+		internal static hhh14692.hhh5070.hhh14602 toC (EvidenceMode mode)
+		{
+			return (hhh14692.hhh5070.hhh14602) mode;
+		}
+	}
+}

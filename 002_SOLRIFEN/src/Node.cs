@@ -1,0 +1,137 @@
+using System.Runtime.InteropServices;
+using hcs_CApi;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// A node of a domain or a class. Each native node has one wrapper: hhh9046 returns it, building
+	/// the class that fits the node's category, kind and subtype the first time.
+	/// </summary>
+	[Guid("4be0f1e2-61c3-4b7a-9d0e-52a8c6f1d301")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public abstract class Node
+	{
+		/// <summary>
+		/// The category of a node; the values are the engine's.
+		/// </summary>
+		public enum Category
+		{
+			H_CATEGORY_FUNCTION = hhh14692.hhh5070.hhh14451.hhh12688,
+			H_CATEGORY_CHANCE = hhh14692.hhh5070.hhh14451.hhh16026,
+			H_CATEGORY_DECISION = hhh14692.hhh5070.hhh14451.hhh9860,
+			H_CATEGORY_INSTANCE = hhh14692.hhh5070.hhh14451.hhh17085,
+			H_CATEGORY_UTILITY = hhh14692.hhh5070.hhh14451.hhh6845,
+		}
+
+		/// <summary>
+		/// The kind of a node; the values are the engine's.
+		/// </summary>
+		public enum Kind
+		{
+			H_KIND_OTHER = hhh14692.hhh5070.hhh9831.hhh5151,
+			H_KIND_DISCRETE = hhh14692.hhh5070.hhh9831.hhh6923,
+			H_KIND_CONTINUOUS = hhh14692.hhh5070.hhh9831.hhh13121,
+		}
+
+		/// <summary>
+		/// Binds this wrapper to its native node.
+		/// </summary>
+		internal hhh14692.hhh6893 hhh12488;
+
+		/// <summary>
+		/// For constructors that bind the handle themselves.
+		/// </summary>
+		internal Node ()
+		{ }
+
+		/// <summary>
+		/// Creates a new native node of the given category, kind and subtype in belongsTo.
+		/// </summary>
+		internal unsafe Node (NetworkModel belongsTo, hhh14692.hhh5070.hhh14451 category,
+			hhh14692.hhh5070.hhh9831 kind, hhh14692.hhh5070.hhh10293 subtype)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull (belongsTo);
+			void* result = hcs_C._h_domain_new_node (belongsTo.hhh8056 (), category, kind, subtype, 0);
+			ExceptionIxsazo.ThrowIfNull (result);
+			Bind (result);
+		}
+
+		/// <summary>
+		/// Wraps an existing native node.
+		/// </summary>
+		internal unsafe Node (void* ptr)
+		{
+			ExceptionIxsazo.ThrowIfNull (ptr);
+			Bind (ptr);
+		}
+
+		/// <summary>
+		/// Binds this wrapper to the native node and registers it there, so hhh9046 finds it.
+		/// </summary>
+		private unsafe void Bind (void* ptr)
+		{
+			hhh12488 = new hhh14692.hhh6893 (this, ptr);
+			hcs_C.h_node_set_backpointer (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+		}
+
+		/// <summary>
+		/// The native node; a deleted node throws ExceptionObjectNotAlive.
+		/// </summary>
+		internal unsafe void* hhh8056 ()
+		{
+			if (!hhh12488.hhh14524 ())
+				throw new ExceptionObjectNotAlive ();
+			return hhh12488.hhh15790 ();
+		}
+
+		public bool IsAlive ()
+		{
+			return hhh12488.hhh14524 ();
+		}
+
+		public abstract Node.Category GetCategory ();
+
+		public abstract Node.Kind GetKind ();
+
+		/// <summary>
+		/// Deletes this node; the wrapper is then no longer alive.
+		/// </summary>
+		public unsafe void Delete ()
+		{
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_delete (hhh8056 ()));
+		}
+
+		/// <summary>
+		/// The wrapper of a native node: the registered one, or a new one of the class that fits.
+		/// A null pointer raises the pending engine error.
+		/// </summary>
+		internal static unsafe Node hhh9046 (void* ptr)
+		{
+			if (ptr == null) {
+				ExceptionIxsazo.ThrowException ();
+				return null;
+			}
+			int index = hcs_C.h_node_get_backpointer (ptr);
+			if (index != -1)
+				return (Node) hhh14692.hhh12374.hhh13938 (index).hhh8881 ();
+			Category category = (Category) hcs_C.h_node_get_category (ptr);
+			Kind kind = (Kind) hcs_C.h_node_get_kind (ptr);
+			hhh14692.hhh5070.hhh10293 subtype = hcs_C.h_node_get_subtype (ptr);
+			ExceptionIxsazo.ThrowException ();
+			bool numbered = subtype == hhh14692.hhh5070.hhh10293.hhh7144;
+			bool interval = subtype == hhh14692.hhh5070.hhh10293.hhh7918;
+			switch (category) {
+			case Category.H_CATEGORY_CHANCE:
+				return numbered ? new NumberedDCNode (ptr) : interval ? (Node) new IntervalDCNode (ptr) : new LabelledDCNode (ptr);
+			case Category.H_CATEGORY_DECISION:
+				return numbered ? new NumberedDDNode (ptr) : interval ? (Node) new IntervalDDNode (ptr) : new LabelledDDNode (ptr);
+			case Category.H_CATEGORY_FUNCTION:
+				if (kind != Kind.H_KIND_DISCRETE)
+					return new FunctionNode (ptr);
+				return numbered ? new NumberedDFNode (ptr) : interval ? (Node) new IntervalDFNode (ptr) : new LabelledDFNode (ptr);
+			default:
+				return new UtilityNode (ptr);
+			}
+		}
+	}
+}

@@ -1,0 +1,286 @@
+/* Engine stand-in: domains and nodes with their category, kind, subtype, states, labels, values
+ * and parents. */
+#include <stdlib.h>
+#include <string.h>
+#include "engine.h"
+
+void net_uncompile(network_t *net)
+{
+	if (net)
+		net->compiled = 0;
+}
+
+API void *h_new_domain(void)
+{
+	network_t *d = xcalloc(1, sizeof *d);
+	obj_init(d, T_DOMAIN);
+	ok();
+	return d;
+}
+
+API void h_network_set_backpointer(void *net, int index, delete_object_t del)
+{
+	if (check(net, T_DOMAIN) && !ok())
+		obj_set_backpointer(net, index, del);
+}
+
+API int h_domain_get_backpointer(void *net)
+{
+	return check(net, T_DOMAIN) ? (ok(), ((obj_t *)net)->index) : -1;
+}
+
+API void h_node_set_backpointer(void *node, int index, delete_object_t del)
+{
+	if (check(node, T_NODE) && !ok())
+		obj_set_backpointer(node, index, del);
+}
+
+API int h_node_get_backpointer(void *node)
+{
+	return check(node, T_NODE) ? (ok(), ((obj_t *)node)->index) : -1;
+}
+
+static void set_states(node_t *n, int count)
+{
+	n->labels = realloc(n->labels, (count + 1) * sizeof(char *));
+	n->values = realloc(n->values, (count + 1) * sizeof(double));
+	for (int i = n->n_states; i <= count; i++) {
+		n->labels[i] = NULL;
+		n->values[i] = i;
+	}
+	n->n_states = count;
+	free(n->belief);
+	n->belief = NULL;
+	n->selected = -1;
+}
+
+static int valid_type(int category, int kind, int subtype)
+{
+	if (category < C_FUNCTION || category > C_UTILITY)
+		return 0;
+	if (kind == K_DISCRETE)
+		return category != C_UTILITY && category != C_INSTANCE && subtype >= S_LABEL && subtype <= S_INTERVAL;
+	return kind == K_OTHER || (kind == K_CONTINUOUS && category == C_CHANCE);
+}
+
+node_t *node_new(network_t *home, int category, int kind, int subtype)
+{
+	node_t *n = xcalloc(1, sizeof *n);
+	obj_init(n, T_NODE);
+	n->home = home;
+	n->category = category;
+	n->kind = kind;
+	n->subtype = subtype;
+	n->selected = -1;
+	list_add(&home->nodes, n);
+	net_uncompile(home);
+	return n;
+}
+
+API void *_h_domain_new_node(void *net, int category, int kind, int subtype, int is_output_clone)
+{
+	if (!check(net, T_DOMAIN))
+		return NULL;
+	if (!valid_type(category, kind, subtype)) {
+		fail(E_USAGE);
+		return NULL;
+	}
+	ok();
+	return node_new(net, category, kind, subtype);
+}
+
+API int _h_node_set_discrete_type(void *node, int category, int subtype)
+{
+	node_t *n = check(node, T_NODE);
+	if (!n)
+		return E_USAGE;
+	if (n->kind != K_DISCRETE || !valid_type(category, K_DISCRETE, subtype))
+		return fail(E_USAGE);
+	n->category = category;
+	n->subtype = subtype;
+	net_uncompile(n->home);
+	return ok();
+}
+
+API int h_node_get_category(void *node)
+{
+	node_t *n = check(node, T_NODE);
+	return n ? (ok(), n->category) : -1;
+}
+
+API int h_node_get_kind(void *node)
+{
+	node_t *n = check(node, T_NODE);
+	return n ? (ok(), n->kind) : -2;
+}
+
+API int h_node_get_subtype(void *node)
+{
+	node_t *n = check(node, T_NODE);
+	return n ? (ok(), n->subtype) : 34;
+}
+
+static node_t *discrete(void *node)
+{
+	node_t *n = check(node, T_NODE);
+	if (n && n->kind != K_DISCRETE) {
+		fail(E_USAGE);
+		return NULL;
+	}
+	return n;
+}
+
+API int h_node_set_number_of_states(void *node, h_size_t count)
+{
+	node_t *n = discrete(node);
+	if (!n)
+		return E_USAGE;
+	if (count == 0)
+		return fail(E_USAGE);
+	set_states(n, count);
+	table_refresh(n);
+	for (int i = 0; i < n->children.n; i++)
+		table_refresh(n->children.v[i]);
+	net_uncompile(n->home);
+	return ok();
+}
+
+API int h_node_get_number_of_states(void *node)
+{
+	node_t *n = discrete(node);
+	return n ? (ok(), n->n_states) : -1;
+}
+
+API int h_node_set_state_label(void *node, h_size_t s, const char *label)
+{
+	node_t *n = discrete(node);
+	if (!n)
+		return E_USAGE;
+	if (s >= (h_size_t)n->n_states || !label)
+		return fail(E_USAGE);
+	free(n->labels[s]);
+	n->labels[s] = xstrdup(label);
+	return ok();
+}
+
+API const char *h_node_get_state_label(void *node, h_size_t s)
+{
+	node_t *n = discrete(node);
+	if (!n)
+		return NULL;
+	if (s >= (h_size_t)n->n_states) {
+		fail(E_USAGE);
+		return NULL;
+	}
+	ok();
+	return n->labels[s];
+}
+
+/* Numbered nodes have one value a state, interval nodes one more: the bounds of the intervals. */
+static int value_count(node_t *n)
+{
+	return n->subtype == S_INTERVAL ? n->n_states + 1 : n->subtype == S_NUMBER ? n->n_states : 0;
+}
+
+API int h_node_set_state_value(void *node, h_size_t s, double value)
+{
+	node_t *n = discrete(node);
+	if (!n)
+		return E_USAGE;
+	if (s >= (h_size_t)value_count(n))
+		return fail(E_USAGE);
+	n->values[s] = value;
+	return ok();
+}
+
+API double h_node_get_state_value(void *node, h_size_t s)
+{
+	node_t *n = discrete(node);
+	if (!n)
+		return -1;
+	if (s >= (h_size_t)value_count(n))
+		return fail(E_USAGE), -1;
+	ok();
+	return n->values[s];
+}
+
+/* Numbered: the state whose value is equal; interval: the state whose interval holds the value. */
+API int h_node_get_state_index_from_value(void *node, double value)
+{
+	node_t *n = discrete(node);
+	if (!n)
+		return -1;
+	if (n->subtype == S_NUMBER) {
+		for (int i = 0; i < n->n_states; i++)
+			if (n->values[i] == value)
+				return ok(), i;
+		return fail(E_USAGE), -1;
+	}
+	if (n->subtype == S_INTERVAL) {
+		for (int i = 0; i < n->n_states; i++)
+			if (n->values[i] <= value && value < n->values[i + 1])
+				return ok(), i;
+		return fail(39), -1;
+	}
+	return fail(E_USAGE), -1;
+}
+
+/* labels: one native string a state, the new order of the states. */
+API int h_node_reorder_states(void *node, char **labels)
+{
+	node_t *n = discrete(node);
+	if (!n)
+		return E_USAGE;
+	if (n->subtype != S_LABEL || !labels)
+		return fail(E_USAGE);
+	int *perm = xcalloc(n->n_states, sizeof(int));
+	for (int i = 0; i < n->n_states; i++) {
+		perm[i] = -1;
+		for (int j = 0; labels[i] && j < n->n_states; j++)
+			if (n->labels[j] && !strcmp(n->labels[j], labels[i]))
+				perm[i] = j;
+		for (int k = 0; k < i && perm[i] >= 0; k++)
+			if (perm[k] == perm[i])
+				perm[i] = -1;
+		if (perm[i] < 0) {
+			free(perm);
+			return fail(E_USAGE);
+		}
+	}
+	char **old = xcalloc(n->n_states, sizeof(char *));
+	memcpy(old, n->labels, n->n_states * sizeof(char *));
+	for (int i = 0; i < n->n_states; i++)
+		n->labels[i] = old[perm[i]];
+	free(old);
+	table_permute_states(n, perm);
+	free(perm);
+	net_uncompile(n->home);
+	return ok();
+}
+
+void node_delete(node_t *n)
+{
+	for (int i = 0; i < n->parents.n; i++)
+		list_remove(&((node_t *)n->parents.v[i])->children, n);
+	for (int i = 0; i < n->children.n; i++) {
+		node_t *c = n->children.v[i];
+		list_remove(&c->parents, n);
+		table_refresh(c);
+	}
+	list_remove(&n->home->nodes, n);
+	list_remove(&n->home->inputs, n);
+	list_remove(&n->home->outputs, n);
+	obj_kill(n->table);
+	obj_kill(n->model);
+	obj_kill(n);
+	net_uncompile(n->home);
+}
+
+API int h_node_delete(void *node)
+{
+	node_t *n = check(node, T_NODE);
+	if (!n)
+		return E_USAGE;
+	node_delete(n);
+	return ok();
+}

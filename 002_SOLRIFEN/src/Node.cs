@@ -102,6 +102,24 @@ namespace SOLRIFEN
 		}
 
 		/// <summary>
+		/// Makes parent a parent of this node; the table of this node then spans it too.
+		/// </summary>
+		public unsafe void AddParent (Node parent)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull (parent);
+			ExceptionIxsazo.ThrowArgumentNotAlive (!parent.IsAlive ());
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_add_parent (hhh8056 (), parent.hhh8056 ()));
+		}
+
+		/// <summary>
+		/// Returns the table of this node.
+		/// </summary>
+		public unsafe Table GetTable ()
+		{
+			return Table.hhh9046 (hcs_C.h_node_get_table (hhh8056 ()));
+		}
+
+		/// <summary>
 		/// The wrapper of a native node: the registered one, or a new one of the class that fits.
 		/// A null pointer raises the pending engine error.
 		/// </summary>
@@ -122,6 +140,8 @@ namespace SOLRIFEN
 			bool interval = subtype == hhh14692.hhh5070.hhh10293.hhh7918;
 			switch (category) {
 			case Category.H_CATEGORY_CHANCE:
+				if (kind == Kind.H_KIND_CONTINUOUS)
+					return new ContinuousChanceNode (ptr);
 				return numbered ? new NumberedDCNode (ptr) : interval ? (Node) new IntervalDCNode (ptr) : new LabelledDCNode (ptr);
 			case Category.H_CATEGORY_DECISION:
 				return numbered ? new NumberedDDNode (ptr) : interval ? (Node) new IntervalDDNode (ptr) : new LabelledDDNode (ptr);

@@ -45,7 +45,7 @@ namespace SOLRIFEN
 
             // Registers the new wrapper with the native object; this must follow the assignment of
             // hhh12488, because hhh8056 reads it.
-            hhh15926.hhh6758.hhh15834(hhh8056(), hhh14692.hhh12374.hhh13455(hhh12488));
+            hcs_CApi.hcs_C.h_table_set_backpointer(hhh8056(), hhh14692.hhh12374.hhh13455(hhh12488), hhh14692.hhh12374.deleteObject);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace SOLRIFEN
 
             Table table = null;
 
-            int index = hhh15926.hhh6758.hhh12512(native);
+            int index = hcs_CApi.hcs_C.h_table_get_backpointer(native);
             if (index == -1)
             {
                 table = new Table(native);
@@ -74,7 +74,7 @@ namespace SOLRIFEN
 
         public unsafe void Delete()
         {
-            SOLRIFEN.ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11101(hhh8056()));
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_delete(hhh8056()));
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace SOLRIFEN
         public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node1 == null || node2 == null);
-            double y = hhh15926.hhh6758.hhh14627(hhh8056(), hhh16791.prune(i), node1.hhh8056(), node2.hhh8056());
+            double y = hcs_CApi.hcs_C.h_table_get_covariance(hhh8056(), hhh16791.prune(i), node1.hhh8056(), node2.hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return y;
         }
@@ -103,7 +103,7 @@ namespace SOLRIFEN
 
         unsafe uint GetSizeNative()
         {
-            uint size = hhh15926.hhh6758.hhh10277(hhh8056());
+            uint size = hcs_CApi.hcs_C.h_table_get_size(hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(size);
             return size;
         }
@@ -125,7 +125,7 @@ namespace SOLRIFEN
             {
                 // The raw pointer is only checked through the pending native error, which is why
                 // ThrowException follows before any dereference.
-                float* data = hhh15926.hhh6758.hhh5512(hhh8056());
+                float* data = hcs_CApi.hcs_C.h_table_get_data(hhh8056());
                 SOLRIFEN.ExceptionIxsazo.ThrowException();
                 float item = data[position];
                 return item;
@@ -135,21 +135,21 @@ namespace SOLRIFEN
         public unsafe double GetMean(int i, ContinuousChanceNode node)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node);
-            double mean = hhh15926.hhh6758.hhh9267(hhh8056(), hhh16791.prune(i), node.hhh8056());
+            double mean = hcs_CApi.hcs_C.h_table_get_mean(hhh8056(), hhh16791.prune(i), node.hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return mean;
         }
 
         public unsafe NodeList GetNodes()
         {
-            NodeList nodes = new NodeList(hhh15926.hhh6758.hhh11359(hhh8056()));
+            NodeList nodes = new NodeList(hcs_CApi.hcs_C.h_table_get_nodes(hhh8056()));
             return nodes;
         }
 
         public unsafe double GetVariance(int i, ContinuousChanceNode node)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node);
-            double variance = hhh15926.hhh6758.hhh10042(hhh8056(), hhh16791.prune(i), node.hhh8056());
+            double variance = hcs_CApi.hcs_C.h_table_get_variance(hhh8056(), hhh16791.prune(i), node.hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return variance;
         }
@@ -157,7 +157,7 @@ namespace SOLRIFEN
         public unsafe void ReorderNodes(NodeList nodes)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(nodes);
-            SOLRIFEN.ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11758(hhh8056(), nodes.hhh12729()));
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_reorder_nodes(hhh8056(), nodes.hhh12729()));
         }
 
         /// <summary>
@@ -174,12 +174,12 @@ namespace SOLRIFEN
             }
             else
             {
-                float* data = hhh15926.hhh6758.hhh5512(hhh8056());
+                float* data = hcs_CApi.hcs_C.h_table_get_data(hhh8056());
                 SOLRIFEN.ExceptionIxsazo.ThrowException();
                 data[position] = value;
                 // Must follow every direct write through the data pointer; skipping it leaves the
                 // native engine unaware of the change.
-                hhh15926.hhh6758.hhh5278(hhh8056());
+                hcs_CApi.hcs_C._h_table_touch(hhh8056());
             }
         }
 
@@ -189,19 +189,19 @@ namespace SOLRIFEN
         public unsafe void SetAllDataItems(float value)
         {
             uint position, size = GetSizeNative();
-            float* data = hhh15926.hhh6758.hhh5512(hhh8056());
+            float* data = hcs_CApi.hcs_C.h_table_get_data(hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             for (position = 0; position < size; position++)
             {
                 data[position] = value;
             }
-            hhh15926.hhh6758.hhh5278(hhh8056());
+            hcs_CApi.hcs_C._h_table_touch(hhh8056());
         }
 
         public unsafe int GetCGSize()
         {
             int size;
-            uint nativeSize = hhh15926.hhh6758.hhh17181(hhh8056());
+            uint nativeSize = hcs_CApi.hcs_C.h_table_get_cg_size(hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             size = hhh16791.prune(nativeSize);
             return size;
@@ -213,7 +213,7 @@ namespace SOLRIFEN
         /// </summary>
         public unsafe double ComputeProbabilityOfInterval(double x, double y)
         {
-            double probability = hhh15926.hhh6758.hhh10593(hhh8056(), x, y);
+            double probability = hcs_CApi.hcs_C.h_table_compute_probability_of_interval(hhh8056(), x, y);
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return probability;
         }

@@ -53,6 +53,7 @@ struct network {              /* a domain, or a class of a class collection */
 	list_t nodes, inputs, outputs;
 	jt_t *jt;
 	int compiled;
+	int tables_changed;       /* a table was written since the last propagation */
 };
 
 struct node {
@@ -80,7 +81,8 @@ struct table {
 	list_t nodes;
 	h_size_t size;            /* product of the state counts of the discrete nodes */
 	float *data;
-	double *mean, *var;       /* per configuration, for the owner's continuous node */
+	double *mean, *var;       /* per continuous node and configuration: n_cont * size entries */
+	int n_cont;
 };
 
 struct model { obj_t o; node_t *owner; list_t nodes; h_size_t size; expr_t **exprs; int samples; };
@@ -111,5 +113,7 @@ void net_uncompile(network_t *net);
 void table_refresh(node_t *n);
 /* Moves the data of every table holding the node after its states are reordered. */
 void table_permute_states(node_t *n, const int *perm);
+/* Whether a directed path leads from a to b. */
+int reaches(node_t *a, node_t *b);
 
 #endif

@@ -1,7 +1,7 @@
-/* Engine stand-in: the pending error code and the name and description of each code. */
+/* Engine stand-in: the pending error code (one a thread) and the name and description of each code. */
 #include "engine.h"
 
-static int error_code = E_NONE;
+static _Thread_local int error_code = E_NONE;
 
 int fail(int code) { error_code = code; return code; }
 int ok(void) { error_code = E_NONE; return E_NONE; }

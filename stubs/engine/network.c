@@ -284,3 +284,31 @@ API int h_node_delete(void *node)
 	node_delete(n);
 	return ok();
 }
+
+int reaches(node_t *a, node_t *b)
+{
+	if (a == b)
+		return 1;
+	for (int i = 0; i < a->children.n; i++)
+		if (reaches(a->children.v[i], b))
+			return 1;
+	return 0;
+}
+
+API int h_node_add_parent(void *node, void *parent)
+{
+	node_t *n = check(node, T_NODE), *p = n ? check(parent, T_NODE) : NULL;
+	if (!p)
+		return E_USAGE;
+	if (p->home != n->home || p->category == C_UTILITY || p->category == C_INSTANCE || n->category == C_INSTANCE)
+		return fail(E_USAGE);
+	if (list_find(&n->parents, p) >= 0)
+		return fail(E_TWICE);
+	if (reaches(n, p))
+		return fail(E_CYCLIC_NETWORK);
+	list_add(&n->parents, p);
+	list_add(&p->children, n);
+	table_refresh(n);
+	net_uncompile(n->home);
+	return ok();
+}

@@ -3,7 +3,7 @@
 namespace SOLRIFEN
 {
 	using AFX = hhh14692;
-	using ASS = hhh15926;
+	using ASS = hcs_CApi;
 
 	using System;
 	using System.Runtime.InteropServices;
@@ -47,7 +47,7 @@ namespace SOLRIFEN
 		internal unsafe HModel(void* pointer)
 		{
 		hhh12488=new AFX.hhh6893(this,pointer);
-		ASS.hhh6758.hhh13713(hhh8056(), AFX.hhh12374.hhh13455(hhh12488));
+		ASS.hcs_C.h_model_set_backpointer(hhh8056(), AFX.hhh12374.hhh13455(hhh12488), AFX.hhh12374.deleteObject);
 		
 		}
 		/// <summary>
@@ -60,23 +60,23 @@ namespace SOLRIFEN
 		{ bool isNull; isNull=belongsTo == null; if (!isNull) { isNull=modelNodes == null; } ExceptionIxsazo.ThrowArgumentIsNull(isNull);
 		// Both arguments are checked for null first, because their pointers are read here; a null
 		// result from the engine throws.
-		void* pointer=ASS.hhh6758.hhh14941(belongsTo.hhh8056(),modelNodes.hhh12729()); ExceptionIxsazo.ThrowIfNull(pointer);
+		void* pointer=ASS.hcs_C.h_node_new_model(belongsTo.hhh8056(),modelNodes.hhh12729()); ExceptionIxsazo.ThrowIfNull(pointer);
 		// The wrapper is registered right after creation so lookups by pointer find this object
 		// instead of building a second one.
-		hhh12488=new AFX.hhh6893(this,pointer); ASS.hhh6758.hhh13713(hhh8056(), AFX.hhh12374.hhh13455(hhh12488));
+		hhh12488=new AFX.hhh6893(this,pointer); ASS.hcs_C.h_model_set_backpointer(hhh8056(), AFX.hhh12374.hhh13455(hhh12488), AFX.hhh12374.deleteObject);
 		
 		}
 		/// <summary>
 		/// deletes this HModel
 		/// </summary>
 		public unsafe void Delete()
-		{  ExceptionIxsazo.ThrowException(ASS.hhh6758.hhh16433(hhh8056())); }
+		{  ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_delete(hhh8056())); }
 		/// <summary>
 		/// Returns the list of nodes on this model. 
 		/// </summary>
 		/// <returns>the list of nodes</returns>
 		public unsafe NodeList GetNodes()
-		{ NodeList h; h=new NodeList(ASS.hhh6758.hhh11658(hhh8056())); return h;
+		{ NodeList h; h=new NodeList(ASS.hcs_C.h_model_get_nodes(hhh8056())); return h;
 		}
 		/// <summary>
 		/// Maps a native pointer to its wrapper: null throws, an unregistered pointer gets a new
@@ -87,7 +87,7 @@ namespace SOLRIFEN
 		{ ExceptionIxsazo.ThrowException(); return null;} else
 		{model=null;
 		// An index of -1 means no wrapper is registered for this pointer yet.
-		int index=ASS.hhh6758.hhh14051(pointer); valid=!(index==-1);if (!valid)
+		int index=ASS.hcs_C.h_model_get_backpointer(pointer); valid=!(index==-1);if (!valid)
 		{model=new HModel(pointer);} else
 		{model=(HModel)AFX.hhh12374.hhh13938(index).hhh8881();} return model;}
 		
@@ -97,7 +97,7 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>Number of rows in the distribution for this node</returns>
 		public unsafe int GetSize()
-		{int h; uint size=ASS.hhh6758.hhh8860(hhh8056()); ExceptionIxsazo.ThrowException(); h=hhh16791.prune(size);
+		{int h; uint size=ASS.hcs_C.h_model_get_size(hhh8056()); ExceptionIxsazo.ThrowException(); h=hhh16791.prune(size);
 		// The unsigned size is checked for an engine error before being narrowed to int.
 		return h;}
 		
@@ -107,14 +107,14 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <param name="count">number of samples</param>
 		public unsafe void SetNumberOfSamplesPerInterval(int count)
-		{ ExceptionIxsazo.ThrowException(ASS.hhh6758.hhh16334(hhh8056(), hhh16791.prune(count)));}
+		{ ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_number_of_samples_per_interval(hhh8056(), hhh16791.prune(count)));}
 		
 		/// <summary>
 		///  This method returns number of sample saved per interval.
 		/// </summary>
 		/// <returns>Returns number of sample saved per interval</returns>
 		public unsafe int GetNumberOfSamplesPerInterval()
-		{int h=ASS.hhh6758.hhh16360(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(h);
+		{int h=ASS.hcs_C.h_model_get_number_of_samples_per_interval(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(h);
 		// A negative result is treated as an error and throws before the cast to unsigned.
 		int count=hhh16791.prune((uint)h); return count;}
 		
@@ -124,7 +124,7 @@ namespace SOLRIFEN
 		/// <param name="index">The row index</param>
 		/// <returns>The expression on row index</returns>
 		public unsafe Expression GetExpression(int index)
-		{void* pointer=ASS.hhh6758.hhh12419(hhh8056(), hhh16791.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer); Expression h; h=Expression.hhh11249(pointer);
+		{void* pointer=ASS.hcs_C.h_model_get_expression(hhh8056(), hhh16791.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer); Expression h; h=Expression.hhh11249(pointer);
 		// A null pointer means the row has no expression or the index is out of range, and it
 		// throws.
 		return h;}
@@ -141,8 +141,8 @@ namespace SOLRIFEN
 		{void* pointer=expression.hhh14502(); ExceptionIxsazo.ThrowException();
 		// The native copy of the expression is freed if setting it fails, so a failed call leaves
 		// nothing behind; on success the engine keeps it.
-		try {ExceptionIxsazo.ThrowException(ASS.hhh6758.hhh7018(hhh8056(), hhh16791.prune(index), pointer));}
-		catch (ExceptionIxsazo exception) {ASS.hhh6758.hhh13552(pointer); throw exception;} }
+		try {ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_expression(hhh8056(), hhh16791.prune(index), pointer));}
+		catch (ExceptionIxsazo exception) {ASS.hcs_C.h_expression_delete(pointer); throw exception;} }
 		
 		/// <summary>
 		/// Sets the expression of row index from its text form.

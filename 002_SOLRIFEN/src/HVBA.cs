@@ -25,3 +25,19 @@ namespace SOLRIFEN
 		}
 	}
 }
+
+namespace HVBA
+{
+	using SOLRIFEN;
+
+	/// <summary>
+	/// The COM interface of ExpressionList.
+	/// </summary>
+	public interface IExpressionList
+	{
+		Expression this [int index] { get; set; }
+		int IndexOf (Expression item, int index);
+		int IndexOf (Expression item, int index, int count);
+		void Reverse ();
+	}
+}

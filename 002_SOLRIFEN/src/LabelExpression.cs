@@ -16,7 +16,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// A null label is rejected here, so value is never null.
 		/// </summary>
-		internal LabelExpression (string label)
+		public LabelExpression (string label)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (label);
 			value = label;
@@ -43,7 +43,7 @@ namespace SOLRIFEN
 		/// </summary>
 		internal override unsafe void* hhh14502 ()
 		{
-			void* result = hhh15926.hhh6758.hhh14706 (value);
+			void* result = hcs_CApi.hcs_C.h_label_make_expression (hcs_CApi.hcs_C.UTF8 (value));
 			ExceptionIxsazo.ThrowIfNull (result);
 			void* product = result;
 			return product;

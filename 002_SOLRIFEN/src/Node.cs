@@ -102,6 +102,15 @@ namespace SOLRIFEN
 		}
 
 		/// <summary>
+		/// Names this node; expressions and class files refer to it by this name.
+		/// </summary>
+		public unsafe void SetName (string name)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull (name);
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_name (hhh8056 (), hcs_C.UTF8 (name)));
+		}
+
+		/// <summary>
 		/// Makes parent a parent of this node; the table of this node then spans it too.
 		/// </summary>
 		public unsafe void AddParent (Node parent)

@@ -3,7 +3,7 @@
 namespace SOLRIFEN
 {
 	using AFX = hhh14692;
-	using ASS = hhh15926;
+	using ASS = hcs_CApi;
 	
 	using System;
 	using System.Runtime.InteropServices;
@@ -23,7 +23,7 @@ namespace SOLRIFEN
 		/// Constructs a node expression from a node.
 		/// </summary>
 		/// <param name="node">The node to be used as an expression</param>
-		internal NodeExpression(Node node)
+		public NodeExpression(Node node)
 		{ ExceptionIxsazo.ThrowArgumentIsNull((object)node); n=node; }
 		
 		/// <summary>
@@ -49,7 +49,7 @@ namespace SOLRIFEN
 		{
 		// Builds a fresh native expression for the node, which needs a live node; a null result
 		// throws.
-		void* pointer=ASS.hhh6758.hhh12504(n.hhh8056()); ExceptionIxsazo.ThrowIfNull(pointer); void* x=pointer;
+		void* pointer=ASS.hcs_C.h_node_make_expression(n.hhh8056()); ExceptionIxsazo.ThrowIfNull(pointer); void* x=pointer;
 		return x; }
 	}
 }

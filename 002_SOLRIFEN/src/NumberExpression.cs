@@ -3,7 +3,7 @@
 namespace SOLRIFEN
 {
 	using AFX = hhh14692;
-	using ASS = hhh15926;
+	using ASS = hcs_CApi;
 	using System;
 	using System.Runtime.InteropServices;
 	
@@ -18,7 +18,7 @@ namespace SOLRIFEN
 		/// </summary>
 		private double value;
 		
-		internal NumberExpression(double number)
+		public NumberExpression(double number)
 		{
 		value=number;
 		}
@@ -42,7 +42,7 @@ namespace SOLRIFEN
 		internal override unsafe void *hhh14502()
 		{
 		// Each conversion allocates a new native number expression; a null result throws.
-		void *pointer=ASS.hhh6758.hhh10419(value);  ExceptionIxsazo.ThrowIfNull(pointer); void* p=pointer;
+		void *pointer=ASS.hcs_C.h_number_make_expression(value);  ExceptionIxsazo.ThrowIfNull(pointer); void* p=pointer;
 		return p;}
 	}
 }

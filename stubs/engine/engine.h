@@ -88,6 +88,17 @@ struct table {
 struct model { obj_t o; node_t *owner; list_t nodes; h_size_t size; expr_t **exprs; int samples; };
 struct expr { obj_t o; int op; double number; char *label; node_t *node; list_t args; };
 
+/* Expression operators, numbered from 60 as the managed Expression.Operator. */
+enum {
+	OP_NUMBER = 60, OP_LABEL, OP_NODE, OP_SUBTRACT, OP_MULTIPLY, OP_DIVIDE, OP_POWER, OP_NEGATE,
+	OP_MOD, OP_MIN, OP_MAX, OP_LESS_THAN, OP_LESS_THAN_OR_EQUALS, OP_GREATER_THAN,
+	OP_GREATER_THAN_OR_EQUALS, OP_NOT_EQUALS, OP_NOT, OP_OR, OP_IF, OP_EXP, OP_LOG, OP_LOG2,
+	OP_LOG10, OP_SIN, OP_SINH, OP_TAN, OP_TANH, OP_SQRT, OP_FLOOR, OP_TRUNCATE, OP_STATE_INDEX,
+	OP_PROBABILITY, OP_QUANTILE, OP_VARIANCE, OP_NORMAL, OP_LOGNORMAL, OP_GAMMA, OP_EXPONENTIAL,
+	OP_WEIBULL, OP_UNIFORM, OP_TRIANGULAR, OP_PERT, OP_POISSON, OP_GEOMETRIC, OP_NEGATIVEBINOMIAL,
+	OP_NOISYOR, OP_DISTRIBUTION, OP_END
+};
+
 /* Sets the pending error code; returns it so a status function can end with "return fail(..)". */
 int fail(int code);
 /* Clears the pending error code; returns 0 (success). */
@@ -113,6 +124,9 @@ void net_uncompile(network_t *net);
 void table_refresh(node_t *n);
 /* Moves the data of every table holding the node after its states are reordered. */
 void table_permute_states(node_t *n, const int *perm);
+void expr_free(expr_t *e);
+/* Names a node (InvalidName, Twice); returns the status. */
+int node_name(node_t *n, const char *name);
 /* Whether a directed path leads from a to b. */
 int reaches(node_t *a, node_t *b);
 

@@ -1,5 +1,6 @@
 /* Engine stand-in: domains and nodes with their category, kind, subtype, states, labels, values
  * and parents. */
+#include <ctype.h>
 #include <stdlib.h>
 #include <string.h>
 #include "engine.h"
@@ -311,4 +312,28 @@ API int h_node_add_parent(void *node, void *parent)
 	table_refresh(n);
 	net_uncompile(n->home);
 	return ok();
+}
+
+/* A name is a letter or '_' followed by letters, digits and '_'; it is unique in its network. */
+int node_name(node_t *n, const char *name)
+{
+	if (!name || !(isalpha((unsigned char)name[0]) || name[0] == '_'))
+		return fail(E_INVALID_NAME);
+	for (const char *c = name; *c; c++)
+		if (!isalnum((unsigned char)*c) && *c != '_')
+			return fail(E_INVALID_NAME);
+	for (int i = 0; i < n->home->nodes.n; i++) {
+		node_t *m = n->home->nodes.v[i];
+		if (m != n && m->name && !strcmp(m->name, name))
+			return fail(E_TWICE);
+	}
+	free(n->name);
+	n->name = xstrdup(name);
+	return ok();
+}
+
+API int h_node_set_name(void *node, const char *name)
+{
+	node_t *n = check(node, T_NODE);
+	return n ? node_name(n, name) : E_USAGE;
 }

@@ -56,7 +56,7 @@ public class ErrorTests
 	{
 		var e = Assert.ThrowsAny<ExceptionIxsazo>(() => ExceptionIxsazo.ThrowException((Status)code));
 		Assert.Equal(expected, e.GetType());
-		Assert.Same(e, HVBA.LastException);
+		Assert.Same(e, SOLRIFEN.HVBA.LastException);
 	}
 
 	[Fact]
@@ -69,10 +69,11 @@ public class ErrorTests
 	[Fact]
 	public void SuccessThrowsNothingAndClearsTheLastException()
 	{
-		HVBA.LastException = new ExceptionUsage("earlier");
+		SOLRIFEN.HVBA.LastException = new ExceptionUsage("earlier");
 		ExceptionIxsazo.ThrowException((Status)0);
+		new Domain();
 		ExceptionIxsazo.ThrowException();
-		Assert.Null(HVBA.LastException);
+		Assert.Null(SOLRIFEN.HVBA.LastException);
 	}
 
 	[Fact]

@@ -1,0 +1,42 @@
+using System.Runtime.InteropServices;
+using hcs_CApi;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// An operator applied to a list of argument expressions.
+	/// </summary>
+	[Guid("3f30f779-4bd7-4fd9-b845-a53d4d248630")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public abstract class CompositeExpression : Expression
+	{
+		internal ExpressionList arguments;
+
+		internal CompositeExpression (ExpressionList arguments)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull (arguments);
+			this.arguments = arguments;
+		}
+
+		/// <summary>
+		/// Returns the arguments of the operator.
+		/// </summary>
+		public ExpressionList GetArguments ()
+		{
+			return arguments;
+		}
+
+		/// <summary>
+		/// Makes the native arguments, then the native composite of the operator over them.
+		/// </summary>
+		internal override unsafe void* hhh14502 ()
+		{
+			void*[] operands = new void*[arguments.Count + 1];
+			for (int i = 0; i < arguments.Count; i++)
+				operands[i] = arguments[i].hhh14502 ();
+			void* result = hcs_C.h_make_composite_expression ((hhh14692.hhh5070.hhh7499) GetOperator (), operands);
+			ExceptionIxsazo.ThrowIfNull (result);
+			return result;
+		}
+	}
+}

@@ -5,6 +5,7 @@ using SOLRIFEN;
 var domain = new Domain();
 
 var weather = new LabelledDCNode(domain);
+weather.SetName("weather");
 weather.SetNumberOfStates(3);
 string[] labels = { "sun", "cloud", "rain" };
 for (int i = 0; i < labels.Length; i++)
@@ -13,6 +14,7 @@ weather.ReorderStates(new[] { "rain", "sun", "cloud" });
 Console.WriteLine($"weather states after reordering: {weather.GetStateLabel(0)}, {weather.GetStateLabel(1)}, {weather.GetStateLabel(2)}");
 
 var visitors = new NumberedDCNode(domain);
+visitors.SetName("visitors");
 visitors.SetNumberOfStates(3);
 visitors.SetStateValue(0, 10);
 visitors.SetStateValue(1, 50);
@@ -25,3 +27,21 @@ temperature.SetStateValue(0, -10);
 temperature.SetStateValue(1, 15);
 temperature.SetStateValue(2, 40);
 Console.WriteLine($"temperature: 21.5 lies in state {temperature.GetStateIndex(21.5)}, [{temperature.GetStateValue(1)}, {temperature.GetStateValue(2)})");
+
+// Visitors depend on the weather (rain, sun, cloud); a utility counts the income they bring.
+visitors.AddParent(weather);
+float[] visitorsGivenWeather = { 8, 2, 0, 1, 3, 6, 2, 5, 3 };
+for (int i = 0; i < visitorsGivenWeather.Length; i++)
+	visitors.GetTable().SetDataItem(i, visitorsGivenWeather[i]);
+var income = new UtilityNode(domain);
+income.AddParent(visitors);
+new HModel(income, new NodeList()).SetExpressionFromString(0, "visitors * 4 - 100", null);
+income.GenerateTable();
+
+domain.Compile();
+JunctionTree tree = domain.GetJunctionTrees()[0];
+weather.SelectState(1);
+temperature.SelectState(1);
+tree.Propagate(Domain.Equilibrium.H_EQUILIBRIUM_SUM, Domain.EvidenceMode.H_EVIDENCE_MODE_NORMAL);
+Console.WriteLine($"given sun: visitors {visitors.GetBelief(0):F3}, {visitors.GetBelief(1):F3}, {visitors.GetBelief(2):F3}");
+Console.WriteLine($"conflict {tree.GetConflict():F3}, expected income {income.GetExpectedUtility():F1}");

@@ -61,5 +61,23 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowIfNull (label);
 			return label;
 		}
+
+		/// <summary>
+		/// Enters evidence: state s is the one the node is in.
+		/// </summary>
+		public unsafe void SelectState (int s)
+		{
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_select_state (hhh8056 (), hhh16791.prune (s)));
+		}
+
+		/// <summary>
+		/// Returns the belief in state s after the last propagation.
+		/// </summary>
+		public unsafe float GetBelief (int s)
+		{
+			float belief = hcs_C.h_node_get_belief (hhh8056 (), hhh16791.prune (s));
+			ExceptionIxsazo.ThrowIfUnderZero (belief);
+			return belief;
+		}
 	}
 }

@@ -35,6 +35,22 @@ namespace SOLRIFEN
 		public unsafe Domain () : base (hcs_C.h_new_domain ())
 		{ }
 
+		/// <summary>
+		/// Compiles this domain into its junction trees.
+		/// </summary>
+		public unsafe void Compile ()
+		{
+			ExceptionIxsazo.ThrowException (hcs_C.h_domain_compile (hhh8056 ()));
+		}
+
+		/// <summary>
+		/// Returns the junction trees of this compiled domain.
+		/// </summary>
+		public unsafe JunctionTreeList GetJunctionTrees ()
+		{
+			return new JunctionTreeList (hcs_C.h_domain_get_first_junction_tree (hhh8056 ()));
+		}
+
 		internal static hhh14692.hhh5070.hhh16613 toC (Equilibrium equilibrium)
 		{
 			return (hhh14692.hhh5070.hhh16613) equilibrium;

@@ -40,4 +40,15 @@ namespace HVBA
 		int IndexOf (Expression item, int index, int count);
 		void Reverse ();
 	}
+
+	/// <summary>
+	/// The COM interface of JunctionTreeList.
+	/// </summary>
+	public interface IJunctionTreeList
+	{
+		JunctionTree this [int index] { get; set; }
+		int IndexOf (JunctionTree item, int index);
+		int IndexOf (JunctionTree item, int index, int count);
+		void Reverse ();
+	}
 }

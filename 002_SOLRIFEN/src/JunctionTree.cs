@@ -49,7 +49,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
 			hhh12488 = new hhh14692.hhh6893 (this, ptr);
-			hhh15926.hhh6758.hhh15371 (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488));
+			hcs_CApi.hcs_C.h_jt_set_backpointer (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
 		}
 
 		/// <summary>
@@ -65,7 +65,7 @@ namespace SOLRIFEN
 			}
 
 			JunctionTree result = null;
-			int typeNumber = hhh15926.hhh6758.hhh6284 (ptr);
+			int typeNumber = hcs_CApi.hcs_C.h_junction_tree_get_backpointer (ptr);
 			// -1 means no wrapper is registered yet, so a new one is created and registered.
 			myResult = !(typeNumber == -1);
 			if (!myResult)
@@ -77,38 +77,38 @@ namespace SOLRIFEN
 
 		public unsafe bool CgEvidenceIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh14387 (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_cg_evidence_is_propagated (hhh8056 ()));
 			return result;
 		}
 
 		public unsafe bool EquilibriumIs (Domain.Equilibrium equilibrium)
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh8590 (hhh8056 (), Domain.toC (equilibrium
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_equilibrium_is (hhh8056 (), Domain.toC (equilibrium
 				)));
 			return result;
 		}
 
 		public unsafe bool EvidenceIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh7404 (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_is_propagated (hhh8056 ()));
 			return result;
 		}
 
 		public unsafe bool EvidenceModeIs (Domain.EvidenceMode mode)
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh11400 (hhh8056 (), Domain.toC (mode)));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_mode_is (hhh8056 (), Domain.toC (mode)));
 			return result;
 		}
 
 		public unsafe bool EvidenceToPropagate ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh9567 (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_to_propagate (hhh8056 ()));
 			return result;
 		}
 
 		public unsafe CliqueList GetCliques ()
 		{
-			CliqueList result = new CliqueList (hhh15926.hhh6758.hhh14287 (hhh8056 ()));
+			CliqueList result = new CliqueList (hcs_CApi.hcs_C.h_jt_get_cliques (hhh8056 ()));
 			return result;
 		}
 
@@ -117,20 +117,20 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetConflict ()
 		{
-			double result = hhh15926.hhh6758.hhh14660 (hhh8056 ());
+			double result = hcs_CApi.hcs_C.h_jt_get_conflict (hhh8056 ());
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
 
 		public unsafe Clique GetRoot ()
 		{
-			Clique result = Clique.hhh9046 (hhh15926.hhh6758.hhh15680 (hhh8056 ()));
+			Clique result = Clique.hhh9046 (hcs_CApi.hcs_C.h_jt_get_root (hhh8056 ()));
 			return result;
 		}
 
 		public unsafe bool LikelihoodIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh10513 (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_likelihood_is_propagated (hhh8056 ()));
 			return result;
 		}
 
@@ -139,13 +139,13 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void Propagate (Domain.Equilibrium equilibrium, Domain.EvidenceMode evidenceMode)
 		{
-			ExceptionIxsazo.ThrowException (hhh15926.hhh6758.hhh17097 (hhh8056 (), Domain.toC (equilibrium),
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_jt_propagate (hhh8056 (), Domain.toC (equilibrium),
 				Domain.toC (evidenceMode)));
 		}
 
 		public unsafe bool TablesToPropagate ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hhh15926.hhh6758.hhh10140 (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_tables_to_propagate (hhh8056 ()));
 			return result;
 		}
 
@@ -157,7 +157,7 @@ namespace SOLRIFEN
 		{
 			int result;
 			uint pruneMe;
-			pruneMe = hhh15926.hhh6758.hhh7946 (hhh8056 ());
+			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_cg_size (hhh8056 ());
 			ExceptionIxsazo.ThrowException ();
 			result = hhh16791.prune (pruneMe);
 			return result;
@@ -171,7 +171,7 @@ namespace SOLRIFEN
 		{
 			int result;
 			uint pruneMe;
-			pruneMe = hhh15926.hhh6758.hhh16019 (hhh8056 ());
+			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_size (hhh8056 ());
 			ExceptionIxsazo.ThrowException ();
 			result = hhh16791.prune (pruneMe);
 			return result;

@@ -27,7 +27,7 @@ namespace SOLRIFEN
 			void* pos = ptr;
 			while (pos != null) {
 				Add (JunctionTree.hhh9046 (pos));
-				pos = hhh15926.hhh6758.hhh7317 (pos);
+				pos = hcs_CApi.hcs_C.h_jt_get_next (pos);
 			}
 		}
 

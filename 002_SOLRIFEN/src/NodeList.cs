@@ -19,7 +19,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Empty list filled by the caller.
 		/// </summary>
-		internal NodeList() { }
+		public NodeList() { }
 		
 		internal unsafe NodeList(void* listPointer)
 		{

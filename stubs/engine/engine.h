@@ -18,7 +18,7 @@ typedef int h_status_t;
 /* Error codes, numbered as the managed ErrorCode enum. */
 enum {
 	E_NONE = 0, E_USAGE = 1, E_IO = 2, E_MEMORY = 3, E_TWICE = 5, E_INVALID_NAME = 6,
-	E_CYCLIC_NETWORK = 7, E_NOT_COMPILED = 17, E_INCONSISTENCY = 24, E_INVALID_EVIDENCE = 30,
+	E_CYCLIC_NETWORK = 7, E_CYCLIC_FUNCTIONAL_DEPENDENCY = 8, E_NOT_COMPILED = 17, E_NORMALIZATION = 27, E_TABLE_TOO_LARGE = 29, E_INCONSISTENCY = 24, E_INVALID_EVIDENCE = 30,
 	E_NO_VALUE = 32, E_PARSE = 33, E_INVALID_EXPRESSION = 34, E_SYNTAX = 35, E_DIVISION_BY_ZERO = 36,
 	E_INAPPROPRIATE_ARGUMENTS = 37, E_ILLEGAL_BINDING = 42, E_ERROR = 47
 };
@@ -54,6 +54,7 @@ struct network {              /* a domain, or a class of a class collection */
 	jt_t *jt;
 	int compiled;
 	int tables_changed;       /* a table was written since the last propagation */
+	int evidence_changed;     /* evidence was entered since the last propagation */
 };
 
 struct node {
@@ -69,6 +70,7 @@ struct node {
 	model_t *model;
 	int selected;             /* selected state, or -1 */
 	double *belief;           /* after propagation */
+	double eu, eu_var, eu_min, eu_max; /* utility nodes, after propagation */
 	network_t *instance_of;   /* instance nodes */
 	list_t clones, inputs, actuals;
 	node_t *master, *instance; /* output clones */
@@ -88,6 +90,23 @@ struct table {
 struct model { obj_t o; node_t *owner; list_t nodes; h_size_t size; expr_t **exprs; int samples; };
 struct expr { obj_t o; int op; double number; char *label; node_t *node; list_t args; };
 
+struct jt {
+	obj_t o;
+	network_t *dom;
+	clique_t *root;
+	list_t cliques;
+	int propagated, evidence_propagated, eq, mode;
+	double conflict;
+};
+
+struct clique { obj_t o; jt_t *jt; list_t members; };
+
+/* A value in expression evaluation: a number, or a label when label is set. */
+typedef struct { double num; const char *label; } value_t;
+
+/* Nodes whose state is given while an expression is evaluated (a table's configuration). */
+typedef struct { node_t **nodes; const int *states; int n, depth; } eval_ctx;
+
 /* Expression operators, numbered from 60 as the managed Expression.Operator. */
 enum {
 	OP_NUMBER = 60, OP_LABEL, OP_NODE, OP_SUBTRACT, OP_MULTIPLY, OP_DIVIDE, OP_POWER, OP_NEGATE,
@@ -103,6 +122,8 @@ enum {
 int fail(int code);
 /* Clears the pending error code; returns 0 (success). */
 int ok(void);
+/* The pending error code. */
+int pending(void);
 
 void obj_init(void *o, int type);
 void obj_kill(void *o);
@@ -127,6 +148,16 @@ void table_permute_states(node_t *n, const int *perm);
 void expr_free(expr_t *e);
 /* Names a node (InvalidName, Twice); returns the status. */
 int node_name(node_t *n, const char *name);
+/* Evaluates an expression with ordinary arithmetic; returns the status. */
+int expr_eval(expr_t *e, eval_ctx *ctx, value_t *out);
+/* The value of a node in an expression: its state in ctx, its selected state, the mean of its
+ * beliefs, or a function node's own value; returns the status. */
+int node_eval(node_t *n, eval_ctx *ctx, value_t *out);
+/* The state of a node in ctx or its selected state, or -1. */
+int node_state(node_t *n, eval_ctx *ctx);
+/* The node's table, made on first use (exported). */
+void *h_node_get_table(void *node);
+h_size_t h_model_get_size(void *model);
 /* Whether a directed path leads from a to b. */
 int reaches(node_t *a, node_t *b);
 

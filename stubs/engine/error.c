@@ -65,3 +65,5 @@ API const char *h_error_description(int e)
 {
 	return e >= 0 && e < 48 ? names[e][1] : "the code is not an engine error code";
 }
+
+int pending(void) { return error_code; }

@@ -3,6 +3,7 @@
  * (there is no operator for addition), < <= > >= !=, unary minus, parentheses and function calls
  * written with the operators' names, e.g. Normal(0, 1) or state_index(x). */
 #include <ctype.h>
+#include <math.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -496,4 +497,122 @@ API void *h_string_parse_expression(const char *s, void *model, parse_error_hand
 	}
 	ok();
 	return e;
+}
+
+/* ---- evaluation ---- */
+
+static int number_args(expr_t *e, eval_ctx *ctx, double *a, int min, int max)
+{
+	if (e->args.n < min || e->args.n > max)
+		return fail(E_INAPPROPRIATE_ARGUMENTS);
+	for (int i = 0; i < e->args.n; i++) {
+		value_t v;
+		if (expr_eval(e->args.v[i], ctx, &v))
+			return E_ERROR;
+		if (v.label)
+			return fail(E_INAPPROPRIATE_ARGUMENTS);
+		a[i] = v.num;
+	}
+	return ok();
+}
+
+/* Operators the stand-in cannot compute (distributions, probabilities) give InvalidExpression. */
+int expr_eval(expr_t *e, eval_ctx *ctx, value_t *out)
+{
+	double a[16];
+	out->label = NULL;
+	switch (e->op) {
+	case OP_NUMBER:
+		out->num = e->number;
+		return ok();
+	case OP_LABEL:
+		out->label = e->label;
+		return ok();
+	case OP_NODE:
+		return node_eval(e->node, ctx, out);
+	case OP_STATE_INDEX: {
+		node_t *n = e->args.n == 1 ? ((expr_t *)e->args.v[0])->node : NULL;
+		int s = n ? node_state(n, ctx) : -1;
+		if (s < 0)
+			return fail(n ? E_NO_VALUE : E_INAPPROPRIATE_ARGUMENTS);
+		out->num = s;
+		return ok();
+	}
+	case OP_NOT_EQUALS: {
+		value_t x, y;
+		if (e->args.n != 2)
+			return fail(E_INAPPROPRIATE_ARGUMENTS);
+		if (expr_eval(e->args.v[0], ctx, &x) || expr_eval(e->args.v[1], ctx, &y))
+			return E_ERROR;
+		if (!x.label != !y.label)
+			return fail(E_INAPPROPRIATE_ARGUMENTS);
+		out->num = x.label ? strcmp(x.label, y.label) != 0 : x.num != y.num;
+		return ok();
+	}
+	case OP_IF: {
+		value_t c;
+		if (e->args.n != 3)
+			return fail(E_INAPPROPRIATE_ARGUMENTS);
+		if (expr_eval(e->args.v[0], ctx, &c))
+			return E_ERROR;
+		if (c.label)
+			return fail(E_INAPPROPRIATE_ARGUMENTS);
+		return expr_eval(e->args.v[c.num != 0 ? 1 : 2], ctx, out);
+	}
+	}
+	int unary = e->op == OP_NEGATE || e->op == OP_NOT || (e->op >= OP_EXP && e->op <= OP_FLOOR);
+	int binary = (e->op >= OP_SUBTRACT && e->op <= OP_MOD && e->op != OP_NEGATE) || (e->op >= OP_LESS_THAN && e->op < OP_NOT_EQUALS);
+	if (unary || binary) {
+		if (number_args(e, ctx, a, unary ? 1 : 2, unary ? 1 : 2))
+			return E_ERROR;
+	} else if (e->op == OP_MIN || e->op == OP_MAX || e->op == OP_OR) {
+		if (number_args(e, ctx, a, 1, 16))
+			return E_ERROR;
+	} else {
+		return fail(E_INVALID_EXPRESSION);
+	}
+	double x = a[0], y = a[1], r = 0;
+	switch (e->op) {
+	case OP_SUBTRACT: r = x - y; break;
+	case OP_MULTIPLY: r = x * y; break;
+	case OP_DIVIDE: case OP_MOD:
+		if (y == 0)
+			return fail(E_DIVISION_BY_ZERO);
+		r = e->op == OP_DIVIDE ? x / y : fmod(x, y);
+		break;
+	case OP_POWER: r = pow(x, y); break;
+	case OP_NEGATE: r = -x; break;
+	case OP_MIN: case OP_MAX:
+		r = x;
+		for (int i = 1; i < e->args.n; i++)
+			r = e->op == OP_MIN ? fmin(r, a[i]) : fmax(r, a[i]);
+		break;
+	case OP_OR:
+		for (int i = 0; i < e->args.n; i++)
+			r = r || a[i] != 0;
+		break;
+	case OP_LESS_THAN: r = x < y; break;
+	case OP_LESS_THAN_OR_EQUALS: r = x <= y; break;
+	case OP_GREATER_THAN: r = x > y; break;
+	case OP_GREATER_THAN_OR_EQUALS: r = x >= y; break;
+	case OP_NOT: r = x == 0; break;
+	case OP_EXP: r = exp(x); break;
+	case OP_LOG: case OP_LOG2: case OP_LOG10:
+		if (x <= 0)
+			return fail(E_INAPPROPRIATE_ARGUMENTS);
+		r = e->op == OP_LOG ? log(x) : e->op == OP_LOG2 ? log2(x) : log10(x);
+		break;
+	case OP_SIN: r = sin(x); break;
+	case OP_SINH: r = sinh(x); break;
+	case OP_TAN: r = tan(x); break;
+	case OP_TANH: r = tanh(x); break;
+	case OP_SQRT:
+		if (x < 0)
+			return fail(E_INAPPROPRIATE_ARGUMENTS);
+		r = sqrt(x);
+		break;
+	case OP_FLOOR: r = floor(x); break;
+	}
+	out->num = r;
+	return ok();
 }

@@ -1,0 +1,49 @@
+using System.Runtime.InteropServices;
+using hcs_CApi;
+
+namespace SOLRIFEN
+{
+	/// <summary>
+	/// A clique of a junction tree.
+	/// </summary>
+	[Guid("2ab1c8dd-6d58-4976-bfb6-54b9698b4341")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
+	public class Clique
+	{
+		/// <summary>
+		/// Binds this wrapper to its native clique.
+		/// </summary>
+		internal hhh14692.hhh6893 hhh12488;
+
+		/// <summary>
+		/// Wraps a native clique and registers this wrapper there.
+		/// </summary>
+		internal unsafe Clique (void* ptr)
+		{
+			ExceptionIxsazo.ThrowIfNull (ptr);
+			hhh12488 = new hhh14692.hhh6893 (this, ptr);
+			hcs_C.h_clique_set_backpointer (ptr, hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+		}
+
+		public bool IsAlive ()
+		{
+			return hhh12488.hhh14524 ();
+		}
+
+		/// <summary>
+		/// The one wrapper of a native clique; a null pointer raises the pending engine error and
+		/// otherwise yields null.
+		/// </summary>
+		internal static unsafe Clique hhh9046 (void* ptr)
+		{
+			if (ptr == null) {
+				ExceptionIxsazo.ThrowException ();
+				return null;
+			}
+			int index = hcs_C.h_clique_get_backpointer (ptr);
+			if (index == -1)
+				return new Clique (ptr);
+			return (Clique) hhh14692.hhh12374.hhh13938 (index).hhh8881 ();
+		}
+	}
+}

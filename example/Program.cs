@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using SOLRIFEN;
 
 // A small domain with a labelled, a numbered and an interval node.
@@ -45,3 +46,10 @@ temperature.SelectState(1);
 tree.Propagate(Domain.Equilibrium.H_EQUILIBRIUM_SUM, Domain.EvidenceMode.H_EVIDENCE_MODE_NORMAL);
 Console.WriteLine($"given sun: visitors {visitors.GetBelief(0):F3}, {visitors.GetBelief(1):F3}, {visitors.GetBelief(2):F3}");
 Console.WriteLine($"conflict {tree.GetConflict():F3}, expected income {income.GetExpectedUtility():F1}");
+
+// Classes: Outer.net instantiates Inner, which the default listener reads from Inner.net.
+Directory.SetCurrentDirectory(Path.Combine(AppContext.BaseDirectory, "classes"));
+var classes = new ClassCollection();
+classes.ParseClasses("Outer.net", new DefaultClassParseListener());
+var part = new InstanceNode(classes.GetClassByName("Outer"), classes.GetClassByName("Inner"));
+Console.WriteLine($"a new instance of Inner in Outer has {part.GetOutputs().Count} output, cloned as a {part.GetOutput(part.GetOutputs()[0]).GetType().Name}");

@@ -1,9 +1,79 @@
+using System.Runtime.InteropServices;
+using hcs_CApi;
+
 namespace SOLRIFEN
 {
 	/// <summary>
 	/// A collection of classes, the unit the class parser reads into.
 	/// </summary>
+	[Guid("cf75397e-f98f-4925-8427-7369cffabfdb")]
+	[ClassInterface(ClassInterfaceType.AutoDual)]
 	public class ClassCollection
 	{
+		/// <summary>
+		/// Binds this wrapper to its native collection.
+		/// </summary>
+		internal hhh14692.hhh6893 hhh12488;
+
+		/// <summary>
+		/// Creates a new, empty class collection.
+		/// </summary>
+		public unsafe ClassCollection ()
+		{
+			void* ptr = hcs_C.h_new_class_collection ();
+			ExceptionIxsazo.ThrowIfNull (ptr);
+			hhh12488 = new hhh14692.hhh6893 (this, ptr);
+			hcs_C.h_cc_set_backpointer (ptr, hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+		}
+
+		/// <summary>
+		/// The native collection; a deleted one throws ExceptionObjectNotAlive.
+		/// </summary>
+		internal unsafe void* hhh8056 ()
+		{
+			if (!hhh12488.hhh14524 ())
+				throw new ExceptionObjectNotAlive ();
+			return hhh12488.hhh15790 ();
+		}
+
+		public bool IsAlive ()
+		{
+			return hhh12488.hhh14524 ();
+		}
+
+		/// <summary>
+		/// Creates a new class in this collection.
+		/// </summary>
+		public unsafe Class NewClass ()
+		{
+			return Class.hhh9046 (hcs_C.h_cc_new_class (hhh8056 ()));
+		}
+
+		/// <summary>
+		/// Returns the class of this collection with the given name, or null.
+		/// </summary>
+		public unsafe Class GetClassByName (string name)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull (name);
+			return Class.hhh9046 (hcs_C.h_cc_get_class_by_name (hhh8056 (), hcs_C.UTF8 (name)));
+		}
+
+		/// <summary>
+		/// Reads the classes of a class file into this collection. A class the file instantiates
+		/// and the collection lacks is asked of listener.InsertClass; parse errors go to
+		/// listener.ParseError before the engine's exception is raised.
+		/// </summary>
+		public unsafe void ParseClasses (string fileName, ClassParseListener listener)
+		{
+			ExceptionIxsazo.ThrowArgumentIsNull (fileName == null || listener == null);
+			void* cc = (void*) hcs_C.h_cc_get_backpointer (hhh8056 ());
+			int data = hhh14692.hhh12374.hhh13455 (new hhh14692.hhh6893 (listener, null));
+			try {
+				ExceptionIxsazo.ThrowException (hcs_C.h_net_parse_classes (hcs_C.UTF8 (fileName), cc,
+					hcs_C.hcs_get_class_handler, hcs_C.hcs_error_handler, (void*) data));
+			} finally {
+				hhh14692.hhh12374.Release (data);
+			}
+		}
 	}
 }

@@ -22,17 +22,17 @@ namespace SOLRIFEN
 		/// Null and liveness are checked before any native handle is read, since reading a dead
 		/// handle throws.
 		/// </summary>
-		internal unsafe InstanceNode (Class home, Class instanceOf)
+		public unsafe InstanceNode (Class home, Class instanceOf)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (home == null || instanceOf == null);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!home.IsAlive () || !instanceOf.IsAlive ());
 			// The engine creates the instance in the home class from the class it instantiates.
-			void* result = hhh15926.hhh6758.hhh11086 (home.hhh8056 (), instanceOf.hhh8056 ());
+			void* result = hcs_CApi.hcs_C.h_class_new_instance (home.hhh8056 (), instanceOf.hhh8056 ());
 			ExceptionIxsazo.ThrowIfNull (result);
 			// The wrapper is bound to the native object first, and then the native side is given a
 			// back reference so it can map back to this object.
 			hhh12488 = new hhh14692.hhh6893 (this, result);
-			hhh15926.hhh6758.hhh15185 (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488));
+			hcs_CApi.hcs_C.h_node_set_backpointer (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
 		}
 
 		internal unsafe InstanceNode (void* ptr) : base (ptr)
@@ -58,7 +58,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (formalInput);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!formalInput.IsAlive ());
-			void* result = hhh15926.hhh6758.hhh12901 (hhh8056 (), formalInput.hhh8056 ());
+			void* result = hcs_CApi.hcs_C.h_node_get_input (hhh8056 (), formalInput.hhh8056 ());
 			ExceptionIxsazo.ThrowIfNull (result);
 			Node product = Node.hhh9046 (result);
 			return product;
@@ -69,7 +69,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe Class GetInstanceClass ()
 		{
-			void* result = hhh15926.hhh6758.hhh12183 (hhh8056 ());
+			void* result = hcs_CApi.hcs_C.h_node_get_instance_class (hhh8056 ());
 			ExceptionIxsazo.ThrowIfNull (result);
 			Class product = Class.hhh9046 (result);
 			return product;
@@ -82,7 +82,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (output);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!output.IsAlive ());
-			Node product = Node.hhh9046 (hhh15926.hhh6758.hhh14888 (hhh8056 (), output.hhh8056 ()));
+			Node product = Node.hhh9046 (hcs_CApi.hcs_C.h_node_get_output (hhh8056 (), output.hhh8056 ()));
 			return product;
 		}
 
@@ -91,9 +91,9 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe NodeList GetOutputs ()
 		{
-			void* result = hhh15926.hhh6758.hhh12183 (hhh8056 ());
+			void* result = hcs_CApi.hcs_C.h_node_get_instance_class (hhh8056 ());
 			ExceptionIxsazo.ThrowIfNull (result);
-			NodeList product = new NodeList (hhh15926.hhh6758.hhh15314 (result));
+			NodeList product = new NodeList (hcs_CApi.hcs_C.h_class_get_outputs (result));
 			return product;
 		}
 
@@ -105,7 +105,7 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowArgumentIsNull (formalInput == null || actualInput == null);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!formalInput.IsAlive () || !actualInput.IsAlive ());
 			// The native status code is turned into an exception when it signals failure.
-			ExceptionIxsazo.ThrowException (hhh15926.hhh6758.hhh11638 (hhh8056 (), formalInput.hhh8056 (),
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_input (hhh8056 (), formalInput.hhh8056 (),
 				actualInput.hhh8056 ()));
 		}
 
@@ -116,7 +116,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (newClass);
 			ExceptionIxsazo.ThrowArgumentIsNull (newClass);
-			ExceptionIxsazo.ThrowException (hhh15926.hhh6758.hhh15625 (hhh8056 (), newClass.hhh8056 ()));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_substitute_class (hhh8056 (), newClass.hhh8056 ()));
 		}
 
 		/// <summary>
@@ -127,7 +127,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (formalInput);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!formalInput.IsAlive ());
-			ExceptionIxsazo.ThrowException (hhh15926.hhh6758.hhh16073 (hhh8056 (), formalInput.hhh8056 ()));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_unset_input (hhh8056 (), formalInput.hhh8056 ()));
 		}
 	}
 }

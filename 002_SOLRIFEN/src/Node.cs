@@ -158,6 +158,8 @@ namespace SOLRIFEN
 				if (kind != Kind.H_KIND_DISCRETE)
 					return new FunctionNode (ptr);
 				return numbered ? new NumberedDFNode (ptr) : interval ? (Node) new IntervalDFNode (ptr) : new LabelledDFNode (ptr);
+			case Category.H_CATEGORY_INSTANCE:
+				return new InstanceNode (ptr);
 			default:
 				return new UtilityNode (ptr);
 			}

@@ -12,7 +12,7 @@ namespace SOLRIFEN
 		@param [in]line the line in which the error occurred
 		@param [in]msg the message to output
 		*/
-		public void ParseError(uint line, String msg) {
+		public void ParseError(int line, String msg) {
 			System.Console.Error.WriteLine("Parse error in line " + line + ": " + msg);
 		}
 

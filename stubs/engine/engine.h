@@ -20,7 +20,7 @@ enum {
 	E_NONE = 0, E_USAGE = 1, E_IO = 2, E_MEMORY = 3, E_TWICE = 5, E_INVALID_NAME = 6,
 	E_CYCLIC_NETWORK = 7, E_CYCLIC_FUNCTIONAL_DEPENDENCY = 8, E_NOT_COMPILED = 17, E_NORMALIZATION = 27, E_TABLE_TOO_LARGE = 29, E_INCONSISTENCY = 24, E_INVALID_EVIDENCE = 30,
 	E_NO_VALUE = 32, E_PARSE = 33, E_INVALID_EXPRESSION = 34, E_SYNTAX = 35, E_DIVISION_BY_ZERO = 36,
-	E_INAPPROPRIATE_ARGUMENTS = 37, E_ILLEGAL_BINDING = 42, E_ERROR = 47
+	E_INAPPROPRIATE_ARGUMENTS = 37, E_CYCLIC_INSTANCE_HIERARCHY = 41, E_ILLEGAL_BINDING = 42, E_ERROR = 47
 };
 
 /* Every engine object starts with this header. Objects are never freed: a deleted object is marked
@@ -101,6 +101,8 @@ struct jt {
 
 struct clique { obj_t o; jt_t *jt; list_t members; };
 
+struct cc { obj_t o; list_t classes; };
+
 /* A value in expression evaluation: a number, or a label when label is set. */
 typedef struct { double num; const char *label; } value_t;
 
@@ -146,6 +148,10 @@ void table_refresh(node_t *n);
 /* Moves the data of every table holding the node after its states are reordered. */
 void table_permute_states(node_t *n, const int *perm);
 void expr_free(expr_t *e);
+node_t *node_new(network_t *home, int category, int kind, int subtype);
+void node_delete(node_t *n);
+void node_set_states(node_t *n, int count);
+int h_node_add_parent(void *node, void *parent);
 /* Names a node (InvalidName, Twice); returns the status. */
 int node_name(node_t *n, const char *name);
 /* Evaluates an expression with ordinary arithmetic; returns the status. */

@@ -41,7 +41,7 @@ API int h_node_get_backpointer(void *node)
 	return check(node, T_NODE) ? (ok(), ((obj_t *)node)->index) : -1;
 }
 
-static void set_states(node_t *n, int count)
+void node_set_states(node_t *n, int count)
 {
 	n->labels = realloc(n->labels, (count + 1) * sizeof(char *));
 	n->values = realloc(n->values, (count + 1) * sizeof(double));
@@ -138,7 +138,7 @@ API int h_node_set_number_of_states(void *node, h_size_t count)
 		return E_USAGE;
 	if (count == 0)
 		return fail(E_USAGE);
-	set_states(n, count);
+	node_set_states(n, count);
 	table_refresh(n);
 	for (int i = 0; i < n->children.n; i++)
 		table_refresh(n->children.v[i]);
@@ -261,6 +261,10 @@ API int h_node_reorder_states(void *node, char **labels)
 
 void node_delete(node_t *n)
 {
+	while (n->clones.n)
+		node_delete(n->clones.v[n->clones.n - 1]);
+	if (n->instance)
+		list_remove(&n->instance->clones, n);
 	for (int i = 0; i < n->parents.n; i++)
 		list_remove(&((node_t *)n->parents.v[i])->children, n);
 	for (int i = 0; i < n->children.n; i++) {

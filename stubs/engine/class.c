@@ -33,16 +33,7 @@ API void *h_new_class_collection(void)
 	return cc;
 }
 
-API void h_cc_set_backpointer(void *cc, int index, delete_object_t del)
-{
-	if (check(cc, T_CC) && !ok())
-		obj_set_backpointer(cc, index, del);
-}
-
-API int h_cc_get_backpointer(void *cc)
-{
-	return check(cc, T_CC) ? (ok(), ((obj_t *)cc)->index) : -1;
-}
+BACKPOINTER(h_cc_set_backpointer, h_cc_get_backpointer, T_CC)
 
 static network_t *new_class(cc_t *cc)
 {

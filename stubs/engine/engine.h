@@ -130,6 +130,15 @@ int pending(void);
 void obj_init(void *o, int type);
 void obj_kill(void *o);
 void obj_set_backpointer(void *o, int index, delete_object_t del);
+/* The backpointer functions of an object type: the setter keeps the index and the callback the
+ * object calls when it is deleted, the getter returns the index (-1 while none is set). */
+#define BACKPOINTER(set, get, type) \
+	API void set(void *o, int index, delete_object_t del) \
+	{ \
+		if (check(o, type) && !ok()) \
+			obj_set_backpointer(o, index, del); \
+	} \
+	API int get(void *o) { return check(o, type) ? (ok(), ((obj_t *)o)->index) : -1; }
 /* Returns p when it is a live object of the type (T_DOMAIN also takes a class); else sets Usage. */
 void *check(void *p, int type);
 void *xcalloc(size_t n, size_t size);

@@ -193,16 +193,7 @@ API void *h_node_new_model(void *node, void **nodes)
 	return m;
 }
 
-API void h_model_set_backpointer(void *model, int index, delete_object_t del)
-{
-	if (check(model, T_MODEL) && !ok())
-		obj_set_backpointer(model, index, del);
-}
-
-API int h_model_get_backpointer(void *model)
-{
-	return check(model, T_MODEL) ? (ok(), ((obj_t *)model)->index) : -1;
-}
+BACKPOINTER(h_model_set_backpointer, h_model_get_backpointer, T_MODEL)
 
 API int h_model_delete(void *model)
 {

@@ -60,27 +60,9 @@ API void *h_jt_get_next(void *jt)
 	return check(jt, T_JT) ? (ok(), NULL) : NULL;
 }
 
-API void h_jt_set_backpointer(void *jt, int index, delete_object_t del)
-{
-	if (check(jt, T_JT) && !ok())
-		obj_set_backpointer(jt, index, del);
-}
+BACKPOINTER(h_jt_set_backpointer, h_junction_tree_get_backpointer, T_JT)
 
-API int h_junction_tree_get_backpointer(void *jt)
-{
-	return check(jt, T_JT) ? (ok(), ((obj_t *)jt)->index) : -1;
-}
-
-API void h_clique_set_backpointer(void *clique, int index, delete_object_t del)
-{
-	if (check(clique, T_CLIQUE) && !ok())
-		obj_set_backpointer(clique, index, del);
-}
-
-API int h_clique_get_backpointer(void *clique)
-{
-	return check(clique, T_CLIQUE) ? (ok(), ((obj_t *)clique)->index) : -1;
-}
+BACKPOINTER(h_clique_set_backpointer, h_clique_get_backpointer, T_CLIQUE)
 
 API void *h_jt_get_root(void *jt)
 {

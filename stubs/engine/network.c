@@ -19,27 +19,9 @@ API void *h_new_domain(void)
 	return d;
 }
 
-API void h_network_set_backpointer(void *net, int index, delete_object_t del)
-{
-	if (check(net, T_DOMAIN) && !ok())
-		obj_set_backpointer(net, index, del);
-}
+BACKPOINTER(h_network_set_backpointer, h_domain_get_backpointer, T_DOMAIN)
 
-API int h_domain_get_backpointer(void *net)
-{
-	return check(net, T_DOMAIN) ? (ok(), ((obj_t *)net)->index) : -1;
-}
-
-API void h_node_set_backpointer(void *node, int index, delete_object_t del)
-{
-	if (check(node, T_NODE) && !ok())
-		obj_set_backpointer(node, index, del);
-}
-
-API int h_node_get_backpointer(void *node)
-{
-	return check(node, T_NODE) ? (ok(), ((obj_t *)node)->index) : -1;
-}
+BACKPOINTER(h_node_set_backpointer, h_node_get_backpointer, T_NODE)
 
 void node_set_states(node_t *n, int count)
 {
@@ -144,12 +126,6 @@ API int h_node_set_number_of_states(void *node, h_size_t count)
 		table_refresh(n->children.v[i]);
 	net_uncompile(n->home);
 	return ok();
-}
-
-API int h_node_get_number_of_states(void *node)
-{
-	node_t *n = discrete(node);
-	return n ? (ok(), n->n_states) : -1;
 }
 
 API int h_node_set_state_label(void *node, h_size_t s, const char *label)

@@ -100,16 +100,7 @@ API void *h_node_get_table(void *node)
 	return n->table;
 }
 
-API void h_table_set_backpointer(void *table, int index, delete_object_t del)
-{
-	if (check(table, T_TABLE) && !ok())
-		obj_set_backpointer(table, index, del);
-}
-
-API int h_table_get_backpointer(void *table)
-{
-	return check(table, T_TABLE) ? (ok(), ((obj_t *)table)->index) : -1;
-}
+BACKPOINTER(h_table_set_backpointer, h_table_get_backpointer, T_TABLE)
 
 API int h_table_delete(void *table)
 {

@@ -1348,11 +1348,11 @@ namespace hcs_CApi {
 
   /// <summary>
   /// Hands the labels to the engine as native strings made by hcs_allocate_string, the form
-  /// h_node_reorder_states takes, and frees them once the call returns.
+  /// h_node_reorder_states takes, in a null-terminated array, and frees them once the call returns.
   /// </summary>
   internal static hhh14692.hhh5070.hhh6001 h_node_reorder_states (void* node, string[] labels)
   {
-     void*[] native = new void*[labels.Length];
+     void*[] native = new void*[labels.Length + 1];
      for (int i = 0; i < labels.Length; i++) native[i] = hcs_allocate_string(UTF8(labels[i]));
      try { return h_node_reorder_states(node, native); }
      finally { for (int i = 0; i < native.Length; i++) hcs_free(native[i]); }

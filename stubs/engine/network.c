@@ -202,18 +202,21 @@ API int h_node_get_state_index_from_value(void *node, double value)
 	return fail(E_USAGE), -1;
 }
 
-/* labels: one native string a state, the new order of the states. */
+/* labels: one native string a state in the new order of the states, null-terminated. */
 API int h_node_reorder_states(void *node, char **labels)
 {
 	node_t *n = discrete(node);
 	if (!n)
 		return E_USAGE;
-	if (n->subtype != S_LABEL || !labels)
+	int count = 0;
+	while (labels && labels[count])
+		count++;
+	if (n->subtype != S_LABEL || count != n->n_states)
 		return fail(E_USAGE);
 	int *perm = xcalloc(n->n_states, sizeof(int));
 	for (int i = 0; i < n->n_states; i++) {
 		perm[i] = -1;
-		for (int j = 0; labels[i] && j < n->n_states; j++)
+		for (int j = 0; j < n->n_states; j++)
 			if (n->labels[j] && !strcmp(n->labels[j], labels[i]))
 				perm[i] = j;
 		for (int k = 0; k < i && perm[i] >= 0; k++)

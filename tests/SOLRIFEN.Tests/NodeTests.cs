@@ -77,6 +77,7 @@ public class NodeTests
 		Assert.Equal(new[] { "high", "low", "mid" }, new[] { node.GetStateLabel(0), node.GetStateLabel(1), node.GetStateLabel(2) });
 		Assert.Throws<ExceptionUsage>(() => node.ReorderStates(new[] { "high", "low", "none" }));
 		Assert.Throws<ExceptionUsage>(() => node.ReorderStates(new[] { "high", "high", "low" }));
+		Assert.Throws<ExceptionUsage>(() => node.ReorderStates(new[] { "high", "low" }));
 		Assert.Equal("high", node.GetStateLabel(0));
 	}
 

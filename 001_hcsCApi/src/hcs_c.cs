@@ -1353,7 +1353,7 @@ namespace hcs_CApi {
   internal static hhh14692.hhh5070.hhh6001 h_node_reorder_states (void* node, string[] labels)
   {
      void*[] native = new void*[labels.Length + 1];
-     for (int i = 0; i < labels.Length; i++) native[i] = hcs_allocate_string(UTF8(labels[i]));
+     for (int i = 0; i < labels.Length; i++) native[i] = hcs_allocate_string(UTF8(labels[i] ?? ""));
      try { return h_node_reorder_states(node, native); }
      finally { for (int i = 0; i < native.Length; i++) hcs_free(native[i]); }
   }

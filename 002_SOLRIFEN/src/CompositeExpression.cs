@@ -32,8 +32,10 @@ namespace SOLRIFEN
 		internal override unsafe void* hhh14502 ()
 		{
 			void*[] operands = new void*[arguments.Count + 1];
-			for (int i = 0; i < arguments.Count; i++)
+			for (int i = 0; i < arguments.Count; i++) {
+				ExceptionIxsazo.ThrowArgumentIsNull (arguments[i]);
 				operands[i] = arguments[i].hhh14502 ();
+			}
 			void* result = hcs_C.h_make_composite_expression ((hhh14692.hhh5070.hhh7499) GetOperator (), operands);
 			ExceptionIxsazo.ThrowIfNull (result);
 			return result;

@@ -98,7 +98,8 @@ static node_t *clone_output(node_t *inst, node_t *output)
 	node_set_states(clone, output->n_states);
 	for (int s = 0; s < output->n_states; s++)
 		clone->labels[s] = xstrdup(output->labels[s]);
-	memcpy(clone->values, output->values, (output->n_states + 1) * sizeof(double));
+	if (output->values)
+		memcpy(clone->values, output->values, (output->n_states + 1) * sizeof(double));
 	clone->master = output;
 	clone->instance = inst;
 	list_add(&inst->clones, clone);

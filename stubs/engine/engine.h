@@ -18,7 +18,7 @@ typedef int h_status_t;
 /* Error codes, numbered as the managed ErrorCode enum. */
 enum {
 	E_NONE = 0, E_USAGE = 1, E_IO = 2, E_MEMORY = 3, E_TWICE = 5, E_INVALID_NAME = 6,
-	E_CYCLIC_NETWORK = 7, E_CYCLIC_FUNCTIONAL_DEPENDENCY = 8, E_NOT_COMPILED = 17, E_NORMALIZATION = 27, E_TABLE_TOO_LARGE = 29, E_INCONSISTENCY = 24, E_INVALID_EVIDENCE = 30,
+	E_CYCLIC_NETWORK = 7, E_CYCLIC_FUNCTIONAL_DEPENDENCY = 8, E_NOT_COMPILED = 17, E_NO_EQUILIBRIUM = 21, E_NORMALIZATION = 27, E_TABLE_TOO_LARGE = 29, E_INCONSISTENCY = 24, E_INVALID_EVIDENCE = 30,
 	E_NO_VALUE = 32, E_PARSE = 33, E_INVALID_EXPRESSION = 34, E_SYNTAX = 35, E_DIVISION_BY_ZERO = 36,
 	E_INAPPROPRIATE_ARGUMENTS = 37, E_CYCLIC_INSTANCE_HIERARCHY = 41, E_ILLEGAL_BINDING = 42, E_ERROR = 47
 };
@@ -154,9 +154,12 @@ void **list_items(list_t *l);
 void net_uncompile(network_t *net);
 /* Lays the node's table out again over its parents and itself, with fresh data. */
 void table_refresh(node_t *n);
+#define MAX_TABLE_SIZE 16777216.0
+int table_too_large(node_t *n, node_t *changed, int count);
 /* Moves the data of every table holding the node after its states are reordered. */
 void table_permute_states(node_t *n, const int *perm);
 void expr_free(expr_t *e);
+void model_permute_states(model_t *m, node_t *n, const int *perm);
 node_t *node_new(network_t *home, int category, int kind, int subtype);
 void node_delete(node_t *n);
 void node_set_states(node_t *n, int count);

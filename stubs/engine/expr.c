@@ -160,6 +160,25 @@ static void model_sync(model_t *m)
 	m->size = size;
 }
 
+/* After node n's states are reordered (new state i is old state perm[i]), the rows move along. */
+void model_permute_states(model_t *m, node_t *n, const int *perm)
+{
+	h_size_t stride = 1;
+	int at = list_find(&m->nodes, n);
+	if (at < 0 || m->o.dead || !n->n_states)
+		return;
+	model_sync(m);
+	for (int i = m->nodes.n - 1; i > at; i--)
+		stride *= ((node_t *)m->nodes.v[i])->n_states;
+	expr_t **old = xcalloc(m->size, sizeof(expr_t *));
+	memcpy(old, m->exprs, m->size * sizeof(expr_t *));
+	for (h_size_t r = 0; r < m->size; r++) {
+		h_size_t s = r / stride % n->n_states;
+		m->exprs[r] = old[r + ((h_size_t)perm[s] - s) * stride];
+	}
+	free(old);
+}
+
 /* nodes: the model nodes, null-terminated; discrete nodes of the owner's network. */
 API void *h_node_new_model(void *node, void **nodes)
 {

@@ -252,6 +252,7 @@ API int h_jt_propagate(void *jt, int equilibrium, int mode)
 	if ((equilibrium != 11 && equilibrium != 12) || (mode != 20 && mode != 21))
 		return fail(E_USAGE);
 	int evidence = 0;
+	t->propagated = t->evidence_propagated = 0;
 	for (int i = 0; i < d->nodes.n; i++)
 		evidence |= ((node_t *)d->nodes.v[i])->selected >= 0;
 	/* The conflict compares the prior probabilities of the single findings with their joint one. */
@@ -269,7 +270,6 @@ API int h_jt_propagate(void *jt, int equilibrium, int mode)
 			return pending();
 		conflict /= joint;
 	}
-	t->propagated = 0;
 	/* Max-propagation: a state's belief is the weight of the most probable configuration with it,
 	 * relative to the most probable configuration of all. */
 	if (enumerate(d, 1, equilibrium == 12, 1) < 0)
@@ -282,6 +282,14 @@ API int h_jt_propagate(void *jt, int equilibrium, int mode)
 	d->evidence_changed = 0;
 	d->tables_changed = 0;
 	return ok();
+}
+
+/* NotCompiled before compilation, NoEquilibrium until a propagation succeeds; else 0. */
+static int propagated(network_t *d)
+{
+	if (!d->compiled || !d->jt)
+		return fail(E_NOT_COMPILED);
+	return d->jt->propagated ? E_NONE : fail(E_NO_EQUILIBRIUM);
 }
 
 static int jt_flag(void *jt, int which)
@@ -320,8 +328,8 @@ API int h_jt_evidence_mode_is(void *jt, int mode)
 API double h_jt_get_conflict(void *jt)
 {
 	jt_t *t = check(jt, T_JT);
-	if (t && !t->propagated)
-		return fail(E_NOT_COMPILED), -1;
+	if (t && propagated(t->dom))
+		return -1;
 	return t ? (ok(), t->conflict) : -1;
 }
 
@@ -337,12 +345,10 @@ API int h_node_select_state(void *node, h_size_t s)
 	return ok();
 }
 
-/* The node's beliefs after a propagation, or null with NotCompiled. */
+/* The node's beliefs after a propagation, or null with the error. */
 static double *beliefs(node_t *n)
 {
-	if (!n->home->compiled || !n->home->jt || !n->home->jt->propagated || !n->belief)
-		return fail(E_NOT_COMPILED), NULL;
-	return n->belief;
+	return propagated(n->home) || !n->belief ? NULL : n->belief;
 }
 
 API float h_node_get_belief(void *node, h_size_t s)
@@ -412,7 +418,7 @@ int node_eval(node_t *n, eval_ctx *ctx, value_t *out)
 			out->num = state_value(n, s);
 		return ok();
 	}
-	if (n->subtype == S_LABEL || !n->home->jt || !n->home->jt->propagated || !n->belief)
+	if (n->subtype == S_LABEL || !n->home->compiled || !n->home->jt->propagated || !n->belief)
 		return fail(E_NO_VALUE);
 	out->num = 0;
 	for (s = 0; s < n->n_states; s++)
@@ -457,11 +463,12 @@ static node_t *function_node(void *node)
 	return n;
 }
 
+/* A failure gives -1 with the error. */
 API double h_node_get_value(void *node)
 {
 	node_t *n = function_node(node);
 	value_t v = { 0, NULL };
-	return n && !function_value(n, 1, &v) ? v.num : 0;
+	return n && !function_value(n, 1, &v) ? v.num : -1;
 }
 
 API double h_node_get_predicted_value(void *node, h_size_t time)
@@ -487,6 +494,9 @@ API int h_node_generate_table(void *node)
 	table_t *t = h_node_get_table(n);
 	for (int i = 0; i < m->nodes.n; i++)
 		if (list_find(&t->nodes, m->nodes.v[i]) < 0)
+			return fail(E_USAGE);
+	for (int i = 0; i < t->nodes.n; i++)
+		if (((node_t *)t->nodes.v[i])->kind == K_DISCRETE && !((node_t *)t->nodes.v[i])->n_states)
 			return fail(E_USAGE);
 	int *states = xcalloc(t->nodes.n + 1, sizeof(int));
 	eval_ctx ctx = { (node_t **)t->nodes.v, states, t->nodes.n, 0 };
@@ -524,11 +534,7 @@ static node_t *utility(void *node)
 		fail(E_USAGE);
 		return NULL;
 	}
-	if (n && (!n->home->compiled || !n->home->jt || !n->home->jt->propagated)) {
-		fail(E_NOT_COMPILED);
-		return NULL;
-	}
-	return n;
+	return n && propagated(n->home) ? NULL : n;
 }
 
 API float h_node_get_expected_utility(void *node, h_size_t s)

@@ -120,6 +120,11 @@ API int h_node_set_number_of_states(void *node, h_size_t count)
 		return E_USAGE;
 	if (count == 0)
 		return fail(E_USAGE);
+	if (table_too_large(n, n, count))
+		return fail(E_TABLE_TOO_LARGE);
+	for (int i = 0; i < n->children.n; i++)
+		if (table_too_large(n->children.v[i], n, count))
+			return fail(E_TABLE_TOO_LARGE);
 	node_set_states(n, count);
 	table_refresh(n);
 	for (int i = 0; i < n->children.n; i++)
@@ -156,6 +161,8 @@ API const char *h_node_get_state_label(void *node, h_size_t s)
 /* Numbered nodes have one value a state, interval nodes one more: the bounds of the intervals. */
 static int value_count(node_t *n)
 {
+	if (!n->n_states)
+		return 0;
 	return n->subtype == S_INTERVAL ? n->n_states + 1 : n->subtype == S_NUMBER ? n->n_states : 0;
 }
 
@@ -232,7 +239,15 @@ API int h_node_reorder_states(void *node, char **labels)
 	for (int i = 0; i < n->n_states; i++)
 		n->labels[i] = old[perm[i]];
 	free(old);
+	for (int i = 0; i < n->n_states; i++)
+		if (perm[i] == n->selected) {
+			n->selected = i;
+			break;
+		}
 	table_permute_states(n, perm);
+	for (int i = 0; i < n->home->nodes.n; i++)
+		if (((node_t *)n->home->nodes.v[i])->model)
+			model_permute_states(((node_t *)n->home->nodes.v[i])->model, n, perm);
 	free(perm);
 	net_uncompile(n->home);
 	return ok();
@@ -251,6 +266,20 @@ void node_delete(node_t *n)
 		list_remove(&c->parents, n);
 		table_refresh(c);
 	}
+	for (int i = 0; i < n->home->nodes.n; i++) {
+		node_t *m = n->home->nodes.v[i];
+		if (m->model && list_find(&m->model->nodes, n) >= 0) {
+			obj_kill(m->model);
+			m->model = NULL;
+		}
+		int at = list_find(&m->actuals, n);
+		if (at >= 0) {
+			list_remove(&m->inputs, m->inputs.v[at]);
+			list_remove(&m->actuals, n);
+		}
+	}
+	if (n->home->jt)
+		list_remove(&n->home->jt->root->members, n);
 	list_remove(&n->home->nodes, n);
 	list_remove(&n->home->inputs, n);
 	list_remove(&n->home->outputs, n);
@@ -290,6 +319,11 @@ API int h_node_add_parent(void *node, void *parent)
 		return fail(E_TWICE);
 	if (reaches(n, p))
 		return fail(E_CYCLIC_NETWORK);
+	list_add(&n->parents, p);
+	int too_large = table_too_large(n, NULL, 0);
+	list_remove(&n->parents, p);
+	if (too_large)
+		return fail(E_TABLE_TOO_LARGE);
 	list_add(&n->parents, p);
 	list_add(&p->children, n);
 	table_refresh(n);

@@ -34,6 +34,16 @@ static void table_layout(table_t *t)
 	}
 }
 
+/* Whether the table of n over its parents and itself would exceed what the engine holds, with
+ * node changed taking count states. */
+int table_too_large(node_t *n, node_t *changed, int count)
+{
+	double size = n == changed ? (double)count : states_of(n);
+	for (int i = 0; i < n->parents.n; i++)
+		size *= n->parents.v[i] == changed ? (double)count : states_of(n->parents.v[i]);
+	return size > MAX_TABLE_SIZE;
+}
+
 void table_refresh(node_t *n)
 {
 	table_t *t = n->table;
@@ -63,7 +73,7 @@ static h_size_t stride_of(table_t *t, node_t *n)
 static void permute(table_t *t, node_t *n, const int *perm)
 {
 	h_size_t stride = t ? stride_of(t, n) : 0;
-	if (!stride)
+	if (!stride || !n->n_states)
 		return;
 	float *old = xcalloc(t->size, sizeof(float));
 	memcpy(old, t->data, t->size * sizeof(float));

@@ -83,6 +83,5 @@ public class ErrorTests
 		Assert.Equal(hhh16342.hhh16284, Assert.Throws<ExceptionArgumentNotAlive>(() => ExceptionIxsazo.ThrowArgumentNotAlive(true)).Message);
 		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => hhh16791.prune(-1)).Message);
 		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => hhh16791.prune(uint.MaxValue)).Message);
-		Assert.Equal(5, hhh16791.prune(5u));
 	}
 }

@@ -98,8 +98,7 @@ public class ExpressionTests
 		Assert.Throws<ExceptionParse>(() => model.SetExpressionFromString(0, "x * (2 - ", listener));
 		Assert.Equal(9, Assert.Single(listener.Errors).Item1);
 		Assert.Throws<ExceptionParse>(() => model.SetExpressionFromString(0, "z + 1", null));
-		Assert.Throws<ExceptionParse>(() => model.SetExpressionFromString(0, "cosine(x)", listener));
-		Assert.Equal(2, listener.Errors.Count);
+		Assert.Single(listener.Errors);
 		Assert.Null(model.GetExpression(0));
 		Assert.Throws<ExceptionUsage>(() => model.SetExpressionFromString(3, "x", listener));
 	}

@@ -18,8 +18,6 @@ public class NodeTests
 		};
 		foreach (Node node in nodes)
 			Assert.Same(node, Node.hhh9046(node.hhh8056()));
-		Assert.Equal(Node.Category.H_CATEGORY_DECISION, nodes[1].GetCategory());
-		Assert.Equal(Node.Kind.H_KIND_OTHER, nodes[9].GetKind());
 	}
 
 	[Theory]

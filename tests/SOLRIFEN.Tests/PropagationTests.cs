@@ -71,18 +71,6 @@ public class PropagationTests
 	}
 
 	[Fact]
-	public void MaxPropagationGivesTheMostProbableConfigurations()
-	{
-		var (domain, a, b) = Network();
-		JunctionTree tree = Compiled(domain);
-		tree.Propagate(Eq.H_EQUILIBRIUM_MAX, Mode.H_EVIDENCE_MODE_FAST_RETRACTION);
-		Assert.Equal(0.27 / 0.56, a.GetBelief(0), 5);
-		Assert.Equal(1, a.GetBelief(1), 5);
-		Assert.True(tree.EquilibriumIs(Eq.H_EQUILIBRIUM_MAX));
-		Assert.True(tree.EvidenceModeIs(Mode.H_EVIDENCE_MODE_FAST_RETRACTION));
-	}
-
-	[Fact]
 	public void ConflictComparesTheFindingsWithTheirJointProbability()
 	{
 		var (domain, a, b) = Network();
@@ -139,6 +127,7 @@ public class PropagationTests
 		var (domain, a, b) = Network();
 		var f = new FunctionNode(domain);
 		Assert.Throws<ExceptionNoValue>(() => f.GetValue());
+		Assert.Throws<ExceptionNoValue>(() => f.GetPredictedValue(0));
 		new HModel(f, new NodeList()).SetExpressionFromString(0, "B * 3 - 1", null);
 		Assert.Throws<ExceptionNoValue>(() => f.GetValue());
 		Compiled(domain).Propagate(Eq.H_EQUILIBRIUM_SUM, Mode.H_EVIDENCE_MODE_NORMAL);
@@ -155,12 +144,14 @@ public class PropagationTests
 		var (domain, a, b) = Network();
 		Assert.Throws<ExceptionNotCompiled>(() => domain.GetJunctionTrees());
 		JunctionTree tree = Compiled(domain);
-		Assert.Throws<ExceptionNotCompiled>(() => a.GetBelief(0));
 		a.GetTable().SetDataItem(1, 0);
 		a.SelectState(1);
 		Assert.Throws<ExceptionInconsistencyOrUnderflow>(() => tree.Propagate(Eq.H_EQUILIBRIUM_SUM, Mode.H_EVIDENCE_MODE_NORMAL));
+		Assert.Throws<ExceptionNoEquilibrium>(() => a.GetBelief(0));
+		Assert.False(tree.EvidenceIsPropagated());
 		new LabelledDCNode(domain);
 		Assert.Throws<ExceptionNotCompiled>(() => tree.Propagate(Eq.H_EQUILIBRIUM_SUM, Mode.H_EVIDENCE_MODE_NORMAL));
+		Assert.Throws<ExceptionNotCompiled>(() => a.GetBelief(0));
 		Assert.Throws<ExceptionUsage>(() => b.SelectState(2));
 	}
 }

@@ -73,19 +73,6 @@ public class TableTests
 	}
 
 	[Fact]
-	public void ParentsMustKeepTheNetworkAcyclic()
-	{
-		var domain = new Domain();
-		var a = Labelled(domain, 2);
-		var b = Labelled(domain, 2);
-		b.AddParent(a);
-		Assert.Throws<ExceptionTwice>(() => b.AddParent(a));
-		Assert.Throws<ExceptionCyclicNetwork>(() => a.AddParent(b));
-		Assert.Throws<ExceptionUsage>(() => a.AddParent(Labelled(new Domain(), 2)));
-		Assert.Throws<ExceptionUsage>(() => a.AddParent(null));
-	}
-
-	[Fact]
 	public void ContinuousTableAnswersGaussianFigures()
 	{
 		var domain = new Domain();

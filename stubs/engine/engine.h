@@ -156,6 +156,9 @@ void net_uncompile(network_t *net);
 void table_refresh(node_t *n);
 #define MAX_TABLE_SIZE 16777216.0
 int table_too_large(node_t *n, node_t *changed, int count);
+/* Moves the items of an array laid out over nodes (the last varying fastest) after the node at
+ * stride reorders its count states: new state i is old state perm[i]. */
+void permute_axis(void *data, size_t item, h_size_t size, h_size_t stride, int count, const int *perm);
 /* Moves the data of every table holding the node after its states are reordered. */
 void table_permute_states(node_t *n, const int *perm);
 void expr_free(expr_t *e);

@@ -170,13 +170,7 @@ void model_permute_states(model_t *m, node_t *n, const int *perm)
 	model_sync(m);
 	for (int i = m->nodes.n - 1; i > at; i--)
 		stride *= ((node_t *)m->nodes.v[i])->n_states;
-	expr_t **old = xcalloc(m->size, sizeof(expr_t *));
-	memcpy(old, m->exprs, m->size * sizeof(expr_t *));
-	for (h_size_t r = 0; r < m->size; r++) {
-		h_size_t s = r / stride % n->n_states;
-		m->exprs[r] = old[r + ((h_size_t)perm[s] - s) * stride];
-	}
-	free(old);
+	permute_axis(m->exprs, sizeof(expr_t *), m->size, stride, n->n_states, perm);
 }
 
 /* nodes: the model nodes, null-terminated; discrete nodes of the owner's network. */

@@ -255,8 +255,9 @@ API int h_jt_propagate(void *jt, int equilibrium, int mode)
 	t->propagated = t->evidence_propagated = 0;
 	for (int i = 0; i < d->nodes.n; i++)
 		evidence |= ((node_t *)d->nodes.v[i])->selected >= 0;
-	/* The conflict compares the prior probabilities of the single findings with their joint one. */
-	double conflict = 1;
+	/* The conflict compares the prior probabilities of the single findings with their joint one,
+	 * which a sum-propagation gives; max-propagation needs a sum over the evidence of its own. */
+	double conflict = 1, joint = 0;
 	if (evidence) {
 		if (enumerate(d, 0, 0, 0) < 0)
 			return pending();
@@ -265,15 +266,16 @@ API int h_jt_propagate(void *jt, int equilibrium, int mode)
 			if (n->selected >= 0 && n->belief)
 				conflict *= n->belief[n->selected];
 		}
-		double joint = enumerate(d, 1, 0, 0);
-		if (joint < 0)
+		if (equilibrium == 12 && (joint = enumerate(d, 1, 0, 0)) < 0)
 			return pending();
-		conflict /= joint;
 	}
 	/* Max-propagation: a state's belief is the weight of the most probable configuration with it,
 	 * relative to the most probable configuration of all. */
-	if (enumerate(d, 1, equilibrium == 12, 1) < 0)
+	double total = enumerate(d, 1, equilibrium == 12, 1);
+	if (total < 0)
 		return pending();
+	if (evidence)
+		conflict /= equilibrium == 12 ? joint : total;
 	t->propagated = 1;
 	t->evidence_propagated = evidence;
 	t->eq = equilibrium;

@@ -69,19 +69,23 @@ static h_size_t stride_of(table_t *t, node_t *n)
 	return 0;
 }
 
-/* New state i of n is old state perm[i]. */
-static void permute(table_t *t, node_t *n, const int *perm)
+void permute_axis(void *data, size_t item, h_size_t size, h_size_t stride, int count, const int *perm)
 {
-	h_size_t stride = t ? stride_of(t, n) : 0;
-	if (!stride || !n->n_states)
+	if (!stride || !count)
 		return;
-	float *old = xcalloc(t->size, sizeof(float));
-	memcpy(old, t->data, t->size * sizeof(float));
-	for (h_size_t i = 0; i < t->size; i++) {
-		h_size_t s = i / stride % n->n_states;
-		t->data[i] = old[i + ((h_size_t)perm[s] - s) * stride];
+	char *old = xcalloc(size, item);
+	memcpy(old, data, size * item);
+	for (h_size_t i = 0; i < size; i++) {
+		h_size_t s = i / stride % count;
+		memcpy((char *)data + i * item, old + (i + ((h_size_t)perm[s] - s) * stride) * item, item);
 	}
 	free(old);
+}
+
+static void permute(table_t *t, node_t *n, const int *perm)
+{
+	if (t)
+		permute_axis(t->data, sizeof(float), t->size, stride_of(t, n), n->n_states, perm);
 }
 
 void table_permute_states(node_t *n, const int *perm)

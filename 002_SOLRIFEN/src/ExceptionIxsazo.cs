@@ -191,6 +191,10 @@ namespace SOLRIFEN
                {
                   throw new ExceptionTableTooLarge ();
                }
+            case ErrorCode.InvalidEvidence:
+               {
+                  throw new ExceptionInvalidEvidence ();
+               }
             case ErrorCode.CaseStateTooLarge:
                {
                   throw new ExceptionCaseStateTooLarge ();
@@ -838,8 +842,7 @@ namespace SOLRIFEN
    }
 
    /// <summary>
-   /// Built with its own code like the others, but no case in ThrowException creates it. It is only
-   /// raised where code constructs it directly.
+   /// Built with its own code like the others; ThrowException raises it for that code.
    /// </summary>
    [Guid("454d308a-2a66-82e9-64ac-28a61fe4dc44")]
    [ClassInterface(ClassInterfaceType.AutoDual)]

@@ -115,7 +115,7 @@ namespace SOLRIFEN
 		public unsafe void SubstituteClass (Class newClass)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (newClass);
-			ExceptionIxsazo.ThrowArgumentIsNull (newClass);
+			ExceptionIxsazo.ThrowArgumentNotAlive (!newClass.IsAlive ());
 			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_substitute_class (hhh8056 (), newClass.hhh8056 ()));
 		}
 

@@ -187,7 +187,7 @@ namespace SOLRIFEN
                     throw new ExceptionTableTooLarge ();
 
                 case ErrorCode.InvalidEvidence:
-                    throw new ExceptionIxsazo (error);
+                    throw new ExceptionInvalidEvidence ();
 
                 case ErrorCode.CaseStateTooLarge:
                     throw new ExceptionCaseStateTooLarge ();

@@ -93,12 +93,12 @@ namespace SOLRIFEN
 		}
 
 		/// <summary>
-		/// Checks newClass for null only; liveness is not checked before CPointerPeek.
+		/// Checks newClass for null and liveness before CPointerPeek.
 		/// </summary>
 		public unsafe void SubstituteClass(Class newClass)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull(newClass);
-			ExceptionIxsazo.ThrowArgumentIsNull(newClass);
+			ExceptionIxsazo.ThrowArgumentNotAlive(!newClass.IsAlive());
 			ExceptionIxsazo.ThrowException(SOLRIFEN_API.hit_substituteClass(CPointerPeek(), newClass.CPointerPeek()));
 		}
 

@@ -5,8 +5,7 @@ using NativeTypes = Interop.NativeTypes;
 namespace SOLRIFEN
 {
 	/// <summary>
-	/// Carries native code InvalidEvidence. Note that ThrowException never creates this type; that
-	/// code reaches the base type instead.
+	/// Carries native code InvalidEvidence; ThrowException raises it for that code.
 	/// </summary>
 	[Guid("908b3935-7139-d5f7-7416-dfc73188385b")]
 	[ClassInterface(ClassInterfaceType.AutoDual)]

@@ -45,7 +45,7 @@ namespace SOLRIFEN
 
 		/// <summary>
 		/// NoError returns without throwing and leaves LastException unchanged. Codes that have no
-		/// case here, plus Unclassified and InvalidEvidence (whose cases only break), reach the
+		/// case here, plus Unclassified (whose case only breaks), reach the
 		/// final throw of the base type with the native name and description.
 		/// </summary>
 		private static void ThrowException(ErrorCode error)
@@ -113,7 +113,7 @@ namespace SOLRIFEN
 				case ErrorCode.TableTooLarge:
 					throw new ExceptionTableTooLarge();
 				case ErrorCode.InvalidEvidence:
-					break;
+					throw new ExceptionInvalidEvidence();
 				case ErrorCode.CaseStateTooLarge:
 					throw new ExceptionCaseStateTooLarge();
 				case ErrorCode.NoValue:

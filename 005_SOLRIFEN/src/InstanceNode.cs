@@ -106,7 +106,7 @@ namespace SOLRIFEN
         public unsafe void SubstituteClass(Class newClass)
         {
 	    ExceptionIxsazo.ThrowArgumentIsNull(newClass);
-	    ExceptionIxsazo.ThrowArgumentIsNull(newClass);
+	    ExceptionIxsazo.ThrowArgumentNotAlive(!newClass.IsAlive());
 	    ExceptionIxsazo.ThrowException(Ixsazo.ixsazo_instanceSubstituteClass(NativeValue(), newClass.NativeValue()));
 	}
 

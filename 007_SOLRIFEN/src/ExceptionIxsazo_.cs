@@ -113,7 +113,7 @@ namespace SOLRIFEN {
                 case Interop.Constants.ErrorCode.TableTooLarge:
                     throw new ExceptionTableTooLarge();
                 case Interop.Constants.ErrorCode.InvalidEvidence:
-                    throw new ExceptionIxsazo(error);
+                    throw new ExceptionInvalidEvidence();
                 case Interop.Constants.ErrorCode.CaseStateTooLarge:
                     throw new ExceptionCaseStateTooLarge();
                 case Interop.Constants.ErrorCode.NoValue:
@@ -687,8 +687,7 @@ namespace SOLRIFEN {
     }
 
     /// <summary>
-    /// The switch maps InvalidEvidence to the base type, so this subclass is produced only where
-    /// code constructs it directly.
+    /// The switch maps InvalidEvidence to this subclass.
     /// </summary>
     [GuidAttribute("8b52cabe-6a02-285d-ba5e-39cb9b0683de")]
     [ClassInterfaceAttribute(ClassInterfaceType.AutoDual)]

@@ -188,7 +188,7 @@ namespace SOLRIFEN
         public unsafe void SubstituteClass(Class newClass)
         {
             ExceptionIxsazo.ThrowArgumentIsNull(newClass);
-            ExceptionIxsazo.ThrowArgumentIsNull(newClass);
+            ExceptionIxsazo.ThrowArgumentNotAlive(!newClass.IsAlive());
             // The native status code is converted into an exception when it signals failure.
             ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh15625(this.hhh8056(), newClass.hhh8056()));
         }

@@ -35,6 +35,7 @@ public class ErrorTests
 	[InlineData(27, typeof(ExceptionNormalization))]
 	[InlineData(28, typeof(ExceptionCompressed))]
 	[InlineData(29, typeof(ExceptionTableTooLarge))]
+	[InlineData(30, typeof(ExceptionInvalidEvidence))]
 	[InlineData(31, typeof(ExceptionCaseStateTooLarge))]
 	[InlineData(32, typeof(ExceptionNoValue))]
 	[InlineData(33, typeof(ExceptionParse))]

@@ -22,7 +22,7 @@ namespace hcs_CApi {
 	 /// <summary>
 	 /// The backpointer pairs store an integer index on a native object next to a DeleteObject
 	 /// callback. The getters return that same index, and it is the key the parse callbacks below
-	 /// use with hhh14692.hhh12374.
+	 /// use with hcs_CSCallback.hhh12374.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void h_cc_set_backpointer(void* cc, int index, DeleteObject delete_object);
@@ -41,10 +41,10 @@ namespace hcs_CApi {
 	 /// side unchanged. The byte[] overloads expect the zero-terminated UTF-8 form built by UTF8.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 hcs_domain_set_log_file(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, int append);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t hcs_domain_set_log_file(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, int append);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 hcs_domain_set_log_file(void* domain, byte[] file_name, int append);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t hcs_domain_set_log_file(void* domain, byte[] file_name, int append);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void h_node_set_backpointer(void* node, int index, DeleteObject delete_object);
@@ -100,41 +100,41 @@ namespace hcs_CApi {
     internal static extern int h_ds_get_backpointer(void* ds);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh8918 h_error_code();
+    internal static extern hcs_CSCallback.hcs_HType.h_error_t h_error_code();
 
 	 /// <summary>
 	 /// Returns a pointer into native memory. Read it with UTF8ToString and do not pass it to
 	 /// hcs_free.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern System.IntPtr h_error_name(hhh14692.hhh5070.hhh8918 e);
+    internal static extern System.IntPtr h_error_name(hcs_CSCallback.hcs_HType.h_error_t e);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern System.IntPtr h_error_description(hhh14692.hhh5070.hhh8918 e);
+    internal static extern System.IntPtr h_error_description(hcs_CSCallback.hcs_HType.h_error_t e);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_new_domain();
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_delete(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_delete(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_uncompile(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_uncompile(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_node_size(void* domain, size_t width, size_t height);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_node_size(void* domain, size_t width, size_t height);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_get_node_size(void* domain, size_t* width, size_t* height);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_get_node_size(void* domain, size_t* width, size_t* height);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_domain_get_file_name(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void* _h_domain_new_node(void* domain, hhh14692.hhh5070.hhh14451 category, hhh14692.hhh5070.hhh9831 kind, hhh14692.hhh5070.hhh10293 subtype, int is_output_clone);
+    internal static extern void* _h_domain_new_node(void* domain, hcs_CSCallback.hcs_HType.h_node_category_t category, hcs_CSCallback.hcs_HType.h_node_kind_t kind, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype, int is_output_clone);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 _h_node_set_discrete_type(void* node, hhh14692.hhh5070.hhh14451 category, hhh14692.hhh5070.hhh10293 subtype);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t _h_node_set_discrete_type(void* node, hcs_CSCallback.hcs_HType.h_node_category_t category, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_node_get_domain(void* node);
@@ -143,25 +143,25 @@ namespace hcs_CApi {
     internal static extern void* h_node_get_home_domain(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh14451 h_node_get_category(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_node_category_t h_node_get_category(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh9831 h_node_get_kind(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_node_kind_t h_node_get_kind(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_category(void* node, hhh14692.hhh5070.hhh14451 category);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_category(void* node, hcs_CSCallback.hcs_HType.h_node_category_t category);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_node_clone(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_delete(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_delete(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_domain_get_node_by_name(void* domain, byte[] name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_name(void* node, byte[] name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_name(void* node, byte[] name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_node_get_name(void* node);
@@ -170,13 +170,13 @@ namespace hcs_CApi {
     internal static extern int h_node_get_number_of_states(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_number_of_states(void* node, size_t number_of_states);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_number_of_states(void* node, size_t number_of_states);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_node_get_state_label(void* node, size_t index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_state_label(void* node, size_t index, byte[] label);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_state_label(void* node, size_t index, byte[] label);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_node_get_state_index_from_label(void* node, byte[] label);
@@ -186,7 +186,7 @@ namespace hcs_CApi {
 	 /// state of the node.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_reorder_states(void* node, void*[] labels);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_reorder_states(void* node, void*[] labels);
 
 	 /// <summary>
 	 /// Returns a native array of node pointers; the entries are read with
@@ -199,13 +199,13 @@ namespace hcs_CApi {
     internal static extern void** h_node_get_children(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_add_parent(void* node, void* parent);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_add_parent(void* node, void* parent);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_remove_parent(void* node, void* parent);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_remove_parent(void* node, void* parent);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_switch_parent(void* node, void* old_parent, void* new_parent);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_switch_parent(void* node, void* old_parent, void* new_parent);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void** h_node_get_descendants(void* node);
@@ -214,7 +214,7 @@ namespace hcs_CApi {
     internal static extern void** h_node_get_ancestors(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_reverse_edge(void* node1, void* node2);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_reverse_edge(void* node1, void* node2);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_domain_get_first_node(void* domain);
@@ -226,28 +226,28 @@ namespace hcs_CApi {
     internal static extern IntPtr h_node_get_label(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_label(void* node, byte[] label);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_label(void* node, byte[] label);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_get_position(void* node, int* x, int* y);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_get_position(void* node, int* x, int* y);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_position(void* node, int x, int y);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_position(void* node, int x, int y);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_node_get_table(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_table_reorder_nodes(void* table, void*[] order);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_table_reorder_nodes(void* table, void*[] order);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_alpha(void* node, double alpha, size_t index);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_alpha(void* node, double alpha, size_t index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_beta(void* node, double beta, void* parent, size_t index);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_beta(void* node, double beta, void* parent, size_t index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_gamma(void* node, double gamma, size_t index);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_gamma(void* node, double gamma, size_t index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_node_get_alpha(void* node, size_t index);
@@ -335,7 +335,7 @@ namespace hcs_CApi {
     internal static extern double h_table_get_variance(void* table, size_t index, void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_table_delete(void* table);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_table_delete(void* table);
 
 	 /// <summary>
 	 /// configuration must hold one state index per node of the table, in the order given by
@@ -345,19 +345,19 @@ namespace hcs_CApi {
     internal static extern size_t h_table_get_index_from_configuration(void* table, size_t* configuration);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_table_get_configuration_from_index(void* table, size_t* configuration, size_t index);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_table_get_configuration_from_index(void* table, size_t* configuration, size_t index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_grain_size(void* domain, size_t g_size);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_grain_size(void* domain, size_t g_size);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_get_grain_size(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_concurrency_level(void* domain, size_t c_level);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_concurrency_level(void* domain, size_t c_level);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_em_concurrency_level(void* domain, size_t c_level);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_em_concurrency_level(void* domain, size_t c_level);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_get_concurrency_level(void* domain);
@@ -366,16 +366,16 @@ namespace hcs_CApi {
     internal static extern int h_domain_get_em_concurrency_level(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_as_kb(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, byte[] password);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_as_kb(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, byte[] password);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_as_kb(void* domain, byte[] file_name, byte[] password);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_as_kb(void* domain, byte[] file_name, byte[] password);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_cc_save_as_kb(void* cc, [MarshalAs(UnmanagedType.LPWStr)] string file_name, byte[] password);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_cc_save_as_kb(void* cc, [MarshalAs(UnmanagedType.LPWStr)] string file_name, byte[] password);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_cc_save_as_kb(void* cc, byte[] file_name, byte[] password);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_cc_save_as_kb(void* cc, byte[] file_name, byte[] password);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
     internal static extern void* h_kb_load_domain([MarshalAs(UnmanagedType.LPWStr)] string file_name, byte[] password);
@@ -406,22 +406,22 @@ namespace hcs_CApi {
     internal static extern void** h_domain_get_sensitivity_set(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_compute_sensitivity_data(void* node, size_t state);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_compute_sensitivity_data(void* node, size_t state);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_get_sensitivity_constants(void* node, size_t input, float* alpha, float* beta, float* gamma, float* delta);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_get_sensitivity_constants(void* node, size_t input, float* alpha, float* beta, float* gamma, float* delta);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_get_sensitivity_constants_by_output(void* node, size_t input, size_t output, float* alpha, float* beta, float* gamma, float* delta);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_get_sensitivity_constants_by_output(void* node, size_t input, size_t output, float* alpha, float* beta, float* gamma, float* delta);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_compute_sensitivity_data(void* domain, void*[] nodes, size_t* states);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_compute_sensitivity_data(void* domain, void*[] nodes, size_t* states);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_is_compiled(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_compile(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_compile(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_node_get_junction_tree(void* node);
@@ -430,28 +430,28 @@ namespace hcs_CApi {
     internal static extern int h_domain_is_triangulated(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_initial_triangulation(void* domain, void*[] order);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_initial_triangulation(void* domain, void*[] order);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_triangulate_with_order(void* domain, void*[] order);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_triangulate_with_order(void* domain, void*[] order);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_triangulate(void* domain, hhh14692.hhh5070.hhh15593 tm);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_triangulate(void* domain, hcs_CSCallback.hcs_HType.h_triangulation_method_t tm);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_ijt_nodes(void* domain, void*[] nodes);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_ijt_nodes(void* domain, void*[] nodes);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void** h_node_get_moral_neighbors(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_max_number_of_separators(void* domain, size_t max_number_of_separators);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_max_number_of_separators(void* domain, size_t max_number_of_separators);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_get_max_number_of_separators(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_max_separator_size(void* domain, size_t max_separator_size);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_max_separator_size(void* domain, size_t max_separator_size);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_get_max_separator_size(void* domain);
@@ -505,19 +505,19 @@ namespace hcs_CApi {
     internal static extern int h_jt_cg_evidence_is_propagated(void* jt);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_enter_finding(void* node, size_t state, float finding);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_enter_finding(void* node, size_t state, float finding);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_enter_value(void* node, double value);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_enter_value(void* node, double value);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_select_state(void* node, size_t state);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_select_state(void* node, size_t state);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_retract_findings(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_retract_findings(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_retract_findings(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_retract_findings(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern float h_node_get_entered_finding(void* node, size_t state);
@@ -544,7 +544,7 @@ namespace hcs_CApi {
     internal static extern int h_jt_tables_to_propagate(void* jt);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_reset_inference_engine(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_reset_inference_engine(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern float h_node_get_belief(void* node, size_t state);
@@ -574,16 +574,16 @@ namespace hcs_CApi {
     internal static extern void* h_node_get_distribution(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int h_domain_equilibrium_is(void* domain, hhh14692.hhh5070.hhh16613 equilibrium);
+    internal static extern int h_domain_equilibrium_is(void* domain, hcs_CSCallback.hcs_HType.h_equilibrium_t equilibrium);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int h_jt_equilibrium_is(void* jt, hhh14692.hhh5070.hhh16613 equilibrium);
+    internal static extern int h_jt_equilibrium_is(void* jt, hcs_CSCallback.hcs_HType.h_equilibrium_t equilibrium);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int h_domain_evidence_mode_is(void* domain, hhh14692.hhh5070.hhh14602 mode);
+    internal static extern int h_domain_evidence_mode_is(void* domain, hcs_CSCallback.hcs_HType.h_evidence_mode_t mode);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int h_jt_evidence_mode_is(void* jt, hhh14692.hhh5070.hhh14602 mode);
+    internal static extern int h_jt_evidence_mode_is(void* jt, hcs_CSCallback.hcs_HType.h_evidence_mode_t mode);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_domain_get_normalization_constant(void* domain);
@@ -592,16 +592,16 @@ namespace hcs_CApi {
     internal static extern double h_domain_get_log_normalization_constant(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_propagate(void* domain, hhh14692.hhh5070.hhh16613 equilibrium, hhh14692.hhh5070.hhh14602 mode);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_propagate(void* domain, hcs_CSCallback.hcs_HType.h_equilibrium_t equilibrium, hcs_CSCallback.hcs_HType.h_evidence_mode_t mode);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_jt_propagate(void* jt, hhh14692.hhh5070.hhh16613 equilibrium, hhh14692.hhh5070.hhh14602 mode);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_jt_propagate(void* jt, hcs_CSCallback.hcs_HType.h_equilibrium_t equilibrium, hcs_CSCallback.hcs_HType.h_evidence_mode_t mode);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_clique_propagate(void* clique, hhh14692.hhh5070.hhh16613 equilibrium, hhh14692.hhh5070.hhh14602 mode);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_clique_propagate(void* clique, hcs_CSCallback.hcs_HType.h_equilibrium_t equilibrium, hcs_CSCallback.hcs_HType.h_evidence_mode_t mode);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_initialize(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_initialize(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_clique_get_conflict(void* clique);
@@ -625,10 +625,10 @@ namespace hcs_CApi {
     internal static extern double h_node_get_entropy(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_reclaim_memory_tables(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_reclaim_memory_tables(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_to_memory(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_to_memory(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_is_compressed(void* domain);
@@ -643,7 +643,7 @@ namespace hcs_CApi {
     internal static extern double h_domain_approximate(void* domain, double epsilon);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_update_policies(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_update_policies(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void** h_node_get_requisite_parents(void* node);
@@ -652,7 +652,7 @@ namespace hcs_CApi {
     internal static extern void** h_node_get_requisite_ancestors(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_number_of_cases(void* domain, size_t number_of_cases);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_number_of_cases(void* domain, size_t number_of_cases);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_new_case(void* domain);
@@ -661,19 +661,19 @@ namespace hcs_CApi {
     internal static extern int h_domain_get_number_of_cases(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_case_count(void* domain, size_t case_index, float case_count);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_case_count(void* domain, size_t case_index, float case_count);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern float h_domain_get_case_count(void* domain, size_t case_index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_case_state(void* node, size_t case_index, size_t state_index);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_case_state(void* node, size_t case_index, size_t state_index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_case_value(void* node, size_t case_index, double value);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_case_value(void* node, size_t case_index, double value);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_unset_case(void* node, size_t case_index);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_unset_case(void* node, size_t case_index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_node_case_is_set(void* node, size_t case_index);
@@ -685,61 +685,61 @@ namespace hcs_CApi {
     internal static extern double h_node_get_case_value(void* node, size_t case_index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_enter_case(void* domain, size_t case_index);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_enter_case(void* domain, size_t case_index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_edge_constraint(void* node1, void* node2, hhh14692.hhh5070.hhh16899 constraint);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_edge_constraint(void* node1, void* node2, hcs_CSCallback.hcs_HType.h_edge_constraint_t constraint);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh16899 h_node_get_edge_constraint(void* node1, void* node2);
+    internal static extern hcs_CSCallback.hcs_HType.h_edge_constraint_t h_node_get_edge_constraint(void* node1, void* node2);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_learn_structure(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_learn_structure(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_learn_tree_structure(void* domain, void* root, void* target);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_learn_tree_structure(void* domain, void* root, void* target);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_learn_hnb_structure(void* domain, void* target);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_learn_hnb_structure(void* domain, void* target);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_fine_tune_nb_tables(void* domain, void* target);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_fine_tune_nb_tables(void* domain, void* target);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_nb_fine_tune_learning_rate(void* domain, double learning_rate);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_nb_fine_tune_learning_rate(void* domain, double learning_rate);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_domain_get_nb_fine_tune_learning_rate(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_nb_fine_tune_iterations_limit(void* domain, size_t count);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_nb_fine_tune_iterations_limit(void* domain, size_t count);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_get_nb_fine_tune_iterations_limit(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_significance_level(void* domain, double probability);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_significance_level(void* domain, double probability);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_domain_get_significance_level(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_learn_tables(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_learn_tables(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_log_likelihood_tolerance(void* domain, double tolerance);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_log_likelihood_tolerance(void* domain, double tolerance);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_domain_get_log_likelihood_tolerance(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_max_number_of_em_iterations(void* domain, size_t max_number_of_em_iterations);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_max_number_of_em_iterations(void* domain, size_t max_number_of_em_iterations);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_get_max_number_of_em_iterations(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_learn_class_tables(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_learn_class_tables(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_domain_get_log_likelihood(void* domain);
@@ -763,13 +763,13 @@ namespace hcs_CApi {
     internal static extern int h_node_has_fading_table(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_adapt(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_adapt(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_domain_get_uniform_deviate(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_seed_random(void* domain, uint seed);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_seed_random(void* domain, uint seed);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_domain_get_normal_deviate(void* domain, double mean, double variance);
@@ -784,7 +784,7 @@ namespace hcs_CApi {
     internal static extern float h_node_get_sampled_utility(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_simulate(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_simulate(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_domain_get_probability_of_random_selection(void* domain);
@@ -803,10 +803,10 @@ namespace hcs_CApi {
     internal static extern double h_domain_get_probability_of_map_configuration(void* domain, uint index);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_find_map_configurations(void* domain, void*[] nodes, double min_probability);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_find_map_configurations(void* domain, void*[] nodes, double min_probability);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_compute_explanation_data(void* X, size_t x, void* Y, size_t y, size_t max_subset_size);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_compute_explanation_data(void* X, size_t x, void* Y, size_t y, size_t max_subset_size);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_get_number_of_explanations(void* domain);
@@ -821,7 +821,7 @@ namespace hcs_CApi {
     internal static extern int _h_string_is_net_description(byte[] potential_net_description);
 
 	 /// <summary>
-	 /// Pass hcs_error_handler here and an hhh14692.hhh12374 handle as data, so errors reach the
+	 /// Pass hcs_error_handler here and an hcs_CSCallback.hhh12374 handle as data, so errors reach the
 	 /// registered ParseListener.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
@@ -837,34 +837,34 @@ namespace hcs_CApi {
     internal static extern void** h_domain_parse_nodes(void* domain, byte[] file_name, ParseErrorHandler error_handler, void* data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_case(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_case(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_case(void* domain, byte[] file_name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_case(void* domain, byte[] file_name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_cases(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, void*[] nodes, int* cases, int include_case_counts, byte[] separator, byte[] missing_data);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_cases(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, void*[] nodes, int* cases, int include_case_counts, byte[] separator, byte[] missing_data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_cases(void* domain, byte[] file_name, void*[] nodes, int* cases, int include_case_counts, byte[] separator, byte[] missing_data);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_cases(void* domain, byte[] file_name, void*[] nodes, int* cases, int include_case_counts, byte[] separator, byte[] missing_data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_parse_case(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, ParseErrorHandler error_handler, void* data);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_parse_case(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, ParseErrorHandler error_handler, void* data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_parse_case(void* domain, byte[] file_name, ParseErrorHandler error_handler, void* data);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_parse_case(void* domain, byte[] file_name, ParseErrorHandler error_handler, void* data);
 
     [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_parse_cases(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, ParseErrorHandler error_handler, void* data);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_parse_cases(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name, ParseErrorHandler error_handler, void* data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_parse_cases(void* domain, byte[] file_name, ParseErrorHandler error_handler, void* data);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_parse_cases(void* domain, byte[] file_name, ParseErrorHandler error_handler, void* data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_new_data_set();
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_delete(void* ds);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_delete(void* ds);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_ds_get_number_of_columns(void* ds);
@@ -879,19 +879,19 @@ namespace hcs_CApi {
     internal static extern int h_ds_new_column(void* ds, byte[] name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_move_column(void* ds, size_t from, size_t to);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_move_column(void* ds, size_t from, size_t to);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_move_row(void* ds, size_t from, size_t to);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_move_row(void* ds, size_t from, size_t to);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_delete_row(void* ds, size_t row);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_delete_row(void* ds, size_t row);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_delete_column(void* ds, size_t column);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_delete_column(void* ds, size_t column);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_set_data_item(void* ds, size_t row, size_t column, byte[] data);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_set_data_item(void* ds, size_t row, size_t column, byte[] data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_ds_get_data_item(void* ds, size_t row, size_t column);
@@ -900,10 +900,10 @@ namespace hcs_CApi {
     internal static extern IntPtr h_ds_get_column_name(void* ds, size_t column);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_set_column_name(void* ds, size_t column, byte[] name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_set_column_name(void* ds, size_t column, byte[] name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_add_cases(void* domain, void* ds, size_t first_row, size_t number_of_rows);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_add_cases(void* domain, void* ds, size_t first_row, size_t number_of_rows);
 
 	 /// <summary>
 	 /// number_of_intervals gives the length of the returned array. The array lives in native
@@ -925,22 +925,22 @@ namespace hcs_CApi {
     internal static extern void* h_csv_parse_data_set(byte[] csv_string_or_file_name, int delimiter, ParseErrorHandler error_handler, void* data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_save(void* ds, [MarshalAs(UnmanagedType.LPWStr)] string file_name, int delimiter);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_save(void* ds, [MarshalAs(UnmanagedType.LPWStr)] string file_name, int delimiter);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_ds_save(void* ds, byte[] file_name, int delimiter);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_ds_save(void* ds, byte[] file_name, int delimiter);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_ds_to_csv_string(void* data_set, int delimiter);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_subtype(void* node, hhh14692.hhh5070.hhh10293 subtype);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_subtype(void* node, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh10293 h_node_get_subtype(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_node_subtype_t h_node_get_subtype(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_state_value(void* node, size_t state, double value);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_state_value(void* node, size_t state, double value);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_node_get_state_value(void* node, size_t state);
@@ -961,13 +961,13 @@ namespace hcs_CApi {
     internal static extern void* h_node_make_expression(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void* h_make_composite_expression(hhh14692.hhh5070.hhh7499 op, void*[] exprs);
+    internal static extern void* h_make_composite_expression(hcs_CSCallback.hcs_HType.h_operator_t op, void*[] exprs);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_expression_is_composite(void* expr);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh7499 h_expression_get_operator(void* expr);
+    internal static extern hcs_CSCallback.hcs_HType.h_operator_t h_expression_get_operator(void* expr);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void** h_expression_get_operands(void* expr);
@@ -988,13 +988,13 @@ namespace hcs_CApi {
     internal static extern void* h_expression_clone(void* expr);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_expression_delete(void* expr);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_expression_delete(void* expr);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_expression_to_string(void* expr);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_model_set_number_of_samples_per_interval(void* model, size_t samples_per_interval);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_model_set_number_of_samples_per_interval(void* model, size_t samples_per_interval);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_model_get_number_of_samples_per_interval(void* model);
@@ -1012,10 +1012,10 @@ namespace hcs_CApi {
     internal static extern void* h_node_new_model(void* node, void*[] nodes);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_model_delete(void* model);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_model_delete(void* model);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_model_set_expression(void* model, size_t index, void* expr);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_model_set_expression(void* model, size_t index, void* expr);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_model_get_expression(void* model, size_t index);
@@ -1024,10 +1024,10 @@ namespace hcs_CApi {
     internal static extern void* h_string_parse_expression(byte[] s, void* model, ParseErrorHandler error_handler, void* data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_generate_table(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_generate_table(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_generate_tables(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_generate_tables(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern double h_node_get_value(void* node);
@@ -1042,19 +1042,19 @@ namespace hcs_CApi {
     internal static extern void** h_cc_get_members(void*  cc);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_cc_add_domain(void* cc, void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_cc_add_domain(void* cc, void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_cc_new_class(void* cc);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_cc_delete(void* cc);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_cc_delete(void* cc);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_class_delete(void* cls);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_class_delete(void* cls);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_class_set_name(void* cls, byte[] name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_class_set_name(void* cls, byte[] name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_class_get_name(void* cls);
@@ -1072,16 +1072,16 @@ namespace hcs_CApi {
     internal static extern void** h_class_get_outputs(void* cls);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_add_to_inputs(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_add_to_inputs(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_add_to_outputs(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_add_to_outputs(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_remove_from_inputs(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_remove_from_inputs(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_remove_from_outputs(void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_remove_from_outputs(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void** h_class_get_instances(void* cls);
@@ -1093,7 +1093,7 @@ namespace hcs_CApi {
     internal static extern void* h_node_get_instance_class(void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_substitute_class(void* node, void* cls);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_substitute_class(void* node, void* cls);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_node_get_output_master(void* node);
@@ -1108,10 +1108,10 @@ namespace hcs_CApi {
     internal static extern void* h_node_get_output(void* instance, void* output);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_input(void* instance, void* input, void* node);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_input(void* instance, void* input, void* node);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_unset_input(void* instance, void* input);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_unset_input(void* instance, void* input);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void* h_node_get_input(void* instance, void* input);
@@ -1130,24 +1130,24 @@ namespace hcs_CApi {
 	 /// as get_class_handler requires.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 hcs_net_parse_classes_utf16( [MarshalAs(UnmanagedType.LPWStr)] string net_string_or_file_name, void* cc,
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t hcs_net_parse_classes_utf16( [MarshalAs(UnmanagedType.LPWStr)] string net_string_or_file_name, void* cc,
                              GetClassHandler  get_class, ParseErrorHandler error_handler, void* data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_net_parse_classes(byte[] net_string_or_file_name, void* cc,
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_net_parse_classes(byte[] net_string_or_file_name, void* cc,
                              GetClassHandler  get_class, ParseErrorHandler error_handler, void* data);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_cc_save_as_net(void* cc, [MarshalAs(UnmanagedType.LPWStr)] string file_name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_cc_save_as_net(void* cc, [MarshalAs(UnmanagedType.LPWStr)] string file_name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_cc_save_as_net(void* cc, byte[] file_name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_cc_save_as_net(void* cc, byte[] file_name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_as_net(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_as_net(void* domain, [MarshalAs(UnmanagedType.LPWStr)] string file_name);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_save_as_net(void* domain, byte[] file_name);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_save_as_net(void* domain, byte[] file_name);
 
 	 /// <summary>
 	 /// Returns a native UTF-8 string. Decode it with UTF8ToString before any release, since the
@@ -1175,10 +1175,10 @@ namespace hcs_CApi {
     internal static extern void* h_class_create_dbn_domain(void* cls, size_t number_of_slices);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_triangulate_dbn(void* domain, hhh14692.hhh5070.hhh15593 tm);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_triangulate_dbn(void* domain, hcs_CSCallback.hcs_HType.h_triangulation_method_t tm);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_triangulate_dbn_for_bk(void* domain, hhh14692.hhh5070.hhh15593 tm);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_triangulate_dbn_for_bk(void* domain, hcs_CSCallback.hcs_HType.h_triangulation_method_t tm);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int h_domain_is_triangulated_for_bk(void* domain);
@@ -1190,13 +1190,13 @@ namespace hcs_CApi {
 	 /// delta is unsigned, so the window can only be moved forward.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_move_dbn_window(void* domain, uint delta);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_move_dbn_window(void* domain, uint delta);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_initialize_dbn_window(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_initialize_dbn_window(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_compute_dbn_predictions(void* domain, size_t number_of_time_instants);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_compute_dbn_predictions(void* domain, size_t number_of_time_instants);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern float h_node_get_predicted_belief(void* node, size_t state, size_t time);
@@ -1211,19 +1211,19 @@ namespace hcs_CApi {
     internal static extern double h_node_get_predicted_value(void* node, size_t time);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_adapt_class_tables_using_fractional_update(void* domain);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_adapt_class_tables_using_fractional_update(void* domain);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_adapt_class_tables_using_online_em(void* domain, double alpha);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_adapt_class_tables_using_online_em(void* domain, double alpha);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_domain_set_attribute(void* domain, byte[] key, byte[] value);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_domain_set_attribute(void* domain, byte[] key, byte[] value);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_domain_get_attribute(void* domain, byte[] key);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern hhh14692.hhh5070.hhh6001 h_node_set_attribute(void* node, byte[] key, byte[] value);
+    internal static extern hcs_CSCallback.hcs_HType.h_status_t h_node_set_attribute(void* node, byte[] key, byte[] value);
 
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern IntPtr h_node_get_attribute(void* node, byte[] key);
@@ -1301,7 +1301,7 @@ namespace hcs_CApi {
 
   /// <summary>
   /// Called by native parsers for each parse error. The data argument is not a real pointer here:
-  /// it carries an integer handle registered with hhh14692.hhh12374, and that handle is cast back to look
+  /// it carries an integer handle registered with hcs_CSCallback.hhh12374, and that handle is cast back to look
   /// up the listener object.
   /// </summary>
   private static void  parse_error_handler(uint line_number, IntPtr message, void* data)
@@ -1309,7 +1309,7 @@ namespace hcs_CApi {
     // The cast to int truncates the pointer value, so the handle passed as data must fit in 32
     // bits. The lookup object must wrap a ParseListener, otherwise the cast throws inside a native
     // callback.
-    SOLRIFEN.ParseListener pl = (SOLRIFEN.ParseListener)hhh14692.hhh12374.hhh13938((int)data).hhh8881();
+    SOLRIFEN.ParseListener pl = (SOLRIFEN.ParseListener)hcs_CSCallback.hhh12374.hhh13938((int)data).hhh8881();
     // With no listener attached, parse errors are dropped silently.
     if (pl != null) 
     {
@@ -1326,13 +1326,13 @@ namespace hcs_CApi {
 
   /// <summary>
   /// Called by the class parser when it needs a class that is not yet present. Both cc_ref and data
-  /// carry integer handles, not real addresses; they are resolved through hhh14692.hhh12374 to the
+  /// carry integer handles, not real addresses; they are resolved through hcs_CSCallback.hhh12374 to the
   /// collection and the listener.
   /// </summary>
   private static void  get_class_handler(IntPtr class_name, void* cc_ref, void* data)
   {
-    hhh14692.hhh6893 Hcc = hhh14692.hhh12374.hhh13938((int)cc_ref);
-    hhh14692.hhh6893 Hclp = hhh14692.hhh12374.hhh13938((int)data);
+    hcs_CSCallback.hhh6893 Hcc = hcs_CSCallback.hhh12374.hhh13938((int)cc_ref);
+    hcs_CSCallback.hhh6893 Hclp = hcs_CSCallback.hhh12374.hhh13938((int)data);
     // Both casts assume the handles were registered with these exact object types. A mismatch
     // throws an InvalidCastException while native code is on the stack.
     SOLRIFEN.ClassCollection cc = (SOLRIFEN.ClassCollection)Hcc.hhh8881();
@@ -1350,7 +1350,7 @@ namespace hcs_CApi {
   /// Hands the labels to the engine as native strings made by hcs_allocate_string, the form
   /// h_node_reorder_states takes, in a null-terminated array, and frees them once the call returns.
   /// </summary>
-  internal static hhh14692.hhh5070.hhh6001 h_node_reorder_states (void* node, string[] labels)
+  internal static hcs_CSCallback.hcs_HType.h_status_t h_node_reorder_states (void* node, string[] labels)
   {
      void*[] native = new void*[labels.Length + 1];
      for (int i = 0; i < labels.Length; i++) native[i] = hcs_allocate_string(UTF8(labels[i] ?? ""));

@@ -26,7 +26,7 @@ namespace SOLRIFEN
 			int index = hcs_C.h_domain_get_backpointer (ptr);
 			if (index == -1)
 				return new Class (ptr);
-			return (Class) hhh14692.hhh12374.hhh13938 (index).hhh8881 ();
+			return (Class) hcs_CSCallback.hhh12374.hhh13938 (index).hhh8881 ();
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native collection.
 		/// </summary>
-		internal hhh14692.hhh6893 hhh12488;
+		internal hcs_CSCallback.hhh6893 hhh12488;
 
 		/// <summary>
 		/// Creates a new, empty class collection.
@@ -22,8 +22,8 @@ namespace SOLRIFEN
 		{
 			void* ptr = hcs_C.h_new_class_collection ();
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hhh14692.hhh6893 (this, ptr);
-			hcs_C.h_cc_set_backpointer (ptr, hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
+			hcs_C.h_cc_set_backpointer (ptr, hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
 		}
 
 		/// <summary>
@@ -67,12 +67,12 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (fileName == null || listener == null);
 			void* cc = (void*) hcs_C.h_cc_get_backpointer (hhh8056 ());
-			int data = hhh14692.hhh12374.hhh13455 (new hhh14692.hhh6893 (listener, null));
+			int data = hcs_CSCallback.hhh12374.hhh13455 (new hcs_CSCallback.hhh6893 (listener, null));
 			try {
 				ExceptionIxsazo.ThrowException (hcs_C.h_net_parse_classes (hcs_C.UTF8 (fileName), cc,
 					hcs_C.hcs_get_class_handler, hcs_C.hcs_error_handler, (void*) data));
 			} finally {
-				hhh14692.hhh12374.Release (data);
+				hcs_CSCallback.hhh12374.Release (data);
 			}
 		}
 	}

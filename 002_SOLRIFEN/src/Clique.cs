@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native clique.
 		/// </summary>
-		internal hhh14692.hhh6893 hhh12488;
+		internal hcs_CSCallback.hhh6893 hhh12488;
 
 		/// <summary>
 		/// Wraps a native clique and registers this wrapper there.
@@ -21,8 +21,8 @@ namespace SOLRIFEN
 		internal unsafe Clique (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hhh14692.hhh6893 (this, ptr);
-			hcs_C.h_clique_set_backpointer (ptr, hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
+			hcs_C.h_clique_set_backpointer (ptr, hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
 		}
 
 		public bool IsAlive ()
@@ -43,7 +43,7 @@ namespace SOLRIFEN
 			int index = hcs_C.h_clique_get_backpointer (ptr);
 			if (index == -1)
 				return new Clique (ptr);
-			return (Clique) hhh14692.hhh12374.hhh13938 (index).hhh8881 ();
+			return (Clique) hcs_CSCallback.hhh12374.hhh13938 (index).hhh8881 ();
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace SOLRIFEN
 				ExceptionIxsazo.ThrowArgumentIsNull (arguments[i]);
 				operands[i] = arguments[i].hhh14502 ();
 			}
-			void* result = hcs_C.h_make_composite_expression ((hhh14692.hhh5070.hhh7499) GetOperator (), operands);
+			void* result = hcs_C.h_make_composite_expression ((hcs_CSCallback.hcs_HType.h_operator_t) GetOperator (), operands);
 			ExceptionIxsazo.ThrowIfNull (result);
 			return result;
 		}

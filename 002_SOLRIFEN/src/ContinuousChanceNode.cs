@@ -12,8 +12,8 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Creates a new continuous chance node in belongsTo.
 		/// </summary>
-		public ContinuousChanceNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh14451.hhh16026,
-			hhh14692.hhh5070.hhh9831.hhh13121, hhh14692.hhh5070.hhh10293.hhh5920)
+		public ContinuousChanceNode (NetworkModel belongsTo) : base (belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t.hhh16026,
+			hcs_CSCallback.hcs_HType.h_node_kind_t.hhh13121, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
 		{ }
 
 		internal unsafe ContinuousChanceNode (void* ptr) : base (ptr)

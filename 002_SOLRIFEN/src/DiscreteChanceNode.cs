@@ -9,12 +9,12 @@ namespace SOLRIFEN
 	[ClassInterface(ClassInterfaceType.AutoDual)]
 	public abstract class DiscreteChanceNode : DiscreteNode
 	{
-		internal DiscreteChanceNode (NetworkModel belongsTo, hhh14692.hhh5070.hhh10293 subtype)
-			: base (belongsTo, hhh14692.hhh5070.hhh14451.hhh16026, subtype)
+		internal DiscreteChanceNode (NetworkModel belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
+			: base (belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t.hhh16026, subtype)
 		{ }
 
-		internal DiscreteChanceNode (hhh14692.hhh6893 handle, hhh14692.hhh5070.hhh10293 subtype)
-			: base (handle, hhh14692.hhh5070.hhh14451.hhh16026, subtype)
+		internal DiscreteChanceNode (hcs_CSCallback.hhh6893 handle, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
+			: base (handle, hcs_CSCallback.hcs_HType.h_node_category_t.hhh16026, subtype)
 		{ }
 
 		internal unsafe DiscreteChanceNode (void* ptr) : base (ptr)

@@ -9,12 +9,12 @@ namespace SOLRIFEN
 	[ClassInterface(ClassInterfaceType.AutoDual)]
 	public abstract class DiscreteFunctionNode : DiscreteNode
 	{
-		internal DiscreteFunctionNode (NetworkModel belongsTo, hhh14692.hhh5070.hhh10293 subtype)
-			: base (belongsTo, hhh14692.hhh5070.hhh14451.hhh12688, subtype)
+		internal DiscreteFunctionNode (NetworkModel belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
+			: base (belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t.hhh12688, subtype)
 		{ }
 
-		internal DiscreteFunctionNode (hhh14692.hhh6893 handle, hhh14692.hhh5070.hhh10293 subtype)
-			: base (handle, hhh14692.hhh5070.hhh14451.hhh12688, subtype)
+		internal DiscreteFunctionNode (hcs_CSCallback.hhh6893 handle, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
+			: base (handle, hcs_CSCallback.hcs_HType.h_node_category_t.hhh12688, subtype)
 		{ }
 
 		internal unsafe DiscreteFunctionNode (void* ptr) : base (ptr)

@@ -10,15 +10,15 @@ namespace SOLRIFEN
 	[ClassInterface(ClassInterfaceType.AutoDual)]
 	public abstract class DiscreteNode : Node
 	{
-		internal DiscreteNode (NetworkModel belongsTo, hhh14692.hhh5070.hhh14451 category, hhh14692.hhh5070.hhh10293 subtype)
-			: base (belongsTo, category, hhh14692.hhh5070.hhh9831.hhh6923, subtype)
+		internal DiscreteNode (NetworkModel belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t category, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
+			: base (belongsTo, category, hcs_CSCallback.hcs_HType.h_node_kind_t.hhh6923, subtype)
 		{ }
 
 		/// <summary>
 		/// Gives the native node of an existing wrapper the category and subtype of this class, and
 		/// binds the handle to this wrapper instead.
 		/// </summary>
-		internal unsafe DiscreteNode (hhh14692.hhh6893 handle, hhh14692.hhh5070.hhh14451 category, hhh14692.hhh5070.hhh10293 subtype)
+		internal unsafe DiscreteNode (hcs_CSCallback.hhh6893 handle, hcs_CSCallback.hcs_HType.h_node_category_t category, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
 		{
 			if (!handle.hhh14524 ())
 				throw new ExceptionObjectNotAlive ();
@@ -40,7 +40,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SetNumberOfStates (int count)
 		{
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_number_of_states (hhh8056 (), hhh16791.prune (count)));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_number_of_states (hhh8056 (), Conversion.prune (count)));
 		}
 
 		/// <summary>
@@ -49,7 +49,7 @@ namespace SOLRIFEN
 		public unsafe void SetStateLabel (int s, string label)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (label);
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_state_label (hhh8056 (), hhh16791.prune (s), hcs_C.UTF8 (label)));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_state_label (hhh8056 (), Conversion.prune (s), hcs_C.UTF8 (label)));
 		}
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe string GetStateLabel (int s)
 		{
-			string label = hcs_C.UTF8ToString (hcs_C.h_node_get_state_label (hhh8056 (), hhh16791.prune (s)));
+			string label = hcs_C.UTF8ToString (hcs_C.h_node_get_state_label (hhh8056 (), Conversion.prune (s)));
 			ExceptionIxsazo.ThrowIfNull (label);
 			return label;
 		}
@@ -67,7 +67,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SelectState (int s)
 		{
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_select_state (hhh8056 (), hhh16791.prune (s)));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_select_state (hhh8056 (), Conversion.prune (s)));
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe float GetBelief (int s)
 		{
-			float belief = hcs_C.h_node_get_belief (hhh8056 (), hhh16791.prune (s));
+			float belief = hcs_C.h_node_get_belief (hhh8056 (), Conversion.prune (s));
 			ExceptionIxsazo.ThrowIfUnderZero (belief);
 			return belief;
 		}

@@ -15,9 +15,9 @@ namespace SOLRIFEN
 		/// </summary>
 		public enum Equilibrium
 		{
-			H_EQUILIBRIUM_NONE = hhh14692.hhh5070.hhh16613.hhh11188,
-			H_EQUILIBRIUM_SUM = hhh14692.hhh5070.hhh16613.hhh12718,
-			H_EQUILIBRIUM_MAX = hhh14692.hhh5070.hhh16613.hhh10959,
+			H_EQUILIBRIUM_NONE = hcs_CSCallback.hcs_HType.h_equilibrium_t.hhh11188,
+			H_EQUILIBRIUM_SUM = hcs_CSCallback.hcs_HType.h_equilibrium_t.hhh12718,
+			H_EQUILIBRIUM_MAX = hcs_CSCallback.hcs_HType.h_equilibrium_t.hhh10959,
 		}
 
 		/// <summary>
@@ -25,8 +25,8 @@ namespace SOLRIFEN
 		/// </summary>
 		public enum EvidenceMode
 		{
-			H_EVIDENCE_MODE_NORMAL = hhh14692.hhh5070.hhh14602.hhh8094,
-			H_EVIDENCE_MODE_FAST_RETRACTION = hhh14692.hhh5070.hhh14602.hhh16158,
+			H_EVIDENCE_MODE_NORMAL = hcs_CSCallback.hcs_HType.h_evidence_mode_t.hhh8094,
+			H_EVIDENCE_MODE_FAST_RETRACTION = hcs_CSCallback.hcs_HType.h_evidence_mode_t.hhh16158,
 		}
 
 		/// <summary>
@@ -51,14 +51,14 @@ namespace SOLRIFEN
 			return new JunctionTreeList (hcs_C.h_domain_get_first_junction_tree (hhh8056 ()));
 		}
 
-		internal static hhh14692.hhh5070.hhh16613 toC (Equilibrium equilibrium)
+		internal static hcs_CSCallback.hcs_HType.h_equilibrium_t toC (Equilibrium equilibrium)
 		{
-			return (hhh14692.hhh5070.hhh16613) equilibrium;
+			return (hcs_CSCallback.hcs_HType.h_equilibrium_t) equilibrium;
 		}
 
-		internal static hhh14692.hhh5070.hhh14602 toC (EvidenceMode mode)
+		internal static hcs_CSCallback.hcs_HType.h_evidence_mode_t toC (EvidenceMode mode)
 		{
-			return (hhh14692.hhh5070.hhh14602) mode;
+			return (hcs_CSCallback.hcs_HType.h_evidence_mode_t) mode;
 		}
 	}
 }

@@ -2,7 +2,7 @@ namespace NativeTypes.Errors
 {
 	/// <summary>
 	/// The engine's error codes under the names ExceptionIxsazo.ThrowException uses. The values run
-	/// from 0 to 47 in the order of that switch and equal the engine's codes (hhh14692.hhh5070.hhh8918),
+	/// from 0 to 47 in the order of that switch and equal the engine's codes (hcs_CSCallback.hcs_HType.h_error_t),
 	/// so a status returned by the engine casts straight to its code. Value 15 has no case and no name.
 	/// </summary>
 	internal enum ErrorCode

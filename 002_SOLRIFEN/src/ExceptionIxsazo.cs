@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 using NativeTypes.Errors;
 using hcs_CApi;
-using NativeErrorCode = hhh14692.hhh5070.hhh6001;
+using NativeErrorCode = hcs_CSCallback.hcs_HType.h_status_t;
 using Messages = SOLRIFEN.ExceptionMessages;
 
 namespace SOLRIFEN
@@ -22,9 +22,9 @@ namespace SOLRIFEN
       /// this object is still being built.
       /// </summary>
       internal ExceptionIxsazo(ErrorCode error)
-         : base (CheckString (hcs_C.UTF8ToString (hcs_C.h_error_name ((hhh14692.hhh5070.hhh8918) error)))
+         : base (CheckString (hcs_C.UTF8ToString (hcs_C.h_error_name ((hcs_CSCallback.hcs_HType.h_error_t) error)))
                  + ": "
-                 + CheckString (hcs_C.UTF8ToString (hcs_C.h_error_description ((hhh14692.hhh5070.hhh8918) error))))
+                 + CheckString (hcs_C.UTF8ToString (hcs_C.h_error_description ((hcs_CSCallback.hcs_HType.h_error_t) error))))
       {
          // Every constructor records the new instance as the last exception, so a scripting client
          // that cannot catch .NET exceptions can still read the failure afterwards.

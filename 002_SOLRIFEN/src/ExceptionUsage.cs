@@ -14,7 +14,7 @@ namespace SOLRIFEN
 		/// error raised this way reads the same.
 		/// </summary>
 		internal ExceptionUsage () : base (
-			hhh14692.hhh5070.hhh6001.hhh7197)
+			hcs_CSCallback.hcs_HType.h_status_t.hhh7197)
 		{ }
 
 		internal ExceptionUsage (string message) : base (

@@ -16,7 +16,7 @@ namespace SOLRIFEN
 		/// alike.
 		/// </summary>
 		internal ExceptionZeroVariance () : base (
-			hhh14692.hhh5070.hhh6001.hhh5467)
+			hcs_CSCallback.hcs_HType.h_status_t.hhh5467)
 		{ }
 
 		/// <summary>

@@ -22,8 +22,8 @@ namespace SOLRIFEN
 		/// Creates a new node in the given model; the three constants select the native category,
 		/// kind and subtype.
 		/// </summary>
-		public FunctionNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh14451.hhh12688,
-			hhh14692.hhh5070.hhh9831.hhh5151, hhh14692.hhh5070.hhh10293.hhh5920)
+		public FunctionNode (NetworkModel belongsTo) : base (belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t.hhh12688,
+			hcs_CSCallback.hcs_HType.h_node_kind_t.hhh5151, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
 		{ }
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetPredictedValue (int time)
 		{
-			double result = hcs_CApi.hcs_C.h_node_get_predicted_value (hhh8056 (), hhh16791.prune (time));
+			double result = hcs_CApi.hcs_C.h_node_get_predicted_value (hhh8056 (), Conversion.prune (time));
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}

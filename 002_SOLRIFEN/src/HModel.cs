@@ -2,7 +2,7 @@
 
 namespace SOLRIFEN
 {
-	using AFX = hhh14692;
+	using AFX = hcs_CSCallback;
 	using ASS = hcs_CApi;
 
 	using System;
@@ -97,7 +97,7 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>Number of rows in the distribution for this node</returns>
 		public unsafe int GetSize()
-		{int h; uint size=ASS.hcs_C.h_model_get_size(hhh8056()); ExceptionIxsazo.ThrowException(); h=hhh16791.prune(size);
+		{int h; uint size=ASS.hcs_C.h_model_get_size(hhh8056()); ExceptionIxsazo.ThrowException(); h=Conversion.prune(size);
 		// The unsigned size is checked for an engine error before being narrowed to int.
 		return h;}
 		
@@ -107,7 +107,7 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <param name="count">number of samples</param>
 		public unsafe void SetNumberOfSamplesPerInterval(int count)
-		{ ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_number_of_samples_per_interval(hhh8056(), hhh16791.prune(count)));}
+		{ ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_number_of_samples_per_interval(hhh8056(), Conversion.prune(count)));}
 		
 		/// <summary>
 		///  This method returns number of sample saved per interval.
@@ -116,7 +116,7 @@ namespace SOLRIFEN
 		public unsafe int GetNumberOfSamplesPerInterval()
 		{int h=ASS.hcs_C.h_model_get_number_of_samples_per_interval(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(h);
 		// A negative result is treated as an error and throws before the cast to unsigned.
-		int count=hhh16791.prune((uint)h); return count;}
+		int count=Conversion.prune((uint)h); return count;}
 		
 		/// <summary>
 		/// Returns the expression on row index.
@@ -124,7 +124,7 @@ namespace SOLRIFEN
 		/// <param name="index">The row index</param>
 		/// <returns>The expression on row index</returns>
 		public unsafe Expression GetExpression(int index)
-		{void* pointer=ASS.hcs_C.h_model_get_expression(hhh8056(), hhh16791.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer); Expression h; h=Expression.hhh11249(pointer);
+		{void* pointer=ASS.hcs_C.h_model_get_expression(hhh8056(), Conversion.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer); Expression h; h=Expression.hhh11249(pointer);
 		// A null pointer means the row has no expression or the index is out of range, and it
 		// throws.
 		return h;}
@@ -141,7 +141,7 @@ namespace SOLRIFEN
 		{void* pointer=expression.hhh14502(); ExceptionIxsazo.ThrowException();
 		// The native copy of the expression is freed if setting it fails, so a failed call leaves
 		// nothing behind; on success the engine keeps it.
-		try {ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_expression(hhh8056(), hhh16791.prune(index), pointer));}
+		try {ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_expression(hhh8056(), Conversion.prune(index), pointer));}
 		catch (ExceptionIxsazo exception) {ASS.hcs_C.h_expression_delete(pointer); throw exception;} }
 		
 		/// <summary>

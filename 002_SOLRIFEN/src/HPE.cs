@@ -2,7 +2,7 @@
 
 namespace SOLRIFEN
 {
-	using AFX = hhh14692;
+	using AFX = hcs_CSCallback;
 	
 	
 	/// <summary>
@@ -24,12 +24,12 @@ namespace SOLRIFEN
 	
 	internal class hhh10960
 	{
-		public static AFX.hhh5806 GetParseErrorCallback(ParseListener parseListener)
+		public static AFX.ErrorHandler GetParseErrorCallback(ParseListener parseListener)
 		{
 			ParseErrorForwarder forwarder=new ParseErrorForwarder(parseListener);
 			// The delegate is bound to the forwarder, so the forwarder lives as long as the
 			// delegate does.
-			AFX.hhh5806 callback=new AFX.hhh5806(forwarder.ParseError);
+			AFX.ErrorHandler callback=new AFX.ErrorHandler(forwarder.ParseError);
 			return callback;
 		}
 	}

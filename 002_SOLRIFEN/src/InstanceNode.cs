@@ -31,8 +31,8 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowIfNull (result);
 			// The wrapper is bound to the native object first, and then the native side is given a
 			// back reference so it can map back to this object.
-			hhh12488 = new hhh14692.hhh6893 (this, result);
-			hcs_CApi.hcs_C.h_node_set_backpointer (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hhh6893 (this, result);
+			hcs_CApi.hcs_C.h_node_set_backpointer (hhh8056 (), hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
 		}
 
 		internal unsafe InstanceNode (void* ptr) : base (ptr)

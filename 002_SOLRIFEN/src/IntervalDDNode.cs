@@ -18,13 +18,13 @@ namespace SOLRIFEN
 		/// <summary>
 		/// The constant selects the interval subtype for the new native node.
 		/// </summary>
-		public IntervalDDNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+		public IntervalDDNode (NetworkModel belongsTo) : base (belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
 		{ }
 
 		/// <summary>
 		/// Rebinds the native object of an existing discrete node under the interval subtype.
 		/// </summary>
-		internal IntervalDDNode (DiscreteNode node) : base (node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7918)
+		internal IntervalDDNode (DiscreteNode node) : base (node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
 		{ }
 
 		internal unsafe IntervalDDNode (void* ptr) : base (ptr)
@@ -46,7 +46,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetStateValue (int s)
 		{
-			double result = hcs_CApi.hcs_C.h_node_get_state_value (hhh8056 (), hhh16791.prune (s));
+			double result = hcs_CApi.hcs_C.h_node_get_state_value (hhh8056 (), Conversion.prune (s));
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
@@ -56,7 +56,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SetStateValue (int s, double v)
 		{
-			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_state_value (hhh8056 (), hhh16791.prune (s), v));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_state_value (hhh8056 (), Conversion.prune (s), v));
 		}
 
 		/// <summary>

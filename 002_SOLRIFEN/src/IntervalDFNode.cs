@@ -19,13 +19,13 @@ namespace SOLRIFEN
 		/// <summary>
 		/// The constant selects the interval subtype for the new native node.
 		/// </summary>
-		public IntervalDFNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+		public IntervalDFNode (NetworkModel belongsTo) : base (belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
 		{ }
 
 		/// <summary>
 		/// Rebinds the native object of an existing function node under the interval subtype.
 		/// </summary>
-		internal IntervalDFNode (DiscreteFunctionNode node) : base (node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7918)
+		internal IntervalDFNode (DiscreteFunctionNode node) : base (node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
 		{ }
 
 		internal unsafe IntervalDFNode (void* ptr) : base (ptr)
@@ -47,7 +47,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetStateValue (int s)
 		{
-			double result = hcs_CApi.hcs_C.h_node_get_state_value (hhh8056 (), hhh16791.prune (s));
+			double result = hcs_CApi.hcs_C.h_node_get_state_value (hhh8056 (), Conversion.prune (s));
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
@@ -57,7 +57,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SetStateValue (int s, double v)
 		{
-			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_state_value (hhh8056 (), hhh16791.prune (s), v));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_state_value (hhh8056 (), Conversion.prune (s), v));
 		}
 
 		/// <summary>

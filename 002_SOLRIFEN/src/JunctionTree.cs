@@ -20,7 +20,7 @@ namespace SOLRIFEN
 		/// Handle binding this wrapper to its native junction tree; all native calls pass through
 		/// it.
 		/// </summary>
-		internal hhh14692.hhh6893 hhh12488;
+		internal hcs_CSCallback.hhh6893 hhh12488;
 
 		/// <summary>
 		/// Every native call goes through here, so using a tree whose native object is gone throws
@@ -48,8 +48,8 @@ namespace SOLRIFEN
 		internal unsafe JunctionTree (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hhh14692.hhh6893 (this, ptr);
-			hcs_CApi.hcs_C.h_jt_set_backpointer (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
+			hcs_CApi.hcs_C.h_jt_set_backpointer (hhh8056 (), hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace SOLRIFEN
 			if (!myResult)
 				return new JunctionTree (ptr);
 			// Otherwise the registered wrapper is reused, so each native tree has one .NET object.
-			result = (JunctionTree) hhh14692.hhh12374.hhh13938 (typeNumber).hhh8881 ();
+			result = (JunctionTree) hcs_CSCallback.hhh12374.hhh13938 (typeNumber).hhh8881 ();
 			return result;
 		}
 
@@ -159,7 +159,7 @@ namespace SOLRIFEN
 			uint pruneMe;
 			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_cg_size (hhh8056 ());
 			ExceptionIxsazo.ThrowException ();
-			result = hhh16791.prune (pruneMe);
+			result = Conversion.prune (pruneMe);
 			return result;
 		}
 
@@ -173,7 +173,7 @@ namespace SOLRIFEN
 			uint pruneMe;
 			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_size (hhh8056 ());
 			ExceptionIxsazo.ThrowException ();
-			result = hhh16791.prune (pruneMe);
+			result = Conversion.prune (pruneMe);
 			return result;
 		}
 	}

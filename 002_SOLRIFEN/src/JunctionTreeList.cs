@@ -35,11 +35,11 @@ namespace SOLRIFEN
 		/// Collects the native handles in list order; the enumerator is disposed even if a cast
 		/// fails.
 		/// </summary>
-		internal List<hhh14692.hhh6893> hhh7666 ()
+		internal List<hcs_CSCallback.hhh6893> hhh7666 ()
 		{
 			bool myResult;
 
-			List<hhh14692.hhh6893> result = new List<hhh14692.hhh6893> ();
+			List<hcs_CSCallback.hhh6893> result = new List<hcs_CSCallback.hhh6893> ();
 			IEnumerator myEnum2 = GetEnumerator ();
 			try {
 				while (myEnum2.MoveNext ()) {

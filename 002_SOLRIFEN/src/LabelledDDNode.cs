@@ -13,13 +13,13 @@ namespace SOLRIFEN
 		/// <summary>
 		/// The constant selects the labelled subtype for the new native node.
 		/// </summary>
-		public LabelledDDNode (NetworkModel belongsTo) : base (belongsTo, hhh14692.hhh5070.hhh10293.hhh5920)
+		public LabelledDDNode (NetworkModel belongsTo) : base (belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
 		{ }
 
 		/// <summary>
 		/// Rebinds the native object of an existing discrete node as labelled.
 		/// </summary>
-		internal LabelledDDNode (DiscreteNode node) : base (node.hhh12488, hhh14692.hhh5070.hhh10293.hhh5920)
+		internal LabelledDDNode (DiscreteNode node) : base (node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
 		{ }
 
 		internal unsafe LabelledDDNode (void* ptr) : base (ptr)

@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native network.
 		/// </summary>
-		internal hhh14692.hhh6893 hhh12488;
+		internal hcs_CSCallback.hhh6893 hhh12488;
 
 		/// <summary>
 		/// Wraps a native network and registers this wrapper there.
@@ -21,8 +21,8 @@ namespace SOLRIFEN
 		internal unsafe NetworkModel (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hhh14692.hhh6893 (this, ptr);
-			hcs_C.h_network_set_backpointer (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
+			hcs_C.h_network_set_backpointer (hhh8056 (), hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
 		}
 
 		/// <summary>

@@ -16,11 +16,11 @@ namespace SOLRIFEN
 		/// </summary>
 		public enum Category
 		{
-			H_CATEGORY_FUNCTION = hhh14692.hhh5070.hhh14451.hhh12688,
-			H_CATEGORY_CHANCE = hhh14692.hhh5070.hhh14451.hhh16026,
-			H_CATEGORY_DECISION = hhh14692.hhh5070.hhh14451.hhh9860,
-			H_CATEGORY_INSTANCE = hhh14692.hhh5070.hhh14451.hhh17085,
-			H_CATEGORY_UTILITY = hhh14692.hhh5070.hhh14451.hhh6845,
+			H_CATEGORY_FUNCTION = hcs_CSCallback.hcs_HType.h_node_category_t.hhh12688,
+			H_CATEGORY_CHANCE = hcs_CSCallback.hcs_HType.h_node_category_t.hhh16026,
+			H_CATEGORY_DECISION = hcs_CSCallback.hcs_HType.h_node_category_t.hhh9860,
+			H_CATEGORY_INSTANCE = hcs_CSCallback.hcs_HType.h_node_category_t.hhh17085,
+			H_CATEGORY_UTILITY = hcs_CSCallback.hcs_HType.h_node_category_t.hhh6845,
 		}
 
 		/// <summary>
@@ -28,15 +28,15 @@ namespace SOLRIFEN
 		/// </summary>
 		public enum Kind
 		{
-			H_KIND_OTHER = hhh14692.hhh5070.hhh9831.hhh5151,
-			H_KIND_DISCRETE = hhh14692.hhh5070.hhh9831.hhh6923,
-			H_KIND_CONTINUOUS = hhh14692.hhh5070.hhh9831.hhh13121,
+			H_KIND_OTHER = hcs_CSCallback.hcs_HType.h_node_kind_t.hhh5151,
+			H_KIND_DISCRETE = hcs_CSCallback.hcs_HType.h_node_kind_t.hhh6923,
+			H_KIND_CONTINUOUS = hcs_CSCallback.hcs_HType.h_node_kind_t.hhh13121,
 		}
 
 		/// <summary>
 		/// Binds this wrapper to its native node.
 		/// </summary>
-		internal hhh14692.hhh6893 hhh12488;
+		internal hcs_CSCallback.hhh6893 hhh12488;
 
 		/// <summary>
 		/// For constructors that bind the handle themselves.
@@ -47,8 +47,8 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Creates a new native node of the given category, kind and subtype in belongsTo.
 		/// </summary>
-		internal unsafe Node (NetworkModel belongsTo, hhh14692.hhh5070.hhh14451 category,
-			hhh14692.hhh5070.hhh9831 kind, hhh14692.hhh5070.hhh10293 subtype)
+		internal unsafe Node (NetworkModel belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t category,
+			hcs_CSCallback.hcs_HType.h_node_kind_t kind, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (belongsTo);
 			void* result = hcs_C._h_domain_new_node (belongsTo.hhh8056 (), category, kind, subtype, 0);
@@ -70,8 +70,8 @@ namespace SOLRIFEN
 		/// </summary>
 		private unsafe void Bind (void* ptr)
 		{
-			hhh12488 = new hhh14692.hhh6893 (this, ptr);
-			hcs_C.h_node_set_backpointer (hhh8056 (), hhh14692.hhh12374.hhh13455 (hhh12488), hhh14692.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
+			hcs_C.h_node_set_backpointer (hhh8056 (), hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
 		}
 
 		/// <summary>
@@ -140,13 +140,13 @@ namespace SOLRIFEN
 			}
 			int index = hcs_C.h_node_get_backpointer (ptr);
 			if (index != -1)
-				return (Node) hhh14692.hhh12374.hhh13938 (index).hhh8881 ();
+				return (Node) hcs_CSCallback.hhh12374.hhh13938 (index).hhh8881 ();
 			Category category = (Category) hcs_C.h_node_get_category (ptr);
 			Kind kind = (Kind) hcs_C.h_node_get_kind (ptr);
-			hhh14692.hhh5070.hhh10293 subtype = hcs_C.h_node_get_subtype (ptr);
+			hcs_CSCallback.hcs_HType.h_node_subtype_t subtype = hcs_C.h_node_get_subtype (ptr);
 			ExceptionIxsazo.ThrowException ();
-			bool numbered = subtype == hhh14692.hhh5070.hhh10293.hhh7144;
-			bool interval = subtype == hhh14692.hhh5070.hhh10293.hhh7918;
+			bool numbered = subtype == hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144;
+			bool interval = subtype == hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918;
 			switch (category) {
 			case Category.H_CATEGORY_CHANCE:
 				if (kind == Kind.H_KIND_CONTINUOUS)

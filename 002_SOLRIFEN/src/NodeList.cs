@@ -2,7 +2,7 @@
 
 namespace SOLRIFEN
 {
-	using AFX = hhh14692;
+	using AFX = hcs_CSCallback;
 	using ASS = hcs_CApi;
 	
 	using System;

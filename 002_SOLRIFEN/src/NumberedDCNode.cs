@@ -3,7 +3,7 @@
 namespace SOLRIFEN
 {
 	using ASS=hcs_CApi;
-	using AFX=hhh14692;
+	using AFX=hcs_CSCallback;
 	using System;
 	using System.Runtime.InteropServices;
 	
@@ -17,13 +17,13 @@ namespace SOLRIFEN
 		/// Creates a new node in the model with the numbered subtype flag, so that its states carry
 		/// real values.
 		/// </summary>
-		public NumberedDCNode(NetworkModel belongsTo):base(belongsTo,AFX.hhh5070.hhh10293.hhh7144)
+		public NumberedDCNode(NetworkModel belongsTo):base(belongsTo,AFX.hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		
 		/// <summary>
 		/// Reuses the existing node's handle with the numbered subtype.
 		/// </summary>
-		internal NumberedDCNode(DiscreteNode node):base(node.hhh12488,AFX.hhh5070.hhh10293.hhh7144)
+		internal NumberedDCNode(DiscreteNode node):base(node.hhh12488,AFX.hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		
 		
@@ -49,7 +49,7 @@ namespace SOLRIFEN
 		/// <param name="s">The state number</param>
 		/// <returns>The numerical value of the state with the given number</returns>
 		public unsafe double GetStateValue(int s)
-		{double h; double stateValue=ASS.hcs_C.h_node_get_state_value(hhh8056(), hhh16791.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); h=stateValue;
+		{double h; double stateValue=ASS.hcs_C.h_node_get_state_value(hhh8056(), Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); h=stateValue;
 		// Any negative return is treated as an error, so a state whose assigned value is negative
 		// also throws.
 		return h;}
@@ -59,7 +59,7 @@ namespace SOLRIFEN
 		/// <param name="s">The state number this is applied to, zero-based.</param>
 		/// <param name="v">The numerical value which should be assigned to state number s.</param>
 		public unsafe void SetStateValue(int s,double v)
-		{ExceptionIxsazo.ThrowException(ASS.hcs_C.h_node_set_state_value(hhh8056(), hhh16791.prune(s),v));}
+		{ExceptionIxsazo.ThrowException(ASS.hcs_C.h_node_set_state_value(hhh8056(), Conversion.prune(s),v));}
 		
 		/// <summary>
 		/// Returns a state number with a certain associated numerical cumulative probability. If the

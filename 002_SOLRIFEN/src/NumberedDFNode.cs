@@ -3,7 +3,7 @@
 namespace SOLRIFEN
 {
 	using ASS=hcs_CApi;
-	using AFX=hhh14692;
+	using AFX=hcs_CSCallback;
 	using System;
 	using System.Runtime.InteropServices;
 	
@@ -17,12 +17,12 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Creates a new function node in the model with the numbered subtype flag.
 		/// </summary>
-		public NumberedDFNode(NetworkModel belongsTo):base(belongsTo,AFX.hhh5070.hhh10293.hhh7144)
+		public NumberedDFNode(NetworkModel belongsTo):base(belongsTo,AFX.hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		/// <summary>
 		/// Reuses the existing node's handle with the numbered subtype.
 		/// </summary>
-		internal NumberedDFNode(DiscreteFunctionNode node):base(node.hhh12488,AFX.hhh5070.hhh10293.hhh7144)
+		internal NumberedDFNode(DiscreteFunctionNode node):base(node.hhh12488,AFX.hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		
 		
@@ -48,12 +48,12 @@ namespace SOLRIFEN
 		/// <param name="s">The state number</param>
 		/// <returns>The numerical value of the state with the given number</returns>
 		public unsafe double GetStateValue(int s)
-		{double h; double stateValue=ASS.hcs_C.h_node_get_state_value(hhh8056(),hhh16791.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); h=stateValue; return h; }
+		{double h; double stateValue=ASS.hcs_C.h_node_get_state_value(hhh8056(),Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); h=stateValue; return h; }
 		
 		/// <summary>
 		/// Assigns value v to state s, counting from zero; an engine error code throws.
 		/// </summary>
-		public unsafe void SetStateValue(int s,double v) { ExceptionIxsazo.ThrowException(ASS.hcs_C.h_node_set_state_value(hhh8056(), hhh16791.prune(s),v)); }
+		public unsafe void SetStateValue(int s,double v) { ExceptionIxsazo.ThrowException(ASS.hcs_C.h_node_set_state_value(hhh8056(), Conversion.prune(s),v)); }
 		
 		/// <summary>
 		/// Returns a state number with a certain associated numerical cumulative probability. If the

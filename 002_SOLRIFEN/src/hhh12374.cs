@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace hhh14692
+namespace hcs_CSCallback
 {
 	/// <summary>
 	/// Registry of handles. The index a handle gets here is the backpointer stored on its native

@@ -1,4 +1,4 @@
-namespace hhh14692
+namespace hcs_CSCallback
 {
 	/// <summary>
 	/// Binds a managed wrapper to its native object. The pointer is cleared when the engine deletes

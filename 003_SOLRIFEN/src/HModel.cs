@@ -13,7 +13,7 @@ namespace SOLRIFEN
 public class HModel
 {
   // member variable
-  internal SOLRIFEN.hhh14692.hhh6893 hhh12488;
+  internal SOLRIFEN.hcs_CSCallback.hhh6893 hhh12488;
 
   //------------------------------------------------------------- hhh8056() -
   // this method gets the handle of the model, throwing if it has been deleted
@@ -46,8 +46,8 @@ public class HModel
     
      // The wrapper is registered with the native side right after creation, so later lookups of
      // the same handle return this object instead of a second wrapper.
-     hhh12488 = new SOLRIFEN.hhh14692.hhh6893(this, handle);
-     SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hhh14692.hhh12374.hhh13455(hhh12488));
+     hhh12488 = new SOLRIFEN.hcs_CSCallback.hhh6893(this, handle);
+     SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hcs_CSCallback.hhh12374.hhh13455(hhh12488));
    }
 
   // this constructor should be used only internally by the 
@@ -61,8 +61,8 @@ public class HModel
      // A null handle means the native creation failed, and this throws before any wrapper state is
      // set up.
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
-     hhh12488 = new SOLRIFEN.hhh14692.hhh6893(this, handle);
-     SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hhh14692.hhh12374.hhh13455(hhh12488));
+     hhh12488 = new SOLRIFEN.hcs_CSCallback.hhh6893(this, handle);
+     SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hcs_CSCallback.hhh12374.hhh13455(hhh12488));
    }
 
   //------------------------------------------------------------- Delete() -
@@ -106,7 +106,7 @@ public class HModel
               javaModel = new SOLRIFEN.HModel(handle);
             }
           else
-            javaModel = (SOLRIFEN.HModel)SOLRIFEN.hhh14692.hhh12374.hhh13938(index).hhh8881();
+            javaModel = (SOLRIFEN.HModel)SOLRIFEN.hcs_CSCallback.hhh12374.hhh13938(index).hhh8881();
           val = javaModel;
         }
      return val;
@@ -121,7 +121,7 @@ public class HModel
      // failure; the unsigned size is then converted to int by prune.
      uint size = SOLRIFEN.hhh15926.hhh6758.hhh8860(hhh8056());
      SOLRIFEN.ExceptionIxsazo.ThrowException();
-     val = SOLRIFEN.hhh16791.prune(size);
+     val = SOLRIFEN.Conversion.prune(size);
      return val;
    }
 
@@ -131,7 +131,7 @@ public class HModel
    {
      // The count is converted by prune before it reaches the native call, and a failure status
      // becomes an exception.
-     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(hhh8056(), SOLRIFEN.hhh16791.prune(count)));
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(hhh8056(), SOLRIFEN.Conversion.prune(count)));
    }
 
   //------------------------------------ GetNumberOfSamplesPerInterval() -
@@ -142,7 +142,7 @@ public class HModel
      // A negative count signals a native error, so it is checked before the value is cast to
      // unsigned.
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(num);
-     int val = SOLRIFEN.hhh16791.prune((uint)num);
+     int val = SOLRIFEN.Conversion.prune((uint)num);
      return val;
    }
 
@@ -151,7 +151,7 @@ public class HModel
   public unsafe SOLRIFEN.Expression GetExpression(int index)
    {
      // A null handle means the index was rejected or no expression is set.
-     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12419(hhh8056(), SOLRIFEN.hhh16791.prune(index));
+     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12419(hhh8056(), SOLRIFEN.Conversion.prune(index));
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
      SOLRIFEN.Expression expression = SOLRIFEN.Expression.hhh11249(handle);
      return expression;
@@ -167,7 +167,7 @@ public class HModel
      SOLRIFEN.ExceptionIxsazo.ThrowException();
      try
        {
-         SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(hhh8056(), SOLRIFEN.hhh16791.prune(index), handle));
+         SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(hhh8056(), SOLRIFEN.Conversion.prune(index), handle));
        }
      catch(SOLRIFEN.ExceptionIxsazo e)
        {

@@ -44,9 +44,9 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
      /// Builds the list of node references passed to native calls; any deleted node makes this
      /// throw before the list is used.
      /// </summary>
-     internal unsafe List<SOLRIFEN.hhh14692.hhh6893>  hhh12729()
+     internal unsafe List<SOLRIFEN.hcs_CSCallback.hhh6893>  hhh12729()
      {
-       List<SOLRIFEN.hhh14692.hhh6893> hvbas = new List<SOLRIFEN.hhh14692.hhh6893>();
+       List<SOLRIFEN.hcs_CSCallback.hhh6893> hvbas = new List<SOLRIFEN.hcs_CSCallback.hhh6893>();
 
        foreach (SOLRIFEN.Node node in this)
          {

@@ -11,13 +11,13 @@ namespace SOLRIFEN
 [System.Runtime.InteropServices.GuidAttribute("bfb7cd79-a40c-7322-aa25-f773d6f8b6c6")]
 public class NumberedDFNode : SOLRIFEN.DiscreteFunctionNode, SOLRIFEN.NumericDiscreteNode
 {
-  internal NumberedDFNode(SOLRIFEN.NetworkModel belongsTo) : base(belongsTo, SOLRIFEN.hhh14692.hhh5070.hhh10293.hhh7144)
+  internal NumberedDFNode(SOLRIFEN.NetworkModel belongsTo) : base(belongsTo, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
   {
   }
 
   // this constructor should be used only internally by the 
   // DiscreteNode::FindUsingClass() method!
-  internal NumberedDFNode(DiscreteFunctionNode node) : base(node.hhh12488, SOLRIFEN.hhh14692.hhh5070.hhh10293.hhh7144)
+  internal NumberedDFNode(DiscreteFunctionNode node) : base(node.hhh12488, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
   {
   }
 
@@ -40,7 +40,7 @@ public class NumberedDFNode : SOLRIFEN.DiscreteFunctionNode, SOLRIFEN.NumericDis
   // this method gets the value of a state
   public unsafe double GetStateValue(int s)
    {
-     double val = SOLRIFEN.hhh15926.hhh6758.hhh11164(hhh8056(), SOLRIFEN.hhh16791.prune(s));
+     double val = SOLRIFEN.hhh15926.hhh6758.hhh11164(hhh8056(), SOLRIFEN.Conversion.prune(s));
      // The value is checked for being under zero, so a real negative state value is reported as an
      // error here too.
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(val);
@@ -53,7 +53,7 @@ public class NumberedDFNode : SOLRIFEN.DiscreteFunctionNode, SOLRIFEN.NumericDis
    {
      // The state index is converted by prune before the native call; a failure status becomes an
      // exception.
-     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh13539(hhh8056(), SOLRIFEN.hhh16791.prune(s), v));
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh13539(hhh8056(), SOLRIFEN.Conversion.prune(s), v));
    }
 
   //-------------------------------------------------------- GetQuantile() -

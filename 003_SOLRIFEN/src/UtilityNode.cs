@@ -14,7 +14,7 @@ namespace SOLRIFEN
         /// Creates a new node in the given model, passing fixed category, kind and subtype values
         /// to the base constructor.
         /// </summary>
-        public UtilityNode (NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh14451.hhh6845, hhh14692.hhh5070.hhh9831.hhh5151, hhh14692.hhh5070.hhh10293.hhh5920) { }
+        public UtilityNode (NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t.hhh6845, hcs_CSCallback.hcs_HType.h_node_kind_t.hhh5151, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920) { }
 
         /// <summary>
         /// Wraps an existing native node instead of creating one.

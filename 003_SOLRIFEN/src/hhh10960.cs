@@ -6,12 +6,12 @@ internal class hhh10960
 {
 
   //---------------------------------------------- GetParseErrorCallback -
-  public static hhh14692.hhh5806 GetParseErrorCallback(ParseListener parseListener)
+  public static hcs_CSCallback.ErrorHandler GetParseErrorCallback(ParseListener parseListener)
   {
-    hhh14692.hhh5806 val;
+    hcs_CSCallback.ErrorHandler val;
     ParseErrorForwarder forwarder = new ParseErrorForwarder(parseListener);
     // The delegate keeps the forwarder alive only as long as the delegate itself is referenced.
-    val = new hhh14692.hhh5806(forwarder.ParseError);
+    val = new hcs_CSCallback.ErrorHandler(forwarder.ParseError);
     return val;
   }
 }

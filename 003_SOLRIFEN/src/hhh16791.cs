@@ -6,7 +6,7 @@ namespace SOLRIFEN
     /// Converts between signed and unsigned counts, throwing instead of letting a value wrap
     /// silently.
     /// </summary>
-    class hhh16791
+    class Conversion
     {
         /// <summary>
         /// Example: 2147483648u exceeds Int32.MaxValue and throws, while 5u returns 5.

@@ -33,7 +33,7 @@ namespace SOLRIFEN
         /// Link between this wrapper and its native object; it is created in the constructor and
         /// consulted on every access.
         /// </summary>
-        internal unsafe hhh14692.hhh6893 hhh12488;
+        internal unsafe hcs_CSCallback.hhh6893 hhh12488;
 
         /// <summary>
         /// Private so that wrappers are only made through hhh9046, which reuses an existing wrapper
@@ -41,11 +41,11 @@ namespace SOLRIFEN
         /// </summary>
         private unsafe Table(void* native)
         {
-            hhh12488 = new hhh14692.hhh6893(this, native);
+            hhh12488 = new hcs_CSCallback.hhh6893(this, native);
 
             // Registers the new wrapper with the native object; this must follow the assignment of
             // hhh12488, because hhh8056 reads it.
-            hcs_CApi.hcs_C.h_table_set_backpointer(hhh8056(), hhh14692.hhh12374.hhh13455(hhh12488), hhh14692.hhh12374.deleteObject);
+            hcs_CApi.hcs_C.h_table_set_backpointer(hhh8056(), hcs_CSCallback.hhh12374.hhh13455(hhh12488), hcs_CSCallback.hhh12374.deleteObject);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace SOLRIFEN
             }
             else
             {
-                table = (Table)hhh14692.hhh12374.hhh13938(index).hhh8881();
+                table = (Table)hcs_CSCallback.hhh12374.hhh13938(index).hhh8881();
             }
 
             return table;
@@ -84,7 +84,7 @@ namespace SOLRIFEN
         public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node1 == null || node2 == null);
-            double y = hcs_CApi.hcs_C.h_table_get_covariance(hhh8056(), hhh16791.prune(i), node1.hhh8056(), node2.hhh8056());
+            double y = hcs_CApi.hcs_C.h_table_get_covariance(hhh8056(), Conversion.prune(i), node1.hhh8056(), node2.hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return y;
         }
@@ -97,7 +97,7 @@ namespace SOLRIFEN
         {
             // Sizes above Int32.MaxValue cannot be shown to COM as int, so they throw rather than
             // wrap to a negative count.
-            int size = hhh16791.prune(GetSizeNative());
+            int size = Conversion.prune(GetSizeNative());
             return size;
         }
 
@@ -116,7 +116,7 @@ namespace SOLRIFEN
         public unsafe float GetDataItem(int index)
         {
             uint position, size = GetSizeNative();
-            position = hhh16791.prune(index);
+            position = Conversion.prune(index);
             if (position >= size)
             {
                 throw new ExceptionUsage(hhh16342.hhh14463);
@@ -135,7 +135,7 @@ namespace SOLRIFEN
         public unsafe double GetMean(int i, ContinuousChanceNode node)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node);
-            double mean = hcs_CApi.hcs_C.h_table_get_mean(hhh8056(), hhh16791.prune(i), node.hhh8056());
+            double mean = hcs_CApi.hcs_C.h_table_get_mean(hhh8056(), Conversion.prune(i), node.hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return mean;
         }
@@ -149,7 +149,7 @@ namespace SOLRIFEN
         public unsafe double GetVariance(int i, ContinuousChanceNode node)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node);
-            double variance = hcs_CApi.hcs_C.h_table_get_variance(hhh8056(), hhh16791.prune(i), node.hhh8056());
+            double variance = hcs_CApi.hcs_C.h_table_get_variance(hhh8056(), Conversion.prune(i), node.hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return variance;
         }
@@ -167,7 +167,7 @@ namespace SOLRIFEN
         public unsafe void SetDataItem(int index, float value)
         {
             uint position, size = GetSizeNative();
-            position = hhh16791.prune(index);
+            position = Conversion.prune(index);
             if (position >= size)
             {
                 throw new ExceptionUsage(hhh16342.hhh14463);
@@ -203,7 +203,7 @@ namespace SOLRIFEN
             int size;
             uint nativeSize = hcs_CApi.hcs_C.h_table_get_cg_size(hhh8056());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
-            size = hhh16791.prune(nativeSize);
+            size = Conversion.prune(nativeSize);
             return size;
         }
 

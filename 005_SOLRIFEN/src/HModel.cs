@@ -4,7 +4,7 @@ namespace SOLRIFEN
 	[System.Runtime.InteropServices.Guid("07f6a2cd-3dc6-d5ce-209d-8c4968682865")]
 	public class HModel
 	{
-		internal SOLRIFEN.hhh14692.hhh6893 hhh12488;
+		internal SOLRIFEN.hcs_CSCallback.hhh6893 hhh12488;
 
 		/// <summary>
 		/// Returns the native pointer, throwing ExceptionObjectNotAlive once the proxy reports it
@@ -38,8 +38,8 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe HModel(void* pointer)
 		{
-			hhh12488 = new SOLRIFEN.hhh14692.hhh6893(this, pointer);
-			SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hhh14692.hhh12374.hhh13455(hhh12488));
+			hhh12488 = new SOLRIFEN.hcs_CSCallback.hhh6893(this, pointer);
+			SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hcs_CSCallback.hhh12374.hhh13455(hhh12488));
 		}
 
 		public unsafe HModel(Node belongsTo, NodeList modelNodes)
@@ -51,9 +51,9 @@ namespace SOLRIFEN
 
 			void* hModel = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.hhh8056(), modelNodes.hhh12729());
 			ExceptionIxsazo.ThrowIfNull(hModel);
-			hhh12488 = new SOLRIFEN.hhh14692.hhh6893(this, hModel);
+			hhh12488 = new SOLRIFEN.hcs_CSCallback.hhh6893(this, hModel);
 
-			SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hhh14692.hhh12374.hhh13455(hhh12488));
+			SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hcs_CSCallback.hhh12374.hhh13455(hhh12488));
 		}
 
 		public unsafe void Delete()
@@ -93,7 +93,7 @@ namespace SOLRIFEN
 				}
 				else
 				{
-					res = (HModel)SOLRIFEN.hhh14692.hhh12374.hhh13938(registryIndex).hhh8881();
+					res = (HModel)SOLRIFEN.hcs_CSCallback.hhh12374.hhh13938(registryIndex).hhh8881();
 				}
 			}
             return res;
@@ -106,14 +106,14 @@ namespace SOLRIFEN
 
             uint res = SOLRIFEN.hhh15926.hhh6758.hhh8860(hhh8056());
             ExceptionIxsazo.ThrowException();
-            size = SOLRIFEN.hhh16791.prune(res);
+            size = SOLRIFEN.Conversion.prune(res);
 
 			return size;
 		}
 
 		public unsafe void SetNumberOfSamplesPerInterval(int count)
 		{
-			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(hhh8056(), SOLRIFEN.hhh16791.prune(count)));
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(hhh8056(), SOLRIFEN.Conversion.prune(count)));
 		}
 
 		public unsafe int GetNumberOfSamplesPerInterval()
@@ -121,12 +121,12 @@ namespace SOLRIFEN
 			int count = SOLRIFEN.hhh15926.hhh6758.hhh16360(hhh8056());
 			// A negative count signals a native error.
 			ExceptionIxsazo.ThrowIfUnderZero(count);
-			return SOLRIFEN.hhh16791.prune((uint)count);
+			return SOLRIFEN.Conversion.prune((uint)count);
 		}
 
 		public unsafe Expression GetExpression(int index)
 		{
-			void* expr = SOLRIFEN.hhh15926.hhh6758.hhh12419(hhh8056(), SOLRIFEN.hhh16791.prune(index));
+			void* expr = SOLRIFEN.hhh15926.hhh6758.hhh12419(hhh8056(), SOLRIFEN.Conversion.prune(index));
 			ExceptionIxsazo.ThrowIfNull(expr);
 			Expression e = Expression.hhh11249(expr);
 			return e;
@@ -143,7 +143,7 @@ namespace SOLRIFEN
 
 			try
 			{
-				ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(hhh8056(), SOLRIFEN.hhh16791.prune(index), expr));
+				ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(hhh8056(), SOLRIFEN.Conversion.prune(index), expr));
 			}
 			catch (ExceptionIxsazo ex)
 			{

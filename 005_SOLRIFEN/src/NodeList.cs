@@ -30,9 +30,9 @@ namespace SOLRIFEN
 		/// Collects the proxies of all nodes; calling hhh8056 first makes a dead node throw before
 		/// any proxy is handed on.
 		/// </summary>
-		internal unsafe List<SOLRIFEN.hhh14692.hhh6893> hhh12729()
+		internal unsafe List<SOLRIFEN.hcs_CSCallback.hhh6893> hhh12729()
 		{
-			List<SOLRIFEN.hhh14692.hhh6893> proxyList = new List<SOLRIFEN.hhh14692.hhh6893>();
+			List<SOLRIFEN.hcs_CSCallback.hhh6893> proxyList = new List<SOLRIFEN.hcs_CSCallback.hhh6893>();
 
 			foreach (Node node in this)
 			{

@@ -5,11 +5,11 @@ namespace SOLRIFEN
 	[System.Runtime.InteropServices.Guid("c96ac651-8ee5-49c0-f7ed-8e717c7b6c28")]
 	public class NumberedDFNode : DiscreteFunctionNode, NumericDiscreteNode
 	{
-		internal NumberedDFNode(NetworkModel belongsTo) : base(belongsTo, SOLRIFEN.hhh14692.hhh5070.hhh10293.hhh7144)
+		internal NumberedDFNode(NetworkModel belongsTo) : base(belongsTo, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
 		{
 		}
 
-		internal NumberedDFNode(DiscreteFunctionNode node) : base(node.hhh12488, SOLRIFEN.hhh14692.hhh5070.hhh10293.hhh7144)
+		internal NumberedDFNode(DiscreteFunctionNode node) : base(node.hhh12488, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
 		{
 		}
 
@@ -27,7 +27,7 @@ namespace SOLRIFEN
 
 		public unsafe double GetStateValue(int s)
 		{
-			double value = SOLRIFEN.hhh15926.hhh6758.hhh11164(hhh8056(), SOLRIFEN.hhh16791.prune(s));
+			double value = SOLRIFEN.hhh15926.hhh6758.hhh11164(hhh8056(), SOLRIFEN.Conversion.prune(s));
 			// Negative returns are treated as native errors, so a state value below zero cannot be
 			// read back through this method.
 			ExceptionIxsazo.ThrowIfUnderZero(value);
@@ -36,7 +36,7 @@ namespace SOLRIFEN
 
 		public unsafe void SetStateValue(int s, double v)
 		{
-			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh13539(hhh8056(), SOLRIFEN.hhh16791.prune(s), v));
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh13539(hhh8056(), SOLRIFEN.Conversion.prune(s), v));
 		}
 
 		public unsafe double GetQuantile(double probability)

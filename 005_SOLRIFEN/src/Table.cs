@@ -12,7 +12,7 @@ namespace SOLRIFEN
 		/// on.
 		/// </summary>
 		internal unsafe void* GetHandle() { void* handle; bool alive = handleHolder.hhh14524(); if (!alive) throw new ExceptionObjectNotAlive(); handle = this.handleHolder.hhh15790(); return handle; }
-		internal hhh14692.hhh6893 handleHolder;
+		internal hcs_CSCallback.hhh6893 handleHolder;
 		public bool IsAlive() { bool alive = handleHolder.hhh14524(); return alive; }
 		/// <summary>
 		/// Private so that Table objects are only made through FromHandle, which reuses an existing
@@ -20,10 +20,10 @@ namespace SOLRIFEN
 		/// </summary>
 		private unsafe Table(void* handle) 
 		{
-			handleHolder = new hhh14692.hhh6893(this, handle);
+			handleHolder = new hcs_CSCallback.hhh6893(this, handle);
 			// Registers this wrapper against the native handle; FromHandle looks it up there, so
 			// there is one managed Table per native table.
-			hhh15926.hhh6758.hhh15834(GetHandle(), hhh14692.hhh12374.hhh13455(handleHolder));
+			hhh15926.hhh6758.hhh15834(GetHandle(), hcs_CSCallback.hhh12374.hhh13455(handleHolder));
 		}
 		
 		/// <summary>
@@ -38,7 +38,7 @@ namespace SOLRIFEN
 			if(pos == -1) {
 				table = new Table(handle);
 			} else {
-				table = (Table) hhh14692.hhh12374.hhh13938(pos).hhh8881();
+				table = (Table) hcs_CSCallback.hhh12374.hhh13938(pos).hhh8881();
 			}
 			return table;
 		}

@@ -10,7 +10,7 @@ namespace SOLRIFEN
 		/// Passes fixed native category, sign and kind codes for a newly created utility node in
 		/// the given model.
 		/// </summary>
-		internal UtilityNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.NativeEnums.NodeCategoryCode.Code9, hhh14692.NativeEnums.SignCode.MinusOne, hhh14692.NativeEnums.NodeKindCode.Code30) {}
+		internal UtilityNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.NativeEnums.NodeCategoryCode.Code9, hcs_CSCallback.NativeEnums.SignCode.MinusOne, hcs_CSCallback.NativeEnums.NodeKindCode.Code30) {}
 		internal unsafe UtilityNode(void* handle) : base(handle) {}
 		public override Node.Category GetCategory() { 
 			Node.Category result = Category.H_CATEGORY_UTILITY;

@@ -25,11 +25,11 @@ namespace SOLRIFEN
 		/// <summary>
 		/// The delegate returned keeps the adapter object reachable through its target.
 		/// </summary>
-		public static SOLRIFEN.hhh14692.hhh5806 GetParseErrorCallback(ParseListener parseListener)
+		public static SOLRIFEN.hcs_CSCallback.ErrorHandler GetParseErrorCallback(ParseListener parseListener)
 		{
-			SOLRIFEN.hhh14692.hhh5806 res;
+			SOLRIFEN.hcs_CSCallback.ErrorHandler res;
 			ExpressionParserListener @object = new ExpressionParserListener(parseListener);
-			res = new SOLRIFEN.hhh14692.hhh5806(@object.ParseError);
+			res = new SOLRIFEN.hcs_CSCallback.ErrorHandler(@object.ParseError);
 			return res;
 		}
 	}

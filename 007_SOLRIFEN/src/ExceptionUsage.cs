@@ -9,7 +9,7 @@ namespace SOLRIFEN
     [Guid("2722f743-a743-6497-68fc-0d50f9829612"), ClassInterface(ClassInterfaceType.AutoDual)]
     public class ExceptionUsage : ExceptionIxsazo
     {
-                internal ExceptionUsage() : base(hhh14692.hhh5070.hhh6001.hhh7197)
+                internal ExceptionUsage() : base(hcs_CSCallback.hcs_HType.h_status_t.hhh7197)
         {
         }
                 internal ExceptionUsage(String message) : base(message)

@@ -9,7 +9,7 @@ namespace SOLRIFEN
                 /// The parameterless form uses a fixed message text; the other form passes the
                 /// caller's message on unchanged.
                 /// </summary>
-                internal ExceptionZeroVariance() : base(hhh14692.hhh5070.hhh6001.hhh5467)
+                internal ExceptionZeroVariance() : base(hcs_CSCallback.hcs_HType.h_status_t.hhh5467)
         {
         }
                 internal ExceptionZeroVariance(String message) : base(message)

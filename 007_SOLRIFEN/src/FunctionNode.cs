@@ -9,7 +9,7 @@ namespace SOLRIFEN
         /// Creates a new native function node inside the given model; the three type codes passed
         /// to the base select the category, subtype and labelling.
         /// </summary>
-        internal FunctionNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh14451.hhh12688, hhh14692.hhh5070.hhh9831.hhh5151, hhh14692.hhh5070.hhh10293.hhh5920)
+        internal FunctionNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t.hhh12688, hcs_CSCallback.hcs_HType.h_node_kind_t.hhh5151, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
                 internal unsafe FunctionNode(void* handle) : base(handle)
@@ -60,7 +60,7 @@ namespace SOLRIFEN
             double result;
             // The time index goes through the same prune conversion used for state indices; a
             // negative result from the native call is turned into an exception.
-            result = hhh15926.hhh6758.hhh16845(this.hhh8056(), hhh16791.prune(time));
+            result = hhh15926.hhh6758.hhh16845(this.hhh8056(), Conversion.prune(time));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }

@@ -39,7 +39,7 @@ namespace SOLRIFEN
         /// <summary>
         /// Handle to the native model; every native call goes through it via GetPointer.
         /// </summary>
-        internal hhh14692.hhh6893 nativeModel;
+        internal hcs_CSCallback.hhh6893 nativeModel;
 
         /// <summary>
         /// Returns the raw native pointer, and throws ExceptionObjectNotAlive once the model is
@@ -77,10 +77,10 @@ namespace SOLRIFEN
         internal unsafe HModel(void* modelPointer)
         {
             // The handle must exist before GetPointer can be used on the next line.
-            nativeModel = new hhh14692.hhh6893(this, modelPointer);            
+            nativeModel = new hcs_CSCallback.hhh6893(this, modelPointer);            
             // Registers this wrapper with the native model, so a later FromPointer finds it
             // instead of making a second wrapper.
-            hhh15926.hhh6758.hhh13713(GetPointer(), hhh14692.hhh12374.hhh13455(nativeModel));
+            hhh15926.hhh6758.hhh13713(GetPointer(), hcs_CSCallback.hhh12374.hhh13455(nativeModel));
         }
 
         /// <summary>
@@ -108,9 +108,9 @@ namespace SOLRIFEN
             void* modelPointer = hhh15926.hhh6758.hhh14941(belongsTo.hhh8056(), modelNodes.ToNativeList());
             // A null pointer means the native engine failed to create the model.
             ExceptionIxsazo.ThrowIfNull(modelPointer);
-            nativeModel = new hhh14692.hhh6893(this, modelPointer);
+            nativeModel = new hcs_CSCallback.hhh6893(this, modelPointer);
             // Registration happens last, so only a model that was created is registered.
-            hhh15926.hhh6758.hhh13713(GetPointer(), hhh14692.hhh12374.hhh13455(nativeModel));
+            hhh15926.hhh6758.hhh13713(GetPointer(), hcs_CSCallback.hhh12374.hhh13455(nativeModel));
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace SOLRIFEN
                     model = new HModel(modelPointer);                    
                  } else {                     
                     // Looks up the wrapper that the constructor registered for this pointer.
-                    model = (HModel)hhh14692.hhh12374.hhh13938(index).hhh8881();
+                    model = (HModel)hcs_CSCallback.hhh12374.hhh13938(index).hhh8881();
                 }
                 return model;
             }
@@ -183,7 +183,7 @@ namespace SOLRIFEN
             rawSize = hhh15926.hhh6758.hhh8860(GetPointer());
             ExceptionIxsazo.ThrowException();
             // prune turns the unsigned size into an int.
-            size = hhh16791.prune(rawSize);
+            size = Conversion.prune(rawSize);
             return size;
         }
 
@@ -197,7 +197,7 @@ namespace SOLRIFEN
         {
             // The count is passed through prune before the native call; the native error code is
             // turned into an exception.
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16334(GetPointer(), hhh16791.prune(count)));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16334(GetPointer(), Conversion.prune(count)));
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace SOLRIFEN
             // A negative count means a native error.
             ExceptionIxsazo.ThrowIfUnderZero(count);
             // The cast is sound only after the negative check above.
-            int samples = hhh16791.prune((uint)count);
+            int samples = Conversion.prune((uint)count);
             return samples;
         }
 
@@ -239,7 +239,7 @@ namespace SOLRIFEN
         {
             // An index out of range makes the native call return null, and the next line throws on
             // that.
-            void* expressionPointer = hhh15926.hhh6758.hhh12419(GetPointer(), hhh16791.prune(index));
+            void* expressionPointer = hhh15926.hhh6758.hhh12419(GetPointer(), Conversion.prune(index));
             ExceptionIxsazo.ThrowIfNull(expressionPointer);
             Expression result = Expression.hhh11249(expressionPointer);
             return result;
@@ -286,7 +286,7 @@ namespace SOLRIFEN
             // If the assignment fails, the native copy built above is freed before the exception
             // is thrown again.
             try {
-                ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh7018(GetPointer(), hhh16791.prune(index), expressionPointer));
+                ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh7018(GetPointer(), Conversion.prune(index), expressionPointer));
             } catch (ExceptionIxsazo e) {
                 hhh15926.hhh6758.hhh13552(expressionPointer);
                 throw e;

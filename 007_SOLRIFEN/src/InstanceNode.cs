@@ -19,10 +19,10 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowIfNull(H);
             // The handle wrapper must exist before registering, because hhh8056 reads it to obtain
             // the native pointer.
-            hhh12488 = new hhh14692.hhh6893(this, H);
+            hhh12488 = new hcs_CSCallback.hhh6893(this, H);
             // Stores the registry index of this wrapper on the native object, so later lookups of
             // the same handle return this instance rather than a new one.
-            hhh15926.hhh6758.hhh15185(this.hhh8056(), hhh14692.hhh12374.hhh13455(hhh12488));
+            hhh15926.hhh6758.hhh15185(this.hhh8056(), hcs_CSCallback.hhh12374.hhh13455(hhh12488));
         }
                 internal unsafe InstanceNode(void* handle) : base(handle)
         {

@@ -9,10 +9,10 @@ namespace SOLRIFEN
         /// The three interval node classes share one native subtype code and differ only in their
         /// chance, decision or function base.
         /// </summary>
-        internal IntervalDCNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+        internal IntervalDCNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
-        internal IntervalDCNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7918)
+        internal IntervalDCNode(DiscreteNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
                 internal unsafe IntervalDCNode(void* handle) : base(handle)
@@ -33,13 +33,13 @@ namespace SOLRIFEN
         {
             double result;
             // State indices are converted with prune before crossing to native code.
-            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), hhh16791.prune(s));
+            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), Conversion.prune(s));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }
                 public unsafe void SetStateValue(int s, double v)
         {
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), hhh16791.prune(s), v));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), Conversion.prune(s), v));
         }
                 /// <summary>
                 /// A negative result is treated as an error, so this wrapper cannot return a

@@ -8,10 +8,10 @@ namespace SOLRIFEN
         /// <summary>
         /// Same subtype code as the other interval nodes, on a decision base.
         /// </summary>
-        internal IntervalDDNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+        internal IntervalDDNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
-        internal IntervalDDNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7918)
+        internal IntervalDDNode(DiscreteNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
                 internal unsafe IntervalDDNode(void* handle) : base(handle)
@@ -32,13 +32,13 @@ namespace SOLRIFEN
             double result;
             // Because of the negative-means-error check, a state with a negative value is reported
             // as a failure.
-            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), hhh16791.prune(s));
+            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), Conversion.prune(s));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }
                 public unsafe void SetStateValue(int s, double v)
         {
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), hhh16791.prune(s), v));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), Conversion.prune(s), v));
         }
                 /// <summary>
                 /// A negative quantile is reported as an exception instead of being returned.

@@ -8,10 +8,10 @@ namespace SOLRIFEN
         /// <summary>
         /// Same subtype code as the other interval nodes, on a function base.
         /// </summary>
-        internal IntervalDFNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh7918)
+        internal IntervalDFNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
-        internal IntervalDFNode(DiscreteFunctionNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7918)
+        internal IntervalDFNode(DiscreteFunctionNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
                 internal unsafe IntervalDFNode(void* handle) : base(handle)
@@ -31,13 +31,13 @@ namespace SOLRIFEN
         {
             double result;
             // The index is converted with prune; a negative result is treated as a native error.
-            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), hhh16791.prune(s));
+            result = hhh15926.hhh6758.hhh11164(this.hhh8056(), Conversion.prune(s));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }
                 public unsafe void SetStateValue(int s, double v)
         {
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), hhh16791.prune(s), v));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.hhh8056(), Conversion.prune(s), v));
         }
                 /// <summary>
                 /// Negative results are raised as an error, so negative quantiles cannot be

@@ -8,7 +8,7 @@ namespace SOLRIFEN
     [Guid("165fb811-acff-ebb5-251a-23806b5139de"), ClassInterface(ClassInterfaceType.AutoDual)]
     public class JunctionTree
     {
-        internal hhh14692.hhh6893 hhh12488;
+        internal hcs_CSCallback.hhh6893 hhh12488;
         /// <summary>
         /// Every native call goes through here, so each operation on a dead tree throws
         /// ExceptionObjectNotAlive instead of passing a stale pointer.
@@ -47,8 +47,8 @@ namespace SOLRIFEN
             // Registers the wrapper on the native tree so hhh9046 can find the same instance
             // again; the handle must be set before hhh8056 is called.
             ExceptionIxsazo.ThrowIfNull(handle);
-            hhh12488 = new hhh14692.hhh6893(this, handle);
-            hhh15926.hhh6758.hhh15371(this.hhh8056(), hhh14692.hhh12374.hhh13455(hhh12488));
+            hhh12488 = new hcs_CSCallback.hhh6893(this, handle);
+            hhh15926.hhh6758.hhh15371(this.hhh8056(), hcs_CSCallback.hhh12374.hhh13455(hhh12488));
         }
                 /// <summary>
                 /// Returns the existing wrapper for a handle if there is one, and creates and
@@ -74,7 +74,7 @@ namespace SOLRIFEN
             }
             else
             {
-                result = (JunctionTree)hhh14692.hhh12374.hhh13938(index).hhh8881();
+                result = (JunctionTree)hcs_CSCallback.hhh12374.hhh13938(index).hhh8881();
             }
             return result;
         }
@@ -298,7 +298,7 @@ namespace SOLRIFEN
             // the size to int.
             size = hhh15926.hhh6758.hhh16019(this.hhh8056());
             ExceptionIxsazo.ThrowException();
-            result = hhh16791.prune(size);
+            result = Conversion.prune(size);
             return result;
         }
         /** @brief Compute the total size of conditional Gaussian tables/distributions.
@@ -319,7 +319,7 @@ namespace SOLRIFEN
             // convert with prune.
             size = hhh15926.hhh6758.hhh7946(this.hhh8056());
             ExceptionIxsazo.ThrowException();
-            result = hhh16791.prune(size);
+            result = Conversion.prune(size);
             return result;
         }
     };

@@ -29,10 +29,10 @@ namespace SOLRIFEN
                 /// <summary>
                 /// Collects the handle wrappers of all trees, in list order.
                 /// </summary>
-                internal List<hhh14692.hhh6893> hhh7666()
+                internal List<hcs_CSCallback.hhh6893> hhh7666()
         {
-            List<hhh14692.hhh6893> result;
-            result = new List<hhh14692.hhh6893>();
+            List<hcs_CSCallback.hhh6893> result;
+            result = new List<hcs_CSCallback.hhh6893>();
             foreach (JunctionTree item in this)
             {
                 result.Add(item.hhh12488);

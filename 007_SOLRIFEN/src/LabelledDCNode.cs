@@ -9,10 +9,10 @@ namespace SOLRIFEN
         /// The three labelled node classes share one subtype code and differ only in their base
         /// class.
         /// </summary>
-        internal LabelledDCNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh5920)
+        internal LabelledDCNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
-        internal LabelledDCNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh5920)
+        internal LabelledDCNode(DiscreteNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
                 internal unsafe LabelledDCNode(void* handle) : base(handle)

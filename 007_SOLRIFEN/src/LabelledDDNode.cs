@@ -8,10 +8,10 @@ namespace SOLRIFEN
         /// <summary>
         /// Same labelled subtype code as the other labelled nodes, on a decision base.
         /// </summary>
-        internal LabelledDDNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh5920)
+        internal LabelledDDNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
-        internal LabelledDDNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh5920)
+        internal LabelledDDNode(DiscreteNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
                 internal unsafe LabelledDDNode(void* handle) : base(handle)

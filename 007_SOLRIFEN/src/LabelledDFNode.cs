@@ -8,10 +8,10 @@ namespace SOLRIFEN
         /// <summary>
         /// Same labelled subtype code as the other labelled nodes, on a function base.
         /// </summary>
-        internal LabelledDFNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh5920)
+        internal LabelledDFNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
-        internal LabelledDFNode(DiscreteFunctionNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh5920)
+        internal LabelledDFNode(DiscreteFunctionNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
                 internal unsafe LabelledDFNode(void* handle) : base(handle)

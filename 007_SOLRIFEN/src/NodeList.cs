@@ -36,8 +36,8 @@ namespace SOLRIFEN {
             /// <summary>
             /// Builds a list of native handles in list order, for passing to native calls.
             /// </summary>
-            internal unsafe List<hhh14692.hhh6893> ToNativeList() {
-                List<hhh14692.hhh6893> list = new List<hhh14692.hhh6893>();
+            internal unsafe List<hcs_CSCallback.hhh6893> ToNativeList() {
+                List<hcs_CSCallback.hhh6893> list = new List<hcs_CSCallback.hhh6893>();
                 foreach (Node n in this) {
                     // Called only for its check, which is expected to throw for a deleted node;
                     // the return value is discarded.

@@ -22,13 +22,13 @@ namespace SOLRIFEN {
             /// <summary>
             /// Created in the network with the numbered kind tag.
             /// </summary>
-            internal NumberedDDNode(NetworkModel belongsTo) : base(belongsTo, hhh14692.hhh5070.hhh10293.hhh7144) {}
+            internal NumberedDDNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144) {}
 
             /// <summary>
             /// Takes over the native handle of an existing discrete node, with the numbered kind
             /// tag.
             /// </summary>
-            internal NumberedDDNode(DiscreteNode node) : base(node.hhh12488, hhh14692.hhh5070.hhh10293.hhh7144) {}
+            internal NumberedDDNode(DiscreteNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144) {}
 
             /// <summary>
             /// Wraps an existing native node.
@@ -59,7 +59,7 @@ namespace SOLRIFEN {
             /// <returns>The numeric value associated with a state.</returns>
             public unsafe double GetStateValue(int s) {
                 // Index goes through prune before the native call.
-                double rawValue = hhh15926.hhh6758.hhh11164(hhh8056(), hhh16791.prune(s));
+                double rawValue = hhh15926.hhh6758.hhh11164(hhh8056(), Conversion.prune(s));
                 // Every negative result throws, so a state value below zero can never be returned.
                 ExceptionIxsazo.ThrowIfUnderZero(rawValue);
                 double stateValue = rawValue;
@@ -84,7 +84,7 @@ namespace SOLRIFEN {
             public unsafe void SetStateValue(int s, double v) {
                 // The native error code is turned into an exception, for example when the network
                 // is already compiled.
-                ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(hhh8056(), hhh16791.prune(s), v));
+                ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(hhh8056(), Conversion.prune(s), v));
             }
             /// <summary>
             /// Calculate the quantile of a Bayesian network marginal distribution.

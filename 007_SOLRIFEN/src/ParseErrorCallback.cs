@@ -26,12 +26,12 @@ namespace SOLRIFEN
         /// The returned delegate holds the adapter, so the listener stays reachable while the
         /// delegate is alive.
         /// </summary>
-        public static hhh14692.hhh5806 GetParseErrorCallback(ParseListener parseListener) {
+        public static hcs_CSCallback.ErrorHandler GetParseErrorCallback(ParseListener parseListener) {
 
-            hhh14692.hhh5806 p;
+            hcs_CSCallback.ErrorHandler p;
             ParseListenerAdapter h = new ParseListenerAdapter(parseListener);
             
-            p = new hhh14692.hhh5806(h.ParseError);
+            p = new hcs_CSCallback.ErrorHandler(h.ParseError);
             return p;
         }
     }

@@ -41,7 +41,7 @@ typedef struct jt jt_t;
 typedef struct clique clique_t;
 typedef struct cc cc_t;
 
-/* Node categories, kinds and subtypes (the managed hhh14692.hhh5070 enums). */
+/* Node categories, kinds and subtypes (the managed hcs_CSCallback.hcs_HType enums). */
 enum { C_FUNCTION = 5, C_CHANCE = 6, C_DECISION = 7, C_INSTANCE = 8, C_UTILITY = 9 };
 enum { K_OTHER = -1, K_DISCRETE = 0, K_CONTINUOUS = 1 };
 enum { S_LABEL = 30, S_BOOLEAN = 31, S_NUMBER = 32, S_INTERVAL = 33 };

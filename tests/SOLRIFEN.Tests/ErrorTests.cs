@@ -1,7 +1,7 @@
 using System;
 using SOLRIFEN;
 using Xunit;
-using Status = hhh14692.hhh5070.hhh6001;
+using Status = hcs_CSCallback.hcs_HType.h_status_t;
 
 public class ErrorTests
 {
@@ -82,7 +82,7 @@ public class ErrorTests
 	{
 		Assert.Equal(hhh16342.hhh6636, Assert.Throws<ExceptionUsage>(() => ExceptionIxsazo.ThrowArgumentIsNull((object)null)).Message);
 		Assert.Equal(hhh16342.hhh16284, Assert.Throws<ExceptionArgumentNotAlive>(() => ExceptionIxsazo.ThrowArgumentNotAlive(true)).Message);
-		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => hhh16791.prune(-1)).Message);
-		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => hhh16791.prune(uint.MaxValue)).Message);
+		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => Conversion.prune(-1)).Message);
+		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => Conversion.prune(uint.MaxValue)).Message);
 	}
 }

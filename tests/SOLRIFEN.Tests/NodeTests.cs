@@ -2,7 +2,7 @@ using System;
 using hcs_CApi;
 using SOLRIFEN;
 using Xunit;
-using T = hhh14692.hhh5070;
+using T = hcs_CSCallback.hcs_HType;
 
 public class NodeTests
 {
@@ -21,12 +21,12 @@ public class NodeTests
 	}
 
 	[Theory]
-	[InlineData(T.hhh14451.hhh16026, T.hhh9831.hhh6923, T.hhh10293.hhh7144, typeof(NumberedDCNode))]
-	[InlineData(T.hhh14451.hhh9860, T.hhh9831.hhh6923, T.hhh10293.hhh7918, typeof(IntervalDDNode))]
-	[InlineData(T.hhh14451.hhh12688, T.hhh9831.hhh6923, T.hhh10293.hhh5920, typeof(LabelledDFNode))]
-	[InlineData(T.hhh14451.hhh12688, T.hhh9831.hhh5151, T.hhh10293.hhh5920, typeof(FunctionNode))]
-	[InlineData(T.hhh14451.hhh6845, T.hhh9831.hhh5151, T.hhh10293.hhh5920, typeof(UtilityNode))]
-	internal unsafe void ANativeNodeGetsTheWrapperOfItsType(T.hhh14451 category, T.hhh9831 kind, T.hhh10293 subtype, Type expected)
+	[InlineData(T.h_node_category_t.hhh16026, T.h_node_kind_t.hhh6923, T.h_node_subtype_t.hhh7144, typeof(NumberedDCNode))]
+	[InlineData(T.h_node_category_t.hhh9860, T.h_node_kind_t.hhh6923, T.h_node_subtype_t.hhh7918, typeof(IntervalDDNode))]
+	[InlineData(T.h_node_category_t.hhh12688, T.h_node_kind_t.hhh6923, T.h_node_subtype_t.hhh5920, typeof(LabelledDFNode))]
+	[InlineData(T.h_node_category_t.hhh12688, T.h_node_kind_t.hhh5151, T.h_node_subtype_t.hhh5920, typeof(FunctionNode))]
+	[InlineData(T.h_node_category_t.hhh6845, T.h_node_kind_t.hhh5151, T.h_node_subtype_t.hhh5920, typeof(UtilityNode))]
+	internal unsafe void ANativeNodeGetsTheWrapperOfItsType(T.h_node_category_t category, T.h_node_kind_t kind, T.h_node_subtype_t subtype, Type expected)
 	{
 		var domain = new Domain();
 		void* native = hcs_C._h_domain_new_node(domain.hhh8056(), category, kind, subtype, 0);

@@ -1,12 +1,12 @@
-namespace hhh14692
+namespace hcs_CSCallback
 {
-    static partial class hhh5070
+    static partial class hcs_HType
     {
         /// <summary>
         /// hhh5151 and hhh14752 share the value -1, so the two names are interchangeable and cannot
         /// be told apart after conversion.
         /// </summary>
-        public enum hhh9831
+        public enum h_node_kind_t
         {
             hhh12194 = -2,
             hhh5151 = -1,
@@ -18,7 +18,7 @@ namespace hhh14692
         /// <summary>
         /// Holds -1 followed by the values 5 to 9.
         /// </summary>
-        public enum hhh14451
+        public enum h_node_category_t
         {
             hhh5028 = -1,
             hhh12688 = 5,
@@ -31,7 +31,7 @@ namespace hhh14692
         /// <summary>
         /// Values run from 30 to 34.
         /// </summary>
-        public enum hhh10293
+        public enum h_node_subtype_t
         {
             hhh5920 = 30,
             hhh17218 = 31,
@@ -43,7 +43,7 @@ namespace hhh14692
         /// <summary>
         /// Values run from 15 to 20.
         /// </summary>
-        public enum hhh16899
+        public enum h_edge_constraint_t
         {
             hhh16859 = 15,
             hhh10236 = 16,
@@ -57,7 +57,7 @@ namespace hhh14692
         /// Values run from 60 to 118 without gaps; inserting a member would shift values unless
         /// each is assigned explicitly.
         /// </summary>
-        public enum hhh7499
+        public enum h_operator_t
         {
             hhh17049 = 60,
             hhh10342 = 61,
@@ -123,7 +123,7 @@ namespace hhh14692
         /// <summary>
         /// Values run from 0 to 47.
         /// </summary>
-        public enum hhh8918
+        public enum h_error_t
         {
             hhh8204 = 0,
             hhh7197 = 1,
@@ -176,10 +176,10 @@ namespace hhh14692
         }
 
         /// <summary>
-        /// Uses the same names and values as hhh8918, so conversions between the two keep each
+        /// Uses the same names and values as h_error_t, so conversions between the two keep each
         /// number unchanged.
         /// </summary>
-        public enum hhh6001
+        public enum h_status_t
         {
             hhh8204 = 0,
             hhh7197 = 1,

@@ -1,11 +1,11 @@
-namespace hhh14692
+namespace hcs_CSCallback
 {
-    static partial class hhh5070
+    static partial class hcs_HType
     {
         /// <summary>
         /// Values run from 100 to 107 with no gaps.
         /// </summary>
-        public enum hhh15593 : int
+        public enum h_triangulation_method_t : int
         {
             hhh11868 = 100,
             hhh14760 = 101,
@@ -20,7 +20,7 @@ namespace hhh14692
         /// <summary>
         /// Values run from 20 to 21.
         /// </summary>
-        public enum hhh14602 : int
+        public enum h_evidence_mode_t : int
         {
             hhh8094 = 20,
             hhh16158 = 21,
@@ -29,7 +29,7 @@ namespace hhh14692
         /// <summary>
         /// Values run from 10 to 12.
         /// </summary>
-        public enum hhh16613 : int
+        public enum h_equilibrium_t : int
         {
             hhh11188 = 10,
             hhh12718 = 11,

@@ -1,4 +1,4 @@
-namespace hhh14692 
+namespace hcs_CSCallback 
 {
 	/// <summary>
 	/// Receives a native error code along with its message text.

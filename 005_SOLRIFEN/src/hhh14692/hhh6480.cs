@@ -1,4 +1,4 @@
-namespace hhh14692
+namespace hcs_CSCallback
 {
 	/// <summary>
 	/// The void* carries caller-supplied data back with each message.

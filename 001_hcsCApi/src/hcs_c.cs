@@ -22,7 +22,7 @@ namespace hcs_CApi {
 	 /// <summary>
 	 /// The backpointer pairs store an integer index on a native object next to a DeleteObject
 	 /// callback. The getters return that same index, and it is the key the parse callbacks below
-	 /// use with hcs_CSCallback.hhh12374.
+	 /// use with hcs_CSCallback.hcs_Manager.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern void h_cc_set_backpointer(void* cc, int index, DeleteObject delete_object);
@@ -821,7 +821,7 @@ namespace hcs_CApi {
     internal static extern int _h_string_is_net_description(byte[] potential_net_description);
 
 	 /// <summary>
-	 /// Pass hcs_error_handler here and an hcs_CSCallback.hhh12374 handle as data, so errors reach the
+	 /// Pass hcs_error_handler here and an hcs_CSCallback.hcs_Manager handle as data, so errors reach the
 	 /// registered ParseListener.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
@@ -1301,7 +1301,7 @@ namespace hcs_CApi {
 
   /// <summary>
   /// Called by native parsers for each parse error. The data argument is not a real pointer here:
-  /// it carries an integer handle registered with hcs_CSCallback.hhh12374, and that handle is cast back to look
+  /// it carries an integer handle registered with hcs_CSCallback.hcs_Manager, and that handle is cast back to look
   /// up the listener object.
   /// </summary>
   private static void  parse_error_handler(uint line_number, IntPtr message, void* data)
@@ -1309,7 +1309,7 @@ namespace hcs_CApi {
     // The cast to int truncates the pointer value, so the handle passed as data must fit in 32
     // bits. The lookup object must wrap a ParseListener, otherwise the cast throws inside a native
     // callback.
-    SOLRIFEN.ParseListener pl = (SOLRIFEN.ParseListener)hcs_CSCallback.hhh12374.hhh13938((int)data).hhh8881();
+    SOLRIFEN.ParseListener pl = (SOLRIFEN.ParseListener)hcs_CSCallback.hcs_Manager.hcs_GetHObject((int)data).hcs_GetCSApiObject();
     // With no listener attached, parse errors are dropped silently.
     if (pl != null) 
     {
@@ -1326,19 +1326,19 @@ namespace hcs_CApi {
 
   /// <summary>
   /// Called by the class parser when it needs a class that is not yet present. Both cc_ref and data
-  /// carry integer handles, not real addresses; they are resolved through hcs_CSCallback.hhh12374 to the
+  /// carry integer handles, not real addresses; they are resolved through hcs_CSCallback.hcs_Manager to the
   /// collection and the listener.
   /// </summary>
   private static void  get_class_handler(IntPtr class_name, void* cc_ref, void* data)
   {
-    hcs_CSCallback.hhh6893 Hcc = hcs_CSCallback.hhh12374.hhh13938((int)cc_ref);
-    hcs_CSCallback.hhh6893 Hclp = hcs_CSCallback.hhh12374.hhh13938((int)data);
+    hcs_CSCallback.hcs_HObject Hcc = hcs_CSCallback.hcs_Manager.hcs_GetHObject((int)cc_ref);
+    hcs_CSCallback.hcs_HObject Hclp = hcs_CSCallback.hcs_Manager.hcs_GetHObject((int)data);
     // Both casts assume the handles were registered with these exact object types. A mismatch
     // throws an InvalidCastException while native code is on the stack.
-    SOLRIFEN.ClassCollection cc = (SOLRIFEN.ClassCollection)Hcc.hhh8881();
+    SOLRIFEN.ClassCollection cc = (SOLRIFEN.ClassCollection)Hcc.hcs_GetCSApiObject();
     // No null check is made here, unlike parse_error_handler, so a class parse must always have a
     // listener attached.
-    SOLRIFEN.ClassParseListener clp = (SOLRIFEN.ClassParseListener)Hclp.hhh8881();
+    SOLRIFEN.ClassParseListener clp = (SOLRIFEN.ClassParseListener)Hclp.hcs_GetCSApiObject();
     // The listener is expected to load the named class into cc, so the native parser can go on
     // resolving references once this returns.
     clp.InsertClass(UTF8ToString(class_name), cc);

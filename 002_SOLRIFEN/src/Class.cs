@@ -17,7 +17,7 @@ namespace SOLRIFEN
 		/// The one wrapper of a native class; a null pointer raises the pending engine error and
 		/// otherwise yields null.
 		/// </summary>
-		internal static unsafe Class hhh9046 (void* ptr)
+		internal static unsafe Class FromPointer (void* ptr)
 		{
 			if (ptr == null) {
 				ExceptionIxsazo.ThrowException ();
@@ -26,7 +26,7 @@ namespace SOLRIFEN
 			int index = hcs_C.h_domain_get_backpointer (ptr);
 			if (index == -1)
 				return new Class (ptr);
-			return (Class) hcs_CSCallback.hhh12374.hhh13938 (index).hhh8881 ();
+			return (Class) hcs_CSCallback.hcs_Manager.hcs_GetHObject (index).hcs_GetCSApiObject ();
 		}
 	}
 }

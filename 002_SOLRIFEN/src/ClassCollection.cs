@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native collection.
 		/// </summary>
-		internal hcs_CSCallback.hhh6893 hhh12488;
+		internal hcs_CSCallback.hcs_HObject hhh12488;
 
 		/// <summary>
 		/// Creates a new, empty class collection.
@@ -22,23 +22,23 @@ namespace SOLRIFEN
 		{
 			void* ptr = hcs_C.h_new_class_collection ();
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
-			hcs_C.h_cc_set_backpointer (ptr, hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_C.h_cc_set_backpointer (ptr, hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		/// <summary>
 		/// The native collection; a deleted one throws ExceptionObjectNotAlive.
 		/// </summary>
-		internal unsafe void* hhh8056 ()
+		internal unsafe void* GetPointer ()
 		{
-			if (!hhh12488.hhh14524 ())
+			if (!hhh12488.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			return hhh12488.hhh15790 ();
+			return hhh12488.Peek ();
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.hhh14524 ();
+			return hhh12488.IsAlive ();
 		}
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe Class NewClass ()
 		{
-			return Class.hhh9046 (hcs_C.h_cc_new_class (hhh8056 ()));
+			return Class.FromPointer (hcs_C.h_cc_new_class (GetPointer ()));
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace SOLRIFEN
 		public unsafe Class GetClassByName (string name)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (name);
-			return Class.hhh9046 (hcs_C.h_cc_get_class_by_name (hhh8056 (), hcs_C.UTF8 (name)));
+			return Class.FromPointer (hcs_C.h_cc_get_class_by_name (GetPointer (), hcs_C.UTF8 (name)));
 		}
 
 		/// <summary>
@@ -66,13 +66,13 @@ namespace SOLRIFEN
 		public unsafe void ParseClasses (string fileName, ClassParseListener listener)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (fileName == null || listener == null);
-			void* cc = (void*) hcs_C.h_cc_get_backpointer (hhh8056 ());
-			int data = hcs_CSCallback.hhh12374.hhh13455 (new hcs_CSCallback.hhh6893 (listener, null));
+			void* cc = (void*) hcs_C.h_cc_get_backpointer (GetPointer ());
+			int data = hcs_CSCallback.hcs_Manager.toUserData (new hcs_CSCallback.hcs_HObject (listener, null));
 			try {
 				ExceptionIxsazo.ThrowException (hcs_C.h_net_parse_classes (hcs_C.UTF8 (fileName), cc,
 					hcs_C.hcs_get_class_handler, hcs_C.hcs_error_handler, (void*) data));
 			} finally {
-				hcs_CSCallback.hhh12374.Release (data);
+				hcs_CSCallback.hcs_Manager.Release (data);
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native clique.
 		/// </summary>
-		internal hcs_CSCallback.hhh6893 hhh12488;
+		internal hcs_CSCallback.hcs_HObject hhh12488;
 
 		/// <summary>
 		/// Wraps a native clique and registers this wrapper there.
@@ -21,20 +21,20 @@ namespace SOLRIFEN
 		internal unsafe Clique (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
-			hcs_C.h_clique_set_backpointer (ptr, hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_C.h_clique_set_backpointer (ptr, hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.hhh14524 ();
+			return hhh12488.IsAlive ();
 		}
 
 		/// <summary>
 		/// The one wrapper of a native clique; a null pointer raises the pending engine error and
 		/// otherwise yields null.
 		/// </summary>
-		internal static unsafe Clique hhh9046 (void* ptr)
+		internal static unsafe Clique FromPointer (void* ptr)
 		{
 			if (ptr == null) {
 				ExceptionIxsazo.ThrowException ();
@@ -43,7 +43,7 @@ namespace SOLRIFEN
 			int index = hcs_C.h_clique_get_backpointer (ptr);
 			if (index == -1)
 				return new Clique (ptr);
-			return (Clique) hcs_CSCallback.hhh12374.hhh13938 (index).hhh8881 ();
+			return (Clique) hcs_CSCallback.hcs_Manager.hcs_GetHObject (index).hcs_GetCSApiObject ();
 		}
 	}
 }

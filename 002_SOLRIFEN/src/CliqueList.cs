@@ -18,7 +18,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowIfNull (list);
 			for (int i = 0; list != null && hcs_C._h_clique_get_clique_from_list ((void**) list, i) != null; i++)
-				Add (Clique.hhh9046 (hcs_C._h_clique_get_clique_from_list ((void**) list, i)));
+				Add (Clique.FromPointer (hcs_C._h_clique_get_clique_from_list ((void**) list, i)));
 		}
 	}
 }

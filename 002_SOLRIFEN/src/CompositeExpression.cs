@@ -29,12 +29,12 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Makes the native arguments, then the native composite of the operator over them.
 		/// </summary>
-		internal override unsafe void* hhh14502 ()
+		internal override unsafe void* CreateCPointer ()
 		{
 			void*[] operands = new void*[arguments.Count + 1];
 			for (int i = 0; i < arguments.Count; i++) {
 				ExceptionIxsazo.ThrowArgumentIsNull (arguments[i]);
-				operands[i] = arguments[i].hhh14502 ();
+				operands[i] = arguments[i].CreateCPointer ();
 			}
 			void* result = hcs_C.h_make_composite_expression ((hcs_CSCallback.hcs_HType.h_operator_t) GetOperator (), operands);
 			ExceptionIxsazo.ThrowIfNull (result);

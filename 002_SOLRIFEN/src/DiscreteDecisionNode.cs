@@ -13,7 +13,7 @@ namespace SOLRIFEN
 			: base (belongsTo, hcs_CSCallback.hcs_HType.h_node_category_t.hhh9860, subtype)
 		{ }
 
-		internal DiscreteDecisionNode (hcs_CSCallback.hhh6893 handle, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
+		internal DiscreteDecisionNode (hcs_CSCallback.hcs_HObject handle, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
 			: base (handle, hcs_CSCallback.hcs_HType.h_node_category_t.hhh9860, subtype)
 		{ }
 

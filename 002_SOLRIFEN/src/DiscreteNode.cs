@@ -18,11 +18,11 @@ namespace SOLRIFEN
 		/// Gives the native node of an existing wrapper the category and subtype of this class, and
 		/// binds the handle to this wrapper instead.
 		/// </summary>
-		internal unsafe DiscreteNode (hcs_CSCallback.hhh6893 handle, hcs_CSCallback.hcs_HType.h_node_category_t category, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
+		internal unsafe DiscreteNode (hcs_CSCallback.hcs_HObject handle, hcs_CSCallback.hcs_HType.h_node_category_t category, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
 		{
-			if (!handle.hhh14524 ())
+			if (!handle.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			ExceptionIxsazo.ThrowException (hcs_C._h_node_set_discrete_type (handle.hhh15790 (), category, subtype));
+			ExceptionIxsazo.ThrowException (hcs_C._h_node_set_discrete_type (handle.Peek (), category, subtype));
 			handle.target = this;
 			hhh12488 = handle;
 		}
@@ -40,7 +40,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SetNumberOfStates (int count)
 		{
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_number_of_states (hhh8056 (), Conversion.prune (count)));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_number_of_states (GetPointer (), Conversion.prune (count)));
 		}
 
 		/// <summary>
@@ -49,7 +49,7 @@ namespace SOLRIFEN
 		public unsafe void SetStateLabel (int s, string label)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (label);
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_state_label (hhh8056 (), Conversion.prune (s), hcs_C.UTF8 (label)));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_state_label (GetPointer (), Conversion.prune (s), hcs_C.UTF8 (label)));
 		}
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe string GetStateLabel (int s)
 		{
-			string label = hcs_C.UTF8ToString (hcs_C.h_node_get_state_label (hhh8056 (), Conversion.prune (s)));
+			string label = hcs_C.UTF8ToString (hcs_C.h_node_get_state_label (GetPointer (), Conversion.prune (s)));
 			ExceptionIxsazo.ThrowIfNull (label);
 			return label;
 		}
@@ -67,7 +67,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SelectState (int s)
 		{
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_select_state (hhh8056 (), Conversion.prune (s)));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_select_state (GetPointer (), Conversion.prune (s)));
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe float GetBelief (int s)
 		{
-			float belief = hcs_C.h_node_get_belief (hhh8056 (), Conversion.prune (s));
+			float belief = hcs_C.h_node_get_belief (GetPointer (), Conversion.prune (s));
 			ExceptionIxsazo.ThrowIfUnderZero (belief);
 			return belief;
 		}

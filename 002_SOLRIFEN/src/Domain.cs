@@ -40,7 +40,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void Compile ()
 		{
-			ExceptionIxsazo.ThrowException (hcs_C.h_domain_compile (hhh8056 ()));
+			ExceptionIxsazo.ThrowException (hcs_C.h_domain_compile (GetPointer ()));
 		}
 
 		/// <summary>
@@ -48,7 +48,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe JunctionTreeList GetJunctionTrees ()
 		{
-			return new JunctionTreeList (hcs_C.h_domain_get_first_junction_tree (hhh8056 ()));
+			return new JunctionTreeList (hcs_C.h_domain_get_first_junction_tree (GetPointer ()));
 		}
 
 		internal static hcs_CSCallback.hcs_HType.h_equilibrium_t toC (Equilibrium equilibrium)

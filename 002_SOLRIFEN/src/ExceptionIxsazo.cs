@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using NativeTypes.Errors;
 using hcs_CApi;
 using NativeErrorCode = hcs_CSCallback.hcs_HType.h_status_t;
-using Messages = SOLRIFEN.ExceptionMessages;
 
 namespace SOLRIFEN
 {

@@ -5,7 +5,7 @@ namespace SOLRIFEN
 {
 	/// <summary>
 	/// An expression of the engine's expression language: a constant, a node, or an operator
-	/// applied to arguments. The managed tree is built first; hhh14502 makes the native copy.
+	/// applied to arguments. The managed tree is built first; CreateCPointer makes the native copy.
 	/// </summary>
 	[Guid("59f6308a-6c63-4bcb-a7a5-7bcd5ed989e3")]
 	[ClassInterface(ClassInterfaceType.AutoDual)]
@@ -70,7 +70,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Makes a new native expression equal to this one.
 		/// </summary>
-		internal abstract unsafe void* hhh14502 ();
+		internal abstract unsafe void* CreateCPointer ();
 
 		/// <summary>
 		/// Builds a new managed tree equal to a native expression; a null pointer raises the
@@ -90,7 +90,7 @@ namespace SOLRIFEN
 			case Operator.H_OPERATOR_LABEL:
 				return new LabelExpression (hcs_C.UTF8ToString (hcs_C.h_expression_get_label (ptr)));
 			case Operator.H_OPERATOR_NODE:
-				return new NodeExpression (Node.hhh9046 (hcs_C.h_expression_get_node (ptr)));
+				return new NodeExpression (Node.FromPointer (hcs_C.h_expression_get_node (ptr)));
 			}
 			void** operands = hcs_C.h_expression_get_operands (ptr);
 			ExceptionIxsazo.ThrowIfNull (operands);
@@ -153,12 +153,12 @@ namespace SOLRIFEN
 		public static unsafe Expression StringToExpression (string expression, HModel model, ParseListener parseListener)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (expression == null || model == null);
-			int index = hcs_CSCallback.hhh12374.hhh13455 (new hcs_CSCallback.hhh6893 (parseListener, null));
+			int index = hcs_CSCallback.hcs_Manager.toUserData (new hcs_CSCallback.hcs_HObject (parseListener, null));
 			void* result;
 			try {
-				result = hcs_C.h_string_parse_expression (hcs_C.UTF8 (expression), model.hhh8056 (), hcs_C.hcs_error_handler, (void*) index);
+				result = hcs_C.h_string_parse_expression (hcs_C.UTF8 (expression), model.GetPointer (), hcs_C.hcs_error_handler, (void*) index);
 			} finally {
-				hcs_CSCallback.hhh12374.Release (index);
+				hcs_CSCallback.hcs_Manager.Release (index);
 			}
 			ExceptionIxsazo.ThrowIfNull (result);
 			try {

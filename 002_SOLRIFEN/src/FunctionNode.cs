@@ -51,7 +51,7 @@ namespace SOLRIFEN
 		public unsafe double GetValue ()
 		{
 			double result;
-			result = hcs_CApi.hcs_C.h_node_get_value (hhh8056 ());
+			result = hcs_CApi.hcs_C.h_node_get_value (GetPointer ());
 			ExceptionIxsazo.ThrowException ();
 			return result;
 		}
@@ -62,7 +62,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetPredictedValue (int time)
 		{
-			double result = hcs_CApi.hcs_C.h_node_get_predicted_value (hhh8056 (), Conversion.prune (time));
+			double result = hcs_CApi.hcs_C.h_node_get_predicted_value (GetPointer (), Conversion.prune (time));
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
@@ -74,7 +74,7 @@ namespace SOLRIFEN
 		public unsafe double GetSampledValue ()
 		{
 			double result;
-			result = hcs_CApi.hcs_C.h_node_get_sampled_value (hhh8056 ());
+			result = hcs_CApi.hcs_C.h_node_get_sampled_value (GetPointer ());
 			ExceptionIxsazo.ThrowException ();
 			return result;
 		}

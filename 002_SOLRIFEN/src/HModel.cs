@@ -21,15 +21,15 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Handle to the engine object; every native call goes through it.
 		/// </summary>
-		internal AFX.hhh6893 hhh12488;
+		internal AFX.hcs_HObject hhh12488;
 		/// <summary>
 		/// Returns the native pointer, throwing ExceptionObjectNotAlive once the engine object is
 		/// gone, so no call ever uses a dead pointer.
 		/// </summary>
-		internal unsafe void* hhh8056()
+		internal unsafe void* GetPointer()
 		{
-		void* pointer; bool alive=hhh12488.hhh14524(); if (!alive) { throw new ExceptionObjectNotAlive(); }
-		pointer=hhh12488.hhh15790(); return pointer;
+		void* pointer; bool alive=hhh12488.IsAlive(); if (!alive) { throw new ExceptionObjectNotAlive(); }
+		pointer=hhh12488.Peek(); return pointer;
 		}
 		/// <summary>
 		/// Tells whether the object is alive
@@ -38,7 +38,7 @@ namespace SOLRIFEN
 		public bool IsAlive()
 		{
 		// Checks the handle without throwing, unlike the pointer accessor.
-		bool alive=hhh12488.hhh14524(); return alive;
+		bool alive=hhh12488.IsAlive(); return alive;
 		}
 		/// <summary>
 		/// Wraps a pointer the engine already owns and registers this wrapper with it, so later
@@ -46,8 +46,8 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe HModel(void* pointer)
 		{
-		hhh12488=new AFX.hhh6893(this,pointer);
-		ASS.hcs_C.h_model_set_backpointer(hhh8056(), AFX.hhh12374.hhh13455(hhh12488), AFX.hhh12374.deleteObject);
+		hhh12488=new AFX.hcs_HObject(this,pointer);
+		ASS.hcs_C.h_model_set_backpointer(GetPointer(), AFX.hcs_Manager.toUserData(hhh12488), AFX.hcs_Manager.deleteObject);
 		
 		}
 		/// <summary>
@@ -60,36 +60,36 @@ namespace SOLRIFEN
 		{ bool isNull; isNull=belongsTo == null; if (!isNull) { isNull=modelNodes == null; } ExceptionIxsazo.ThrowArgumentIsNull(isNull);
 		// Both arguments are checked for null first, because their pointers are read here; a null
 		// result from the engine throws.
-		void* pointer=ASS.hcs_C.h_node_new_model(belongsTo.hhh8056(),modelNodes.hhh12729()); ExceptionIxsazo.ThrowIfNull(pointer);
+		void* pointer=ASS.hcs_C.h_node_new_model(belongsTo.GetPointer(),modelNodes.ToNativeList()); ExceptionIxsazo.ThrowIfNull(pointer);
 		// The wrapper is registered right after creation so lookups by pointer find this object
 		// instead of building a second one.
-		hhh12488=new AFX.hhh6893(this,pointer); ASS.hcs_C.h_model_set_backpointer(hhh8056(), AFX.hhh12374.hhh13455(hhh12488), AFX.hhh12374.deleteObject);
+		hhh12488=new AFX.hcs_HObject(this,pointer); ASS.hcs_C.h_model_set_backpointer(GetPointer(), AFX.hcs_Manager.toUserData(hhh12488), AFX.hcs_Manager.deleteObject);
 		
 		}
 		/// <summary>
 		/// deletes this HModel
 		/// </summary>
 		public unsafe void Delete()
-		{  ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_delete(hhh8056())); }
+		{  ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_delete(GetPointer())); }
 		/// <summary>
 		/// Returns the list of nodes on this model. 
 		/// </summary>
 		/// <returns>the list of nodes</returns>
 		public unsafe NodeList GetNodes()
-		{ NodeList h; h=new NodeList(ASS.hcs_C.h_model_get_nodes(hhh8056())); return h;
+		{ NodeList h; h=new NodeList(ASS.hcs_C.h_model_get_nodes(GetPointer())); return h;
 		}
 		/// <summary>
 		/// Maps a native pointer to its wrapper: null throws, an unregistered pointer gets a new
 		/// HModel, and a registered one returns the existing wrapper.
 		/// </summary>
-		internal static unsafe HModel hhh9046( void* pointer)
+		internal static unsafe HModel FromPointer( void* pointer)
 		{HModel model; bool valid=!(pointer==null); if (!valid)
 		{ ExceptionIxsazo.ThrowException(); return null;} else
 		{model=null;
 		// An index of -1 means no wrapper is registered for this pointer yet.
 		int index=ASS.hcs_C.h_model_get_backpointer(pointer); valid=!(index==-1);if (!valid)
 		{model=new HModel(pointer);} else
-		{model=(HModel)AFX.hhh12374.hhh13938(index).hhh8881();} return model;}
+		{model=(HModel)AFX.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();} return model;}
 		
 		}
 		/// <summary>
@@ -97,7 +97,7 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>Number of rows in the distribution for this node</returns>
 		public unsafe int GetSize()
-		{int h; uint size=ASS.hcs_C.h_model_get_size(hhh8056()); ExceptionIxsazo.ThrowException(); h=Conversion.prune(size);
+		{int h; uint size=ASS.hcs_C.h_model_get_size(GetPointer()); ExceptionIxsazo.ThrowException(); h=Conversion.prune(size);
 		// The unsigned size is checked for an engine error before being narrowed to int.
 		return h;}
 		
@@ -107,14 +107,14 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <param name="count">number of samples</param>
 		public unsafe void SetNumberOfSamplesPerInterval(int count)
-		{ ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_number_of_samples_per_interval(hhh8056(), Conversion.prune(count)));}
+		{ ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_number_of_samples_per_interval(GetPointer(), Conversion.prune(count)));}
 		
 		/// <summary>
 		///  This method returns number of sample saved per interval.
 		/// </summary>
 		/// <returns>Returns number of sample saved per interval</returns>
 		public unsafe int GetNumberOfSamplesPerInterval()
-		{int h=ASS.hcs_C.h_model_get_number_of_samples_per_interval(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(h);
+		{int h=ASS.hcs_C.h_model_get_number_of_samples_per_interval(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(h);
 		// A negative result is treated as an error and throws before the cast to unsigned.
 		int count=Conversion.prune((uint)h); return count;}
 		
@@ -124,7 +124,7 @@ namespace SOLRIFEN
 		/// <param name="index">The row index</param>
 		/// <returns>The expression on row index</returns>
 		public unsafe Expression GetExpression(int index)
-		{void* pointer=ASS.hcs_C.h_model_get_expression(hhh8056(), Conversion.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer); Expression h; h=Expression.hhh11249(pointer);
+		{void* pointer=ASS.hcs_C.h_model_get_expression(GetPointer(), Conversion.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer); Expression h; h=Expression.hhh11249(pointer);
 		// A null pointer means the row has no expression or the index is out of range, and it
 		// throws.
 		return h;}
@@ -138,10 +138,10 @@ namespace SOLRIFEN
 		/// <param name="index">The table row index (starting from zero).</param>
 		/// <param name="expression">Expression the new state probability value.</param>
 		public unsafe void SetExpression(int index, Expression expression)
-		{void* pointer=expression.hhh14502(); ExceptionIxsazo.ThrowException();
+		{void* pointer=expression.CreateCPointer(); ExceptionIxsazo.ThrowException();
 		// The native copy of the expression is freed if setting it fails, so a failed call leaves
 		// nothing behind; on success the engine keeps it.
-		try {ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_expression(hhh8056(), Conversion.prune(index), pointer));}
+		try {ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_expression(GetPointer(), Conversion.prune(index), pointer));}
 		catch (ExceptionIxsazo exception) {ASS.hcs_C.h_expression_delete(pointer); throw exception;} }
 		
 		/// <summary>

@@ -27,12 +27,12 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowArgumentIsNull (home == null || instanceOf == null);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!home.IsAlive () || !instanceOf.IsAlive ());
 			// The engine creates the instance in the home class from the class it instantiates.
-			void* result = hcs_CApi.hcs_C.h_class_new_instance (home.hhh8056 (), instanceOf.hhh8056 ());
+			void* result = hcs_CApi.hcs_C.h_class_new_instance (home.GetPointer (), instanceOf.GetPointer ());
 			ExceptionIxsazo.ThrowIfNull (result);
 			// The wrapper is bound to the native object first, and then the native side is given a
 			// back reference so it can map back to this object.
-			hhh12488 = new hcs_CSCallback.hhh6893 (this, result);
-			hcs_CApi.hcs_C.h_node_set_backpointer (hhh8056 (), hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hcs_HObject (this, result);
+			hcs_CApi.hcs_C.h_node_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		internal unsafe InstanceNode (void* ptr) : base (ptr)
@@ -58,9 +58,9 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (formalInput);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!formalInput.IsAlive ());
-			void* result = hcs_CApi.hcs_C.h_node_get_input (hhh8056 (), formalInput.hhh8056 ());
+			void* result = hcs_CApi.hcs_C.h_node_get_input (GetPointer (), formalInput.GetPointer ());
 			ExceptionIxsazo.ThrowIfNull (result);
-			Node product = Node.hhh9046 (result);
+			Node product = Node.FromPointer (result);
 			return product;
 		}
 
@@ -69,9 +69,9 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe Class GetInstanceClass ()
 		{
-			void* result = hcs_CApi.hcs_C.h_node_get_instance_class (hhh8056 ());
+			void* result = hcs_CApi.hcs_C.h_node_get_instance_class (GetPointer ());
 			ExceptionIxsazo.ThrowIfNull (result);
-			Class product = Class.hhh9046 (result);
+			Class product = Class.FromPointer (result);
 			return product;
 		}
 
@@ -82,7 +82,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (output);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!output.IsAlive ());
-			Node product = Node.hhh9046 (hcs_CApi.hcs_C.h_node_get_output (hhh8056 (), output.hhh8056 ()));
+			Node product = Node.FromPointer (hcs_CApi.hcs_C.h_node_get_output (GetPointer (), output.GetPointer ()));
 			return product;
 		}
 
@@ -91,7 +91,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe NodeList GetOutputs ()
 		{
-			void* result = hcs_CApi.hcs_C.h_node_get_instance_class (hhh8056 ());
+			void* result = hcs_CApi.hcs_C.h_node_get_instance_class (GetPointer ());
 			ExceptionIxsazo.ThrowIfNull (result);
 			NodeList product = new NodeList (hcs_CApi.hcs_C.h_class_get_outputs (result));
 			return product;
@@ -105,8 +105,8 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowArgumentIsNull (formalInput == null || actualInput == null);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!formalInput.IsAlive () || !actualInput.IsAlive ());
 			// The native status code is turned into an exception when it signals failure.
-			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_input (hhh8056 (), formalInput.hhh8056 (),
-				actualInput.hhh8056 ()));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_input (GetPointer (), formalInput.GetPointer (),
+				actualInput.GetPointer ()));
 		}
 
 		/// <summary>
@@ -116,7 +116,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (newClass);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!newClass.IsAlive ());
-			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_substitute_class (hhh8056 (), newClass.hhh8056 ()));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_substitute_class (GetPointer (), newClass.GetPointer ()));
 		}
 
 		/// <summary>
@@ -127,7 +127,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (formalInput);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!formalInput.IsAlive ());
-			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_unset_input (hhh8056 (), formalInput.hhh8056 ()));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_unset_input (GetPointer (), formalInput.GetPointer ()));
 		}
 	}
 }

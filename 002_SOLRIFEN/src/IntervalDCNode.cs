@@ -35,7 +35,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe int GetStateIndex (double value)
 		{
-			int result = hcs_CApi.hcs_C.h_node_get_state_index_from_value (hhh8056 (), value);
+			int result = hcs_CApi.hcs_C.h_node_get_state_index_from_value (GetPointer (), value);
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
@@ -46,7 +46,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetStateValue (int s)
 		{
-			double result = hcs_CApi.hcs_C.h_node_get_state_value (hhh8056 (), Conversion.prune (s));
+			double result = hcs_CApi.hcs_C.h_node_get_state_value (GetPointer (), Conversion.prune (s));
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
@@ -56,7 +56,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SetStateValue (int s, double v)
 		{
-			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_state_value (hhh8056 (), Conversion.prune (s), v));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_set_state_value (GetPointer (), Conversion.prune (s), v));
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetQuantile (double probability)
 		{
-			double result = hcs_CApi.hcs_C.h_node_get_quantile (hhh8056 (), probability);
+			double result = hcs_CApi.hcs_C.h_node_get_quantile (GetPointer (), probability);
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}

@@ -20,24 +20,24 @@ namespace SOLRIFEN
 		/// Handle binding this wrapper to its native junction tree; all native calls pass through
 		/// it.
 		/// </summary>
-		internal hcs_CSCallback.hhh6893 hhh12488;
+		internal hcs_CSCallback.hcs_HObject hhh12488;
 
 		/// <summary>
 		/// Every native call goes through here, so using a tree whose native object is gone throws
 		/// ExceptionObjectNotAlive instead of passing a stale pointer.
 		/// </summary>
-		internal unsafe void* hhh8056 ()
+		internal unsafe void* GetPointer ()
 		{
 			void* result;
-			if (!hhh12488.hhh14524 ())
+			if (!hhh12488.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			result = hhh12488.hhh15790 ();
+			result = hhh12488.Peek ();
 			return result;
 		}
 
 		public bool IsAlive ()
 		{
-			bool result = hhh12488.hhh14524 ();
+			bool result = hhh12488.IsAlive ();
 			return result;
 		}
 
@@ -48,15 +48,15 @@ namespace SOLRIFEN
 		internal unsafe JunctionTree (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
-			hcs_CApi.hcs_C.h_jt_set_backpointer (hhh8056 (), hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_CApi.hcs_C.h_jt_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		/// <summary>
 		/// Maps a native pointer to its wrapper; a null pointer raises any pending engine error and
 		/// otherwise yields null.
 		/// </summary>
-		internal static unsafe JunctionTree hhh9046 (void* ptr)
+		internal static unsafe JunctionTree FromPointer (void* ptr)
 		{
 			bool myResult = ptr != null;
 			if (!myResult) {
@@ -71,44 +71,44 @@ namespace SOLRIFEN
 			if (!myResult)
 				return new JunctionTree (ptr);
 			// Otherwise the registered wrapper is reused, so each native tree has one .NET object.
-			result = (JunctionTree) hcs_CSCallback.hhh12374.hhh13938 (typeNumber).hhh8881 ();
+			result = (JunctionTree) hcs_CSCallback.hcs_Manager.hcs_GetHObject (typeNumber).hcs_GetCSApiObject ();
 			return result;
 		}
 
 		public unsafe bool CgEvidenceIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_cg_evidence_is_propagated (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_cg_evidence_is_propagated (GetPointer ()));
 			return result;
 		}
 
 		public unsafe bool EquilibriumIs (Domain.Equilibrium equilibrium)
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_equilibrium_is (hhh8056 (), Domain.toC (equilibrium
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_equilibrium_is (GetPointer (), Domain.toC (equilibrium
 				)));
 			return result;
 		}
 
 		public unsafe bool EvidenceIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_is_propagated (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_is_propagated (GetPointer ()));
 			return result;
 		}
 
 		public unsafe bool EvidenceModeIs (Domain.EvidenceMode mode)
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_mode_is (hhh8056 (), Domain.toC (mode)));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_mode_is (GetPointer (), Domain.toC (mode)));
 			return result;
 		}
 
 		public unsafe bool EvidenceToPropagate ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_to_propagate (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_to_propagate (GetPointer ()));
 			return result;
 		}
 
 		public unsafe CliqueList GetCliques ()
 		{
-			CliqueList result = new CliqueList (hcs_CApi.hcs_C.h_jt_get_cliques (hhh8056 ()));
+			CliqueList result = new CliqueList (hcs_CApi.hcs_C.h_jt_get_cliques (GetPointer ()));
 			return result;
 		}
 
@@ -117,20 +117,20 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetConflict ()
 		{
-			double result = hcs_CApi.hcs_C.h_jt_get_conflict (hhh8056 ());
+			double result = hcs_CApi.hcs_C.h_jt_get_conflict (GetPointer ());
 			ExceptionIxsazo.ThrowIfUnderZero (result);
 			return result;
 		}
 
 		public unsafe Clique GetRoot ()
 		{
-			Clique result = Clique.hhh9046 (hcs_CApi.hcs_C.h_jt_get_root (hhh8056 ()));
+			Clique result = Clique.FromPointer (hcs_CApi.hcs_C.h_jt_get_root (GetPointer ()));
 			return result;
 		}
 
 		public unsafe bool LikelihoodIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_likelihood_is_propagated (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_likelihood_is_propagated (GetPointer ()));
 			return result;
 		}
 
@@ -139,13 +139,13 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void Propagate (Domain.Equilibrium equilibrium, Domain.EvidenceMode evidenceMode)
 		{
-			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_jt_propagate (hhh8056 (), Domain.toC (equilibrium),
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_jt_propagate (GetPointer (), Domain.toC (equilibrium),
 				Domain.toC (evidenceMode)));
 		}
 
 		public unsafe bool TablesToPropagate ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_tables_to_propagate (hhh8056 ()));
+			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_tables_to_propagate (GetPointer ()));
 			return result;
 		}
 
@@ -157,7 +157,7 @@ namespace SOLRIFEN
 		{
 			int result;
 			uint pruneMe;
-			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_cg_size (hhh8056 ());
+			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_cg_size (GetPointer ());
 			ExceptionIxsazo.ThrowException ();
 			result = Conversion.prune (pruneMe);
 			return result;
@@ -171,7 +171,7 @@ namespace SOLRIFEN
 		{
 			int result;
 			uint pruneMe;
-			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_size (hhh8056 ());
+			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_size (GetPointer ());
 			ExceptionIxsazo.ThrowException ();
 			result = Conversion.prune (pruneMe);
 			return result;

@@ -26,7 +26,7 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowIfNull (ptr);
 			void* pos = ptr;
 			while (pos != null) {
-				Add (JunctionTree.hhh9046 (pos));
+				Add (JunctionTree.FromPointer (pos));
 				pos = hcs_CApi.hcs_C.h_jt_get_next (pos);
 			}
 		}
@@ -35,11 +35,11 @@ namespace SOLRIFEN
 		/// Collects the native handles in list order; the enumerator is disposed even if a cast
 		/// fails.
 		/// </summary>
-		internal List<hcs_CSCallback.hhh6893> hhh7666 ()
+		internal List<hcs_CSCallback.hcs_HObject> hhh7666 ()
 		{
 			bool myResult;
 
-			List<hcs_CSCallback.hhh6893> result = new List<hcs_CSCallback.hhh6893> ();
+			List<hcs_CSCallback.hcs_HObject> result = new List<hcs_CSCallback.hcs_HObject> ();
 			IEnumerator myEnum2 = GetEnumerator ();
 			try {
 				while (myEnum2.MoveNext ()) {

@@ -41,7 +41,7 @@ namespace SOLRIFEN
 		/// Builds a fresh native label expression from the string; a null native result is raised
 		/// as an error.
 		/// </summary>
-		internal override unsafe void* hhh14502 ()
+		internal override unsafe void* CreateCPointer ()
 		{
 			void* result = hcs_CApi.hcs_C.h_label_make_expression (hcs_CApi.hcs_C.UTF8 (value));
 			ExceptionIxsazo.ThrowIfNull (result);

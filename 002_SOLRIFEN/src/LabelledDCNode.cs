@@ -41,7 +41,7 @@ namespace SOLRIFEN
 			// Checked here so null never reaches native code; the engine validates that the labels
 			// match the states.
 			ExceptionIxsazo.ThrowArgumentIsNull (order);
-			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_reorder_states (hhh8056 (), order));
+			ExceptionIxsazo.ThrowException (hcs_CApi.hcs_C.h_node_reorder_states (GetPointer (), order));
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native network.
 		/// </summary>
-		internal hcs_CSCallback.hhh6893 hhh12488;
+		internal hcs_CSCallback.hcs_HObject hhh12488;
 
 		/// <summary>
 		/// Wraps a native network and registers this wrapper there.
@@ -21,23 +21,23 @@ namespace SOLRIFEN
 		internal unsafe NetworkModel (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
-			hcs_C.h_network_set_backpointer (hhh8056 (), hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_C.h_network_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		/// <summary>
 		/// The native network; a deleted one throws ExceptionObjectNotAlive.
 		/// </summary>
-		internal unsafe void* hhh8056 ()
+		internal unsafe void* GetPointer ()
 		{
-			if (!hhh12488.hhh14524 ())
+			if (!hhh12488.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			return hhh12488.hhh15790 ();
+			return hhh12488.Peek ();
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.hhh14524 ();
+			return hhh12488.IsAlive ();
 		}
 	}
 }

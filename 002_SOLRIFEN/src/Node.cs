@@ -4,7 +4,7 @@ using hcs_CApi;
 namespace SOLRIFEN
 {
 	/// <summary>
-	/// A node of a domain or a class. Each native node has one wrapper: hhh9046 returns it, building
+	/// A node of a domain or a class. Each native node has one wrapper: FromPointer returns it, building
 	/// the class that fits the node's category, kind and subtype the first time.
 	/// </summary>
 	[Guid("4be0f1e2-61c3-4b7a-9d0e-52a8c6f1d301")]
@@ -36,7 +36,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native node.
 		/// </summary>
-		internal hcs_CSCallback.hhh6893 hhh12488;
+		internal hcs_CSCallback.hcs_HObject hhh12488;
 
 		/// <summary>
 		/// For constructors that bind the handle themselves.
@@ -51,7 +51,7 @@ namespace SOLRIFEN
 			hcs_CSCallback.hcs_HType.h_node_kind_t kind, hcs_CSCallback.hcs_HType.h_node_subtype_t subtype)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (belongsTo);
-			void* result = hcs_C._h_domain_new_node (belongsTo.hhh8056 (), category, kind, subtype, 0);
+			void* result = hcs_C._h_domain_new_node (belongsTo.GetPointer (), category, kind, subtype, 0);
 			ExceptionIxsazo.ThrowIfNull (result);
 			Bind (result);
 		}
@@ -66,27 +66,27 @@ namespace SOLRIFEN
 		}
 
 		/// <summary>
-		/// Binds this wrapper to the native node and registers it there, so hhh9046 finds it.
+		/// Binds this wrapper to the native node and registers it there, so FromPointer finds it.
 		/// </summary>
 		private unsafe void Bind (void* ptr)
 		{
-			hhh12488 = new hcs_CSCallback.hhh6893 (this, ptr);
-			hcs_C.h_node_set_backpointer (hhh8056 (), hcs_CSCallback.hhh12374.hhh13455 (hhh12488), hcs_CSCallback.hhh12374.deleteObject);
+			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_C.h_node_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		/// <summary>
 		/// The native node; a deleted node throws ExceptionObjectNotAlive.
 		/// </summary>
-		internal unsafe void* hhh8056 ()
+		internal unsafe void* GetPointer ()
 		{
-			if (!hhh12488.hhh14524 ())
+			if (!hhh12488.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			return hhh12488.hhh15790 ();
+			return hhh12488.Peek ();
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.hhh14524 ();
+			return hhh12488.IsAlive ();
 		}
 
 		public abstract Node.Category GetCategory ();
@@ -98,7 +98,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void Delete ()
 		{
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_delete (hhh8056 ()));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_delete (GetPointer ()));
 		}
 
 		/// <summary>
@@ -107,7 +107,7 @@ namespace SOLRIFEN
 		public unsafe void SetName (string name)
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (name);
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_name (hhh8056 (), hcs_C.UTF8 (name)));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_set_name (GetPointer (), hcs_C.UTF8 (name)));
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (parent);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!parent.IsAlive ());
-			ExceptionIxsazo.ThrowException (hcs_C.h_node_add_parent (hhh8056 (), parent.hhh8056 ()));
+			ExceptionIxsazo.ThrowException (hcs_C.h_node_add_parent (GetPointer (), parent.GetPointer ()));
 		}
 
 		/// <summary>
@@ -125,14 +125,14 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe Table GetTable ()
 		{
-			return Table.hhh9046 (hcs_C.h_node_get_table (hhh8056 ()));
+			return Table.FromPointer (hcs_C.h_node_get_table (GetPointer ()));
 		}
 
 		/// <summary>
 		/// The wrapper of a native node: the registered one, or a new one of the class that fits.
 		/// A null pointer raises the pending engine error.
 		/// </summary>
-		internal static unsafe Node hhh9046 (void* ptr)
+		internal static unsafe Node FromPointer (void* ptr)
 		{
 			if (ptr == null) {
 				ExceptionIxsazo.ThrowException ();
@@ -140,7 +140,7 @@ namespace SOLRIFEN
 			}
 			int index = hcs_C.h_node_get_backpointer (ptr);
 			if (index != -1)
-				return (Node) hcs_CSCallback.hhh12374.hhh13938 (index).hhh8881 ();
+				return (Node) hcs_CSCallback.hcs_Manager.hcs_GetHObject (index).hcs_GetCSApiObject ();
 			Category category = (Category) hcs_C.h_node_get_category (ptr);
 			Kind kind = (Kind) hcs_C.h_node_get_kind (ptr);
 			hcs_CSCallback.hcs_HType.h_node_subtype_t subtype = hcs_C.h_node_get_subtype (ptr);

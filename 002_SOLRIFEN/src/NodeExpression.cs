@@ -45,11 +45,11 @@ namespace SOLRIFEN
 		
 		
 		
-		internal override unsafe void*  hhh14502()
+		internal override unsafe void*  CreateCPointer()
 		{
 		// Builds a fresh native expression for the node, which needs a live node; a null result
 		// throws.
-		void* pointer=ASS.hcs_C.h_node_make_expression(n.hhh8056()); ExceptionIxsazo.ThrowIfNull(pointer); void* x=pointer;
+		void* pointer=ASS.hcs_C.h_node_make_expression(n.GetPointer()); ExceptionIxsazo.ThrowIfNull(pointer); void* x=pointer;
 		return x; }
 	}
 }

@@ -26,28 +26,28 @@ namespace SOLRIFEN
 		// The engine list ends at its first null entry; index runs one ahead, so each fetch reads
 		// position index-1, which is 0, 1, 2 and so on.
 		ExceptionIxsazo.ThrowIfNull(listPointer);
-		{void* nodePointer=ASS.hcs_C._h_node_get_node_from_list((void**)listPointer, 0); int index=1; for (; nodePointer != null; ++index, nodePointer=ASS.hcs_C._h_node_get_node_from_list((void**)listPointer, index-1)) {Add(Node.hhh9046(nodePointer));}
+		{void* nodePointer=ASS.hcs_C._h_node_get_node_from_list((void**)listPointer, 0); int index=1; for (; nodePointer != null; ++index, nodePointer=ASS.hcs_C._h_node_get_node_from_list((void**)listPointer, index-1)) {Add(Node.FromPointer(nodePointer));}
 		}
 		}
 		
 		/// <summary>
 		/// Collects the native nodes into the null-terminated array the engine takes, calling
-		/// hhh8056 first so that a dead node throws before its handle is added.
+		/// GetPointer first so that a dead node throws before its handle is added.
 		/// </summary>
-		internal unsafe void*[] hhh12729()
+		internal unsafe void*[] ToNativeList()
 		{
 		bool hasNext;
-		List<AFX.hhh6893> handles = new List<AFX.hhh6893>();
+		List<AFX.hcs_HObject> handles = new List<AFX.hcs_HObject>();
 		IEnumerator enumerator;
 		Node node;
 		enumerator=GetEnumerator();
 		try
-		{ while (hasNext=enumerator.MoveNext()) {node=(Node)(enumerator.Current); node.hhh8056(); handles.Add(node.hhh12488);}
+		{ while (hasNext=enumerator.MoveNext()) {node=(Node)(enumerator.Current); node.GetPointer(); handles.Add(node.hhh12488);}
 		}
 		finally
 		{ System.IDisposable disposable = enumerator as System.IDisposable; hasNext=disposable==null; if (!hasNext) {disposable.Dispose();} }
 		void*[] result=new void*[handles.Count+1];
-		for (int i=0; i<handles.Count; i++) {result[i]=handles[i].hhh15790();}
+		for (int i=0; i<handles.Count; i++) {result[i]=handles[i].Peek();}
 		return result; }
 		
 		/// <summary>

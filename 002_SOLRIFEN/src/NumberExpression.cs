@@ -39,7 +39,7 @@ namespace SOLRIFEN
 		}
 		
 		
-		internal override unsafe void *hhh14502()
+		internal override unsafe void *CreateCPointer()
 		{
 		// Each conversion allocates a new native number expression; a null result throws.
 		void *pointer=ASS.hcs_C.h_number_make_expression(value);  ExceptionIxsazo.ThrowIfNull(pointer); void* p=pointer;

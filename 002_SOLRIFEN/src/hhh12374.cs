@@ -6,9 +6,9 @@ namespace hcs_CSCallback
 	/// Registry of handles. The index a handle gets here is the backpointer stored on its native
 	/// object and the data value handed through native callbacks, so both lead back to the wrapper.
 	/// </summary>
-	internal static class hhh12374
+	internal static class hcs_Manager
 	{
-		private static readonly List<hhh6893> handles = new List<hhh6893>();
+		private static readonly List<hcs_HObject> handles = new List<hcs_HObject>();
 
 		/// <summary>
 		/// Passed with every backpointer; the engine calls it when it deletes the object.
@@ -18,7 +18,7 @@ namespace hcs_CSCallback
 		/// <summary>
 		/// Registers a handle and returns its index.
 		/// </summary>
-		internal static int hhh13455(hhh6893 handle)
+		internal static int toUserData(hcs_HObject handle)
 		{
 			lock (handles)
 			{
@@ -30,7 +30,7 @@ namespace hcs_CSCallback
 		/// <summary>
 		/// The handle registered under index.
 		/// </summary>
-		internal static hhh6893 hhh13938(int index)
+		internal static hcs_HObject hcs_GetHObject(int index)
 		{
 			lock (handles)
 			{

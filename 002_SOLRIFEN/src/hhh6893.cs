@@ -2,14 +2,14 @@ namespace hcs_CSCallback
 {
 	/// <summary>
 	/// Binds a managed wrapper to its native object. The pointer is cleared when the engine deletes
-	/// the object (through hhh12374), after which the wrapper is no longer alive.
+	/// the object (through hcs_Manager), after which the wrapper is no longer alive.
 	/// </summary>
-	internal unsafe class hhh6893
+	internal unsafe class hcs_HObject
 	{
 		internal object target;
 		internal void* pointer;
 
-		internal hhh6893(object target, void* pointer)
+		internal hcs_HObject(object target, void* pointer)
 		{
 			this.target = target;
 			this.pointer = pointer;
@@ -18,7 +18,7 @@ namespace hcs_CSCallback
 		/// <summary>
 		/// Whether the native object still exists.
 		/// </summary>
-		internal bool hhh14524()
+		internal bool IsAlive()
 		{
 			return pointer != null;
 		}
@@ -26,7 +26,7 @@ namespace hcs_CSCallback
 		/// <summary>
 		/// The native object.
 		/// </summary>
-		internal void* hhh15790()
+		internal void* Peek()
 		{
 			return pointer;
 		}
@@ -34,7 +34,7 @@ namespace hcs_CSCallback
 		/// <summary>
 		/// The managed object bound to the native one.
 		/// </summary>
-		internal object hhh8881()
+		internal object hcs_GetCSApiObject()
 		{
 			return target;
 		}

@@ -13,18 +13,18 @@ namespace SOLRIFEN
 public class HModel
 {
   // member variable
-  internal SOLRIFEN.hcs_CSCallback.hhh6893 hhh12488;
+  internal SOLRIFEN.hcs_CSCallback.hcs_HObject hhh12488;
 
-  //------------------------------------------------------------- hhh8056() -
+  //------------------------------------------------------------- GetPointer() -
   // this method gets the handle of the model, throwing if it has been deleted
-  internal unsafe void* hhh8056()
+  internal unsafe void* GetPointer()
    {
      // Every native call in this class goes through here, so any use after Delete throws
      // ExceptionObjectNotAlive instead of passing a stale handle.
      void* val;
-     if (!hhh12488.hhh14524())
+     if (!hhh12488.IsAlive())
        throw new SOLRIFEN.ExceptionObjectNotAlive();
-     val = hhh12488.hhh15790();
+     val = hhh12488.Peek();
      return val;
    }
 
@@ -35,7 +35,7 @@ public class HModel
   public bool IsAlive()
    {
      bool val;
-     val = hhh12488.hhh14524();
+     val = hhh12488.IsAlive();
      return val;
    }
 
@@ -46,8 +46,8 @@ public class HModel
     
      // The wrapper is registered with the native side right after creation, so later lookups of
      // the same handle return this object instead of a second wrapper.
-     hhh12488 = new SOLRIFEN.hcs_CSCallback.hhh6893(this, handle);
-     SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hcs_CSCallback.hhh12374.hhh13455(hhh12488));
+     hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, handle);
+     SOLRIFEN.hhh15926.hhh6758.hhh13713(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
    }
 
   // this constructor should be used only internally by the 
@@ -57,12 +57,12 @@ public class HModel
      // Both arguments are checked together before the native call, so neither null reaches the
      // engine.
      SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(belongsTo == null || modelNodes == null);
-     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.hhh8056(), modelNodes.hhh12729());
+     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.GetPointer(), modelNodes.ToNativeList());
      // A null handle means the native creation failed, and this throws before any wrapper state is
      // set up.
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
-     hhh12488 = new SOLRIFEN.hcs_CSCallback.hhh6893(this, handle);
-     SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hcs_CSCallback.hhh12374.hhh13455(hhh12488));
+     hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, handle);
+     SOLRIFEN.hhh15926.hhh6758.hhh13713(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
    }
 
   //------------------------------------------------------------- Delete() -
@@ -70,20 +70,20 @@ public class HModel
   public unsafe void Delete()
    {
      // The native status result is turned into an exception when it reports failure.
-     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16433(hhh8056()));
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16433(GetPointer()));
    }
 
   //----------------------------------------------------------- GetNodes() -
   // this method gets the nodes in the model
   public unsafe SOLRIFEN.NodeList GetNodes()
    {
-     SOLRIFEN.NodeList nodes = new SOLRIFEN.NodeList(SOLRIFEN.hhh15926.hhh6758.hhh11658(hhh8056()));
+     SOLRIFEN.NodeList nodes = new SOLRIFEN.NodeList(SOLRIFEN.hhh15926.hhh6758.hhh11658(GetPointer()));
      return nodes;
    }
 
-  //------------------------------------------------------------- hhh9046() -
+  //------------------------------------------------------------- FromPointer() -
   // this method gets the model object for a handle, creating it if needed
-  internal static unsafe SOLRIFEN.HModel hhh9046(void* handle)
+  internal static unsafe SOLRIFEN.HModel FromPointer(void* handle)
    {
      // Returns the existing wrapper for a handle, or creates and registers one, so each native
      // model has only one managed object.
@@ -106,7 +106,7 @@ public class HModel
               javaModel = new SOLRIFEN.HModel(handle);
             }
           else
-            javaModel = (SOLRIFEN.HModel)SOLRIFEN.hcs_CSCallback.hhh12374.hhh13938(index).hhh8881();
+            javaModel = (SOLRIFEN.HModel)SOLRIFEN.hcs_CSCallback.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();
           val = javaModel;
         }
      return val;
@@ -119,7 +119,7 @@ public class HModel
      int val;
      // The pending native error is checked after the call, since the size alone does not signal
      // failure; the unsigned size is then converted to int by prune.
-     uint size = SOLRIFEN.hhh15926.hhh6758.hhh8860(hhh8056());
+     uint size = SOLRIFEN.hhh15926.hhh6758.hhh8860(GetPointer());
      SOLRIFEN.ExceptionIxsazo.ThrowException();
      val = SOLRIFEN.Conversion.prune(size);
      return val;
@@ -131,14 +131,14 @@ public class HModel
    {
      // The count is converted by prune before it reaches the native call, and a failure status
      // becomes an exception.
-     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(hhh8056(), SOLRIFEN.Conversion.prune(count)));
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(GetPointer(), SOLRIFEN.Conversion.prune(count)));
    }
 
   //------------------------------------ GetNumberOfSamplesPerInterval() -
   // this method gets the number of samples to generate per interval
   public unsafe int GetNumberOfSamplesPerInterval()
    {
-     int num = SOLRIFEN.hhh15926.hhh6758.hhh16360(hhh8056());
+     int num = SOLRIFEN.hhh15926.hhh6758.hhh16360(GetPointer());
      // A negative count signals a native error, so it is checked before the value is cast to
      // unsigned.
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(num);
@@ -151,7 +151,7 @@ public class HModel
   public unsafe SOLRIFEN.Expression GetExpression(int index)
    {
      // A null handle means the index was rejected or no expression is set.
-     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12419(hhh8056(), SOLRIFEN.Conversion.prune(index));
+     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12419(GetPointer(), SOLRIFEN.Conversion.prune(index));
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
      SOLRIFEN.Expression expression = SOLRIFEN.Expression.hhh11249(handle);
      return expression;
@@ -163,11 +163,11 @@ public class HModel
    {
      // The expression is built into a native handle first; if attaching it fails, the handle is
      // freed before rethrowing so it is not leaked.
-     void* handle = expression.hhh14502();
+     void* handle = expression.CreateCPointer();
      SOLRIFEN.ExceptionIxsazo.ThrowException();
      try
        {
-         SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(hhh8056(), SOLRIFEN.Conversion.prune(index), handle));
+         SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(GetPointer(), SOLRIFEN.Conversion.prune(index), handle));
        }
      catch(SOLRIFEN.ExceptionIxsazo e)
        {

@@ -34,11 +34,11 @@ public class NodeExpression : SOLRIFEN.Expression
      return val;
    }
 
- internal override unsafe void* hhh14502() 
+ internal override unsafe void* CreateCPointer() 
    { 
      // Resolving the node's handle throws if the node was deleted, so a stale node is not passed
      // into a native expression.
-     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12504(n.hhh8056());
+     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12504(n.GetPointer());
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
      void* val = handle;
      return val;

@@ -34,7 +34,7 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
          {
            // Each handle goes through the shared lookup, so nodes already wrapped keep their
            // managed object.
-           Node node = SOLRIFEN.Node.hhh9046(handle);
+           Node node = SOLRIFEN.Node.FromPointer(handle);
            Add(node);
          }
      }
@@ -44,14 +44,14 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
      /// Builds the list of node references passed to native calls; any deleted node makes this
      /// throw before the list is used.
      /// </summary>
-     internal unsafe List<SOLRIFEN.hcs_CSCallback.hhh6893>  hhh12729()
+     internal unsafe List<SOLRIFEN.hcs_CSCallback.hcs_HObject>  ToNativeList()
      {
-       List<SOLRIFEN.hcs_CSCallback.hhh6893> hvbas = new List<SOLRIFEN.hcs_CSCallback.hhh6893>();
+       List<SOLRIFEN.hcs_CSCallback.hcs_HObject> hvbas = new List<SOLRIFEN.hcs_CSCallback.hcs_HObject>();
 
        foreach (SOLRIFEN.Node node in this)
          {
            // make sure the node is still alive
-           node.hhh8056();
+           node.GetPointer();
            hvbas.Add(node.hhh12488);
          }
 

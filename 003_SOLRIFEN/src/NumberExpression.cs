@@ -32,7 +32,7 @@ public class NumberExpression : SOLRIFEN.ConstantExpression
      return val;
    }
 
-  internal override unsafe void* hhh14502() 
+  internal override unsafe void* CreateCPointer() 
    { 
      // Each call builds a new native handle, which the caller owns; SetExpression frees it on
      // failure.

@@ -38,7 +38,7 @@ namespace SOLRIFEN
         /// </summary>
         public unsafe void GenerateTable()
         {
-            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_generate_table(hhh8056()));
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_generate_table(GetPointer()));
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace SOLRIFEN
         public unsafe float GetExpectedUtility()
         {
             // The second argument is fixed at 0.
-            float utility = hcs_CApi.hcs_C.h_node_get_expected_utility(hhh8056(), 0);
+            float utility = hcs_CApi.hcs_C.h_node_get_expected_utility(GetPointer(), 0);
             // A negative result is treated as an error, so a negative utility cannot be returned
             // through this method.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(utility);
@@ -61,7 +61,7 @@ namespace SOLRIFEN
         /// <returns>The variance of the expected utility.</returns>
         public unsafe float GetVarianceOfUtility()
         {
-            float variance = hcs_CApi.hcs_C.h_node_get_variance_of_utility(hhh8056());
+            float variance = hcs_CApi.hcs_C.h_node_get_variance_of_utility(GetPointer());
             // A variance cannot be negative, so a negative value here can only come from an error.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(variance);
             return variance;
@@ -73,7 +73,7 @@ namespace SOLRIFEN
         /// <returns>The minimum value of this Utility Node.</returns>
         public unsafe float GetMinUtility()
         {
-            float minimum = hcs_CApi.hcs_C.h_node_get_min_utility(hhh8056());
+            float minimum = hcs_CApi.hcs_C.h_node_get_min_utility(GetPointer());
             // The same check applies, so a negative minimum utility raises an exception instead of
             // being returned.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(minimum);
@@ -86,7 +86,7 @@ namespace SOLRIFEN
         /// <returns>The maximum value of this Utility Node.</returns>
         public unsafe float GetMaxUtility()
         {
-            float maximum = hcs_CApi.hcs_C.h_node_get_max_utility(hhh8056());
+            float maximum = hcs_CApi.hcs_C.h_node_get_max_utility(GetPointer());
             // Negative maximum values are treated as failures in the same way.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(maximum);
             return maximum;
@@ -98,7 +98,7 @@ namespace SOLRIFEN
         /// <returns>A sampled value based on the values in the table of the Utility Node.</returns>
         public unsafe float GetSampledUtility()
         {
-            float sample = hcs_CApi.hcs_C.h_node_get_sampled_utility(hhh8056());
+            float sample = hcs_CApi.hcs_C.h_node_get_sampled_utility(GetPointer());
             // Negative samples also raise an exception.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(sample);
             return sample;

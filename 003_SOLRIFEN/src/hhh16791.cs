@@ -16,7 +16,7 @@ namespace SOLRIFEN
             int result;
             if (i > Int32.MaxValue)
             {
-                throw new ExceptionUsage(hhh16342.hhh8436);
+                throw new ExceptionUsage(Messages.UnsignedToSignedOverflow);
             }
             result = (int)i;
             return result;
@@ -30,7 +30,7 @@ namespace SOLRIFEN
             uint result;
             if (i < 0)
             {
-                throw new ExceptionUsage(hhh16342.hhh8436);
+                throw new ExceptionUsage(Messages.UnsignedToSignedOverflow);
             }
             result = (uint)i;
             return result;

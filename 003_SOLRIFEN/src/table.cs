@@ -11,21 +11,21 @@ namespace SOLRIFEN
         /// Every native call goes through this accessor, so a handle that is no longer alive raises
         /// ExceptionObjectNotAlive here instead of reaching native code.
         /// </summary>
-        internal unsafe void* hhh8056()
+        internal unsafe void* GetPointer()
         {
             void* pointer;
-            bool alive = hhh12488.hhh14524();
+            bool alive = hhh12488.IsAlive();
             if (!alive)
             {
                 throw new ExceptionObjectNotAlive();
             }
-            pointer = hhh12488.hhh15790();
+            pointer = hhh12488.Peek();
             return pointer;
         }
 
         public bool IsAlive()
         {
-            bool alive = hhh12488.hhh14524();
+            bool alive = hhh12488.IsAlive();
             return alive;
         }
 
@@ -33,26 +33,26 @@ namespace SOLRIFEN
         /// Link between this wrapper and its native object; it is created in the constructor and
         /// consulted on every access.
         /// </summary>
-        internal unsafe hcs_CSCallback.hhh6893 hhh12488;
+        internal unsafe hcs_CSCallback.hcs_HObject hhh12488;
 
         /// <summary>
-        /// Private so that wrappers are only made through hhh9046, which reuses an existing wrapper
+        /// Private so that wrappers are only made through FromPointer, which reuses an existing wrapper
         /// for a native pointer already seen.
         /// </summary>
         private unsafe Table(void* native)
         {
-            hhh12488 = new hcs_CSCallback.hhh6893(this, native);
+            hhh12488 = new hcs_CSCallback.hcs_HObject(this, native);
 
             // Registers the new wrapper with the native object; this must follow the assignment of
-            // hhh12488, because hhh8056 reads it.
-            hcs_CApi.hcs_C.h_table_set_backpointer(hhh8056(), hcs_CSCallback.hhh12374.hhh13455(hhh12488), hcs_CSCallback.hhh12374.deleteObject);
+            // hhh12488, because GetPointer reads it.
+            hcs_CApi.hcs_C.h_table_set_backpointer(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
         }
 
         /// <summary>
         /// Returns the single wrapper for a native table: a lookup result of -1 means none exists
         /// yet and one is built, otherwise the stored wrapper is cast back to Table.
         /// </summary>
-        internal static unsafe Table hhh9046(void* native)
+        internal static unsafe Table FromPointer(void* native)
         {
             // A null native pointer throws here, before any lookup or wrapper creation.
             SOLRIFEN.ExceptionIxsazo.ThrowIfNull(native);
@@ -66,7 +66,7 @@ namespace SOLRIFEN
             }
             else
             {
-                table = (Table)hcs_CSCallback.hhh12374.hhh13938(index).hhh8881();
+                table = (Table)hcs_CSCallback.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();
             }
 
             return table;
@@ -74,7 +74,7 @@ namespace SOLRIFEN
 
         public unsafe void Delete()
         {
-            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_delete(hhh8056()));
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_delete(GetPointer()));
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace SOLRIFEN
         public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node1 == null || node2 == null);
-            double y = hcs_CApi.hcs_C.h_table_get_covariance(hhh8056(), Conversion.prune(i), node1.hhh8056(), node2.hhh8056());
+            double y = hcs_CApi.hcs_C.h_table_get_covariance(GetPointer(), Conversion.prune(i), node1.GetPointer(), node2.GetPointer());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return y;
         }
@@ -103,7 +103,7 @@ namespace SOLRIFEN
 
         unsafe uint GetSizeNative()
         {
-            uint size = hcs_CApi.hcs_C.h_table_get_size(hhh8056());
+            uint size = hcs_CApi.hcs_C.h_table_get_size(GetPointer());
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(size);
             return size;
         }
@@ -119,13 +119,13 @@ namespace SOLRIFEN
             position = Conversion.prune(index);
             if (position >= size)
             {
-                throw new ExceptionUsage(hhh16342.hhh14463);
+                throw new ExceptionUsage(Messages.IndexOutOfBounds);
             }
             else
             {
                 // The raw pointer is only checked through the pending native error, which is why
                 // ThrowException follows before any dereference.
-                float* data = hcs_CApi.hcs_C.h_table_get_data(hhh8056());
+                float* data = hcs_CApi.hcs_C.h_table_get_data(GetPointer());
                 SOLRIFEN.ExceptionIxsazo.ThrowException();
                 float item = data[position];
                 return item;
@@ -135,21 +135,21 @@ namespace SOLRIFEN
         public unsafe double GetMean(int i, ContinuousChanceNode node)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node);
-            double mean = hcs_CApi.hcs_C.h_table_get_mean(hhh8056(), Conversion.prune(i), node.hhh8056());
+            double mean = hcs_CApi.hcs_C.h_table_get_mean(GetPointer(), Conversion.prune(i), node.GetPointer());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return mean;
         }
 
         public unsafe NodeList GetNodes()
         {
-            NodeList nodes = new NodeList(hcs_CApi.hcs_C.h_table_get_nodes(hhh8056()));
+            NodeList nodes = new NodeList(hcs_CApi.hcs_C.h_table_get_nodes(GetPointer()));
             return nodes;
         }
 
         public unsafe double GetVariance(int i, ContinuousChanceNode node)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node);
-            double variance = hcs_CApi.hcs_C.h_table_get_variance(hhh8056(), Conversion.prune(i), node.hhh8056());
+            double variance = hcs_CApi.hcs_C.h_table_get_variance(GetPointer(), Conversion.prune(i), node.GetPointer());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return variance;
         }
@@ -157,7 +157,7 @@ namespace SOLRIFEN
         public unsafe void ReorderNodes(NodeList nodes)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(nodes);
-            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_reorder_nodes(hhh8056(), nodes.hhh12729()));
+            SOLRIFEN.ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_reorder_nodes(GetPointer(), nodes.ToNativeList()));
         }
 
         /// <summary>
@@ -170,16 +170,16 @@ namespace SOLRIFEN
             position = Conversion.prune(index);
             if (position >= size)
             {
-                throw new ExceptionUsage(hhh16342.hhh14463);
+                throw new ExceptionUsage(Messages.IndexOutOfBounds);
             }
             else
             {
-                float* data = hcs_CApi.hcs_C.h_table_get_data(hhh8056());
+                float* data = hcs_CApi.hcs_C.h_table_get_data(GetPointer());
                 SOLRIFEN.ExceptionIxsazo.ThrowException();
                 data[position] = value;
                 // Must follow every direct write through the data pointer; skipping it leaves the
                 // native engine unaware of the change.
-                hcs_CApi.hcs_C._h_table_touch(hhh8056());
+                hcs_CApi.hcs_C._h_table_touch(GetPointer());
             }
         }
 
@@ -189,19 +189,19 @@ namespace SOLRIFEN
         public unsafe void SetAllDataItems(float value)
         {
             uint position, size = GetSizeNative();
-            float* data = hcs_CApi.hcs_C.h_table_get_data(hhh8056());
+            float* data = hcs_CApi.hcs_C.h_table_get_data(GetPointer());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             for (position = 0; position < size; position++)
             {
                 data[position] = value;
             }
-            hcs_CApi.hcs_C._h_table_touch(hhh8056());
+            hcs_CApi.hcs_C._h_table_touch(GetPointer());
         }
 
         public unsafe int GetCGSize()
         {
             int size;
-            uint nativeSize = hcs_CApi.hcs_C.h_table_get_cg_size(hhh8056());
+            uint nativeSize = hcs_CApi.hcs_C.h_table_get_cg_size(GetPointer());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             size = Conversion.prune(nativeSize);
             return size;
@@ -213,7 +213,7 @@ namespace SOLRIFEN
         /// </summary>
         public unsafe double ComputeProbabilityOfInterval(double x, double y)
         {
-            double probability = hcs_CApi.hcs_C.h_table_compute_probability_of_interval(hhh8056(), x, y);
+            double probability = hcs_CApi.hcs_C.h_table_compute_probability_of_interval(GetPointer(), x, y);
             SOLRIFEN.ExceptionIxsazo.ThrowException();
             return probability;
         }

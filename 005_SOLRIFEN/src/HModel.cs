@@ -4,30 +4,30 @@ namespace SOLRIFEN
 	[System.Runtime.InteropServices.Guid("07f6a2cd-3dc6-d5ce-209d-8c4968682865")]
 	public class HModel
 	{
-		internal SOLRIFEN.hcs_CSCallback.hhh6893 hhh12488;
+		internal SOLRIFEN.hcs_CSCallback.hcs_HObject hhh12488;
 
 		/// <summary>
 		/// Returns the native pointer, throwing ExceptionObjectNotAlive once the proxy reports it
 		/// is no longer valid, so every native call below fails early on a dead object.
 		/// </summary>
-		internal unsafe void* hhh8056()
+		internal unsafe void* GetPointer()
 		{
 			void* @object;
 
-			bool validptr = hhh12488.hhh14524();
+			bool validptr = hhh12488.IsAlive();
 
 			if (!validptr)
 			{
 				throw new ExceptionObjectNotAlive();
 			}
 
-			@object = hhh12488.hhh15790();
+			@object = hhh12488.Peek();
 			return @object;
 		}
 
 		public bool IsAlive()
 		{
-            bool isAlive = hhh12488.hhh14524();
+            bool isAlive = hhh12488.IsAlive();
             return isAlive;
 		}
 
@@ -38,8 +38,8 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe HModel(void* pointer)
 		{
-			hhh12488 = new SOLRIFEN.hcs_CSCallback.hhh6893(this, pointer);
-			SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hcs_CSCallback.hhh12374.hhh13455(hhh12488));
+			hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, pointer);
+			SOLRIFEN.hhh15926.hhh6758.hhh13713(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
 		}
 
 		public unsafe HModel(Node belongsTo, NodeList modelNodes)
@@ -49,21 +49,21 @@ namespace SOLRIFEN
 			// native call.
 			ExceptionIxsazo.ThrowArgumentIsNull(null == belongsTo || null == modelNodes);
 
-			void* hModel = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.hhh8056(), modelNodes.hhh12729());
+			void* hModel = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.GetPointer(), modelNodes.ToNativeList());
 			ExceptionIxsazo.ThrowIfNull(hModel);
-			hhh12488 = new SOLRIFEN.hcs_CSCallback.hhh6893(this, hModel);
+			hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, hModel);
 
-			SOLRIFEN.hhh15926.hhh6758.hhh13713(hhh8056(), SOLRIFEN.hcs_CSCallback.hhh12374.hhh13455(hhh12488));
+			SOLRIFEN.hhh15926.hhh6758.hhh13713(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
 		}
 
 		public unsafe void Delete()
 		{
-			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16433(hhh8056()));
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16433(GetPointer()));
 		}
 
 		public unsafe NodeList GetNodes()
 		{
-			NodeList nodeList = new NodeList(SOLRIFEN.hhh15926.hhh6758.hhh11658(hhh8056()));
+			NodeList nodeList = new NodeList(SOLRIFEN.hhh15926.hhh6758.hhh11658(GetPointer()));
 			return nodeList;
 		}
 
@@ -72,7 +72,7 @@ namespace SOLRIFEN
 		/// new HModel, otherwise the registered instance is reused, keeping one wrapper per native
 		/// model.
 		/// </summary>
-		internal unsafe static HModel hhh9046(void* pointer)
+		internal unsafe static HModel FromPointer(void* pointer)
 		{
 			HModel res;
 
@@ -93,7 +93,7 @@ namespace SOLRIFEN
 				}
 				else
 				{
-					res = (HModel)SOLRIFEN.hcs_CSCallback.hhh12374.hhh13938(registryIndex).hhh8881();
+					res = (HModel)SOLRIFEN.hcs_CSCallback.hcs_Manager.hcs_GetHObject(registryIndex).hcs_GetCSApiObject();
 				}
 			}
             return res;
@@ -104,7 +104,7 @@ namespace SOLRIFEN
             // The native size is unsigned and is converted to int after the error check.
             int size;
 
-            uint res = SOLRIFEN.hhh15926.hhh6758.hhh8860(hhh8056());
+            uint res = SOLRIFEN.hhh15926.hhh6758.hhh8860(GetPointer());
             ExceptionIxsazo.ThrowException();
             size = SOLRIFEN.Conversion.prune(res);
 
@@ -113,12 +113,12 @@ namespace SOLRIFEN
 
 		public unsafe void SetNumberOfSamplesPerInterval(int count)
 		{
-			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(hhh8056(), SOLRIFEN.Conversion.prune(count)));
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(GetPointer(), SOLRIFEN.Conversion.prune(count)));
 		}
 
 		public unsafe int GetNumberOfSamplesPerInterval()
 		{
-			int count = SOLRIFEN.hhh15926.hhh6758.hhh16360(hhh8056());
+			int count = SOLRIFEN.hhh15926.hhh6758.hhh16360(GetPointer());
 			// A negative count signals a native error.
 			ExceptionIxsazo.ThrowIfUnderZero(count);
 			return SOLRIFEN.Conversion.prune((uint)count);
@@ -126,7 +126,7 @@ namespace SOLRIFEN
 
 		public unsafe Expression GetExpression(int index)
 		{
-			void* expr = SOLRIFEN.hhh15926.hhh6758.hhh12419(hhh8056(), SOLRIFEN.Conversion.prune(index));
+			void* expr = SOLRIFEN.hhh15926.hhh6758.hhh12419(GetPointer(), SOLRIFEN.Conversion.prune(index));
 			ExceptionIxsazo.ThrowIfNull(expr);
 			Expression e = Expression.hhh11249(expr);
 			return e;
@@ -138,12 +138,12 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe void SetExpression(int index, Expression expression)
 		{
-			void* expr = expression.hhh14502();
+			void* expr = expression.CreateCPointer();
 			ExceptionIxsazo.ThrowException();
 
 			try
 			{
-				ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(hhh8056(), SOLRIFEN.Conversion.prune(index), expr));
+				ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(GetPointer(), SOLRIFEN.Conversion.prune(index), expr));
 			}
 			catch (ExceptionIxsazo ex)
 			{

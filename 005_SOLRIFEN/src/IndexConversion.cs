@@ -8,7 +8,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public static int prune(uint i) {
 			int result;
-			if(i > int.MaxValue) { throw new ExceptionUsage(hhh16342.hhh8436); }
+			if(i > int.MaxValue) { throw new ExceptionUsage(Messages.UnsignedToSignedOverflow); }
 			result = (int) i;
 			return result;
 		}
@@ -18,7 +18,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public static uint prune(int i) {
 			uint result;
-			if(i < 0) {  throw new ExceptionUsage(hhh16342.hhh8436); }
+			if(i < 0) {  throw new ExceptionUsage(Messages.UnsignedToSignedOverflow); }
 			result = (uint) i;
 			return result;
 		}

@@ -29,9 +29,9 @@ namespace SOLRIFEN
 		/// Builds a fresh native expression for the node; a null result from the native side raises
 		/// the pending error.
 		/// </summary>
-		internal override unsafe void* hhh14502()
+		internal override unsafe void* CreateCPointer()
 		{
-			void* node = SOLRIFEN.hhh15926.hhh6758.hhh12504(n.hhh8056());
+			void* node = SOLRIFEN.hhh15926.hhh6758.hhh12504(n.GetPointer());
 			ExceptionIxsazo.ThrowIfNull(node);
 			void* expr = node;
 			return expr;

@@ -22,21 +22,21 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowIfNull(list);
 			for (void* node = SOLRIFEN.hhh15926.hhh6758.hhh12262(list, 0); !((void*)node == null); node = SOLRIFEN.hhh15926.hhh6758.hhh12262(list, this.Count))
 			{
-				Add(Node.hhh9046(node));
+				Add(Node.FromPointer(node));
 			}
 		}
 
 		/// <summary>
-		/// Collects the proxies of all nodes; calling hhh8056 first makes a dead node throw before
+		/// Collects the proxies of all nodes; calling GetPointer first makes a dead node throw before
 		/// any proxy is handed on.
 		/// </summary>
-		internal unsafe List<SOLRIFEN.hcs_CSCallback.hhh6893> hhh12729()
+		internal unsafe List<SOLRIFEN.hcs_CSCallback.hcs_HObject> ToNativeList()
 		{
-			List<SOLRIFEN.hcs_CSCallback.hhh6893> proxyList = new List<SOLRIFEN.hcs_CSCallback.hhh6893>();
+			List<SOLRIFEN.hcs_CSCallback.hcs_HObject> proxyList = new List<SOLRIFEN.hcs_CSCallback.hcs_HObject>();
 
 			foreach (Node node in this)
 			{
-				node.hhh8056();
+				node.GetPointer();
 
 				proxyList.Add((node as Node).hhh12488);
 			}

@@ -28,7 +28,7 @@ namespace SOLRIFEN
 		/// Creates a new native number expression on every call; a null result raises the pending
 		/// native error.
 		/// </summary>
-		internal override unsafe void* hhh14502()
+		internal override unsafe void* CreateCPointer()
 		{
 			void* num = SOLRIFEN.hhh15926.hhh6758.hhh10419(value);
 			ExceptionIxsazo.ThrowIfNull(num);

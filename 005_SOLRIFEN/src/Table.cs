@@ -11,19 +11,19 @@ namespace SOLRIFEN
 		/// deleted table fails with ExceptionObjectNotAlive instead of passing a dangling handle
 		/// on.
 		/// </summary>
-		internal unsafe void* GetHandle() { void* handle; bool alive = handleHolder.hhh14524(); if (!alive) throw new ExceptionObjectNotAlive(); handle = this.handleHolder.hhh15790(); return handle; }
-		internal hcs_CSCallback.hhh6893 handleHolder;
-		public bool IsAlive() { bool alive = handleHolder.hhh14524(); return alive; }
+		internal unsafe void* GetHandle() { void* handle; bool alive = handleHolder.IsAlive(); if (!alive) throw new ExceptionObjectNotAlive(); handle = this.handleHolder.Peek(); return handle; }
+		internal hcs_CSCallback.hcs_HObject handleHolder;
+		public bool IsAlive() { bool alive = handleHolder.IsAlive(); return alive; }
 		/// <summary>
 		/// Private so that Table objects are only made through FromHandle, which reuses an existing
 		/// wrapper for the same native table.
 		/// </summary>
 		private unsafe Table(void* handle) 
 		{
-			handleHolder = new hcs_CSCallback.hhh6893(this, handle);
+			handleHolder = new hcs_CSCallback.hcs_HObject(this, handle);
 			// Registers this wrapper against the native handle; FromHandle looks it up there, so
 			// there is one managed Table per native table.
-			hhh15926.hhh6758.hhh15834(GetHandle(), hcs_CSCallback.hhh12374.hhh13455(handleHolder));
+			hhh15926.hhh6758.hhh15834(GetHandle(), hcs_CSCallback.hcs_Manager.toUserData(handleHolder));
 		}
 		
 		/// <summary>
@@ -38,13 +38,13 @@ namespace SOLRIFEN
 			if(pos == -1) {
 				table = new Table(handle);
 			} else {
-				table = (Table) hcs_CSCallback.hhh12374.hhh13938(pos).hhh8881();
+				table = (Table) hcs_CSCallback.hcs_Manager.hcs_GetHObject(pos).hcs_GetCSApiObject();
 			}
 			return table;
 		}
 		
   public unsafe void Delete() { { ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11101(GetHandle())); } } 
-  public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2) { if (node1 == null || node2 == null) ExceptionIxsazo.ThrowArgumentIsNull(true); double result; double value = hhh15926.hhh6758.hhh14627(GetHandle(), IndexConversion.prune(i), node1.hhh8056(), node2.hhh8056()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2) { if (node1 == null || node2 == null) ExceptionIxsazo.ThrowArgumentIsNull(true); double result; double value = hhh15926.hhh6758.hhh14627(GetHandle(), IndexConversion.prune(i), node1.GetPointer(), node2.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
   /// <summary>
   /// The native size is unsigned; prune throws ExceptionUsage if it exceeds int.MaxValue instead of
   /// wrapping to a negative count.
@@ -55,16 +55,16 @@ namespace SOLRIFEN
   /// A negative index makes prune throw, and an index at or past the size throws ExceptionUsage,
   /// before the raw data pointer is read.
   /// </summary>
-  public unsafe double GetDataItem(int index) { uint uindex; double result; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(hhh16342.hhh14463); } data = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); result = *(data + uindex); return result; } 
-  public unsafe double GetMean(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hhh15926.hhh6758.hhh9267(GetHandle(), IndexConversion.prune(i), node.hhh8056()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe double GetDataItem(int index) { uint uindex; double result; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } data = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); result = *(data + uindex); return result; } 
+  public unsafe double GetMean(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hhh15926.hhh6758.hhh9267(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
   public unsafe NodeList GetNodes() { NodeList result = new NodeList(hhh15926.hhh6758.hhh11359(GetHandle())); return result; } 
-  public unsafe double GetVariance(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hhh15926.hhh6758.hhh10042(GetHandle(), IndexConversion.prune(i), node.hhh8056()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
-  public unsafe void ReorderNodes(NodeList nodes) { ExceptionIxsazo.ThrowArgumentIsNull(nodes); { ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11758(GetHandle(), nodes.hhh12729())); } } 
+  public unsafe double GetVariance(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hhh15926.hhh6758.hhh10042(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe void ReorderNodes(NodeList nodes) { ExceptionIxsazo.ThrowArgumentIsNull(nodes); { ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11758(GetHandle(), nodes.ToNativeList())); } } 
   /// <summary>
   /// Writes straight into the native data array, then makes a second native call on the table after
   /// the write.
   /// </summary>
-  public unsafe void SetDataItem(int index, double value) { uint uindex; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(hhh16342.hhh14463); } data = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); *(data + uindex) = value; { hhh15926.hhh6758.hhh5278(GetHandle()); } } 
+  public unsafe void SetDataItem(int index, double value) { uint uindex; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } data = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); *(data + uindex) = value; { hhh15926.hhh6758.hhh5278(GetHandle()); } } 
   /// <summary>
   /// Fills every entry through the raw pointer. With size 0 the loop does nothing, but the native
   /// call after it still runs.

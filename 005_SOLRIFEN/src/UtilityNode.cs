@@ -20,19 +20,19 @@ namespace SOLRIFEN
 			Node.Kind result = Kind.H_KIND_DISCRETE;
 			return result;
 		}
-		public unsafe void GenerateTable() {  ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16006(hhh8056())); } 
+		public unsafe void GenerateTable() {  ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16006(GetPointer())); } 
 		/// <summary>
 		/// The second argument to the native call is fixed at 0. Results are checked by
 		/// ThrowIfUnderZero, so a negative value the check rejects throws rather than being
 		/// returned.
 		/// </summary>
-		public unsafe double GetExpectedUtility() { double result = hhh15926.hhh6758.hhh6568(hhh8056(), 0); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
-		public unsafe double GetVarianceOfUtility() { double result = hhh15926.hhh6758.hhh9123(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetExpectedUtility() { double result = hhh15926.hhh6758.hhh6568(GetPointer(), 0); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetVarianceOfUtility() { double result = hhh15926.hhh6758.hhh9123(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
 		/// <summary>
 		/// Uses the same under-zero check as the other utility statistics.
 		/// </summary>
-		public unsafe double GetMinUtility() { double result = hhh15926.hhh6758.hhh11730(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
-		public unsafe double GetMaxUtility() { double result = hhh15926.hhh6758.hhh8620(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
-		public unsafe double GetSampledUtility() { double result = hhh15926.hhh6758.hhh10751(hhh8056()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetMinUtility() { double result = hhh15926.hhh6758.hhh11730(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetMaxUtility() { double result = hhh15926.hhh6758.hhh8620(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetSampledUtility() { double result = hhh15926.hhh6758.hhh10751(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
 	}
 }

@@ -39,7 +39,7 @@ namespace SOLRIFEN
         /// <summary>
         /// Handle to the native model; every native call goes through it via GetPointer.
         /// </summary>
-        internal hcs_CSCallback.hhh6893 nativeModel;
+        internal hcs_CSCallback.hcs_HObject nativeModel;
 
         /// <summary>
         /// Returns the raw native pointer, and throws ExceptionObjectNotAlive once the model is
@@ -49,11 +49,11 @@ namespace SOLRIFEN
         {
             void* pointer;
             bool alive;
-            alive = nativeModel.hhh14524();
+            alive = nativeModel.IsAlive();
             if (!alive) {
                 throw new ExceptionObjectNotAlive();
             }            
-            pointer = nativeModel.hhh15790();
+            pointer = nativeModel.Peek();
             return pointer;
         }
 
@@ -66,7 +66,7 @@ namespace SOLRIFEN
         public bool IsAlive()
         {
             // Unlike GetPointer, this only reports liveness and never throws.
-            bool isAlive = nativeModel.hhh14524();
+            bool isAlive = nativeModel.IsAlive();
             return isAlive;
         }
         
@@ -77,10 +77,10 @@ namespace SOLRIFEN
         internal unsafe HModel(void* modelPointer)
         {
             // The handle must exist before GetPointer can be used on the next line.
-            nativeModel = new hcs_CSCallback.hhh6893(this, modelPointer);            
+            nativeModel = new hcs_CSCallback.hcs_HObject(this, modelPointer);            
             // Registers this wrapper with the native model, so a later FromPointer finds it
             // instead of making a second wrapper.
-            hhh15926.hhh6758.hhh13713(GetPointer(), hcs_CSCallback.hhh12374.hhh13455(nativeModel));
+            hhh15926.hhh6758.hhh13713(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(nativeModel));
         }
 
         /// <summary>
@@ -105,12 +105,12 @@ namespace SOLRIFEN
             // Both arguments are checked before native code runs, since a null would fail inside
             // the native call.
             ExceptionIxsazo.ThrowArgumentIsNull((null==belongsTo) || (null==modelNodes));
-            void* modelPointer = hhh15926.hhh6758.hhh14941(belongsTo.hhh8056(), modelNodes.ToNativeList());
+            void* modelPointer = hhh15926.hhh6758.hhh14941(belongsTo.GetPointer(), modelNodes.ToNativeList());
             // A null pointer means the native engine failed to create the model.
             ExceptionIxsazo.ThrowIfNull(modelPointer);
-            nativeModel = new hcs_CSCallback.hhh6893(this, modelPointer);
+            nativeModel = new hcs_CSCallback.hcs_HObject(this, modelPointer);
             // Registration happens last, so only a model that was created is registered.
-            hhh15926.hhh6758.hhh13713(GetPointer(), hcs_CSCallback.hhh12374.hhh13455(nativeModel));
+            hhh15926.hhh6758.hhh13713(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(nativeModel));
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace SOLRIFEN
                     model = new HModel(modelPointer);                    
                  } else {                     
                     // Looks up the wrapper that the constructor registered for this pointer.
-                    model = (HModel)hcs_CSCallback.hhh12374.hhh13938(index).hhh8881();
+                    model = (HModel)hcs_CSCallback.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();
                 }
                 return model;
             }
@@ -281,7 +281,7 @@ namespace SOLRIFEN
         {
             // A native copy is built before the assignment; a failure while building it is thrown
             // by the next line.
-            void* expressionPointer = expression.hhh14502();
+            void* expressionPointer = expression.CreateCPointer();
             ExceptionIxsazo.ThrowException();
             // If the assignment fails, the native copy built above is freed before the exception
             // is thrown again.

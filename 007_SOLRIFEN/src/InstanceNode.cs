@@ -15,14 +15,14 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentNotAlive(!home.IsAlive() || !instanceOf.IsAlive());
             // A null handle means the native create failed; ThrowIfNull raises the pending error
             // before any managed state is set.
-            void* H = hhh15926.hhh6758.hhh11086(home.hhh8056(), instanceOf.hhh8056());
+            void* H = hhh15926.hhh6758.hhh11086(home.GetPointer(), instanceOf.GetPointer());
             ExceptionIxsazo.ThrowIfNull(H);
-            // The handle wrapper must exist before registering, because hhh8056 reads it to obtain
+            // The handle wrapper must exist before registering, because GetPointer reads it to obtain
             // the native pointer.
-            hhh12488 = new hcs_CSCallback.hhh6893(this, H);
+            hhh12488 = new hcs_CSCallback.hcs_HObject(this, H);
             // Stores the registry index of this wrapper on the native object, so later lookups of
             // the same handle return this instance rather than a new one.
-            hhh15926.hhh6758.hhh15185(this.hhh8056(), hcs_CSCallback.hhh12374.hhh13455(hhh12488));
+            hhh15926.hhh6758.hhh15185(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
         }
                 internal unsafe InstanceNode(void* handle) : base(handle)
         {
@@ -62,10 +62,10 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentIsNull(formalInput);
             ExceptionIxsazo.ThrowArgumentNotAlive(!formalInput.IsAlive());
             // A null result means either no actual input is set or an error occurred; ThrowIfNull
-            // decides which, and hhh9046 maps the handle to its existing wrapper.
-            void* actualInput = hhh15926.hhh6758.hhh12901(this.hhh8056(), formalInput.hhh8056());
+            // decides which, and FromPointer maps the handle to its existing wrapper.
+            void* actualInput = hhh15926.hhh6758.hhh12901(this.GetPointer(), formalInput.GetPointer());
             ExceptionIxsazo.ThrowIfNull(actualInput);
-            result = Node.hhh9046(actualInput);
+            result = Node.FromPointer(actualInput);
             return result;
         }
         /** @brief Get the instance of the class.
@@ -81,10 +81,10 @@ namespace SOLRIFEN
         {
             // The class handle is checked for null before wrapping, so a native failure surfaces
             // as an exception rather than a null Class.
-            void* member = hhh15926.hhh6758.hhh12183(this.hhh8056());
+            void* member = hhh15926.hhh6758.hhh12183(this.GetPointer());
             ExceptionIxsazo.ThrowIfNull(member);
             Class result;
-            result = Class.hhh9046(member);
+            result = Class.FromPointer(member);
             return result;
         }
         /** @brief Get the instantiated output node of a class node.
@@ -108,8 +108,8 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentIsNull(output);
             ExceptionIxsazo.ThrowArgumentNotAlive(!output.IsAlive());
             // Unlike GetInput, there is no explicit null check here; the result depends on how
-            // hhh9046 handles a zero handle.
-            result = Node.hhh9046(hhh15926.hhh6758.hhh14888(this.hhh8056(), output.hhh8056()));
+            // FromPointer handles a zero handle.
+            result = Node.FromPointer(hhh15926.hhh6758.hhh14888(this.GetPointer(), output.GetPointer()));
             return result;
         }
         /** @brief Get a list of all output nodes.
@@ -124,7 +124,7 @@ namespace SOLRIFEN
         {
             // Outputs are listed from the instance class; a null class handle throws before the
             // list is built.
-            void* classNode = hhh15926.hhh6758.hhh12183(this.hhh8056());
+            void* classNode = hhh15926.hhh6758.hhh12183(this.GetPointer());
             ExceptionIxsazo.ThrowIfNull(classNode);
             NodeList result;
             result = new NodeList(hhh15926.hhh6758.hhh15314(classNode));
@@ -166,7 +166,7 @@ namespace SOLRIFEN
             // receives a dead handle.
             ExceptionIxsazo.ThrowArgumentIsNull((formalInput == null) || (actualInput == null));
             ExceptionIxsazo.ThrowArgumentNotAlive(!formalInput.IsAlive() || !actualInput.IsAlive());
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11638(this.hhh8056(), formalInput.hhh8056(), actualInput.hhh8056()));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11638(this.GetPointer(), formalInput.GetPointer(), actualInput.GetPointer()));
         }
         /** @brief Substitute the class of the instance.
   *
@@ -190,7 +190,7 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentIsNull(newClass);
             ExceptionIxsazo.ThrowArgumentNotAlive(!newClass.IsAlive());
             // The native status code is converted into an exception when it signals failure.
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh15625(this.hhh8056(), newClass.hhh8056()));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh15625(this.GetPointer(), newClass.GetPointer()));
         }
         /** @brief Remove an actual input from a formal input node.
   *
@@ -214,7 +214,7 @@ namespace SOLRIFEN
             // The formal input must be alive; the native side reports a wrong class or a non-input
             // node through its status code.
             ExceptionIxsazo.ThrowArgumentNotAlive(!formalInput.IsAlive());
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16073(this.hhh8056(), formalInput.hhh8056()));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16073(this.GetPointer(), formalInput.GetPointer()));
         }
     };
 };

@@ -8,19 +8,19 @@ namespace SOLRIFEN
     [Guid("165fb811-acff-ebb5-251a-23806b5139de"), ClassInterface(ClassInterfaceType.AutoDual)]
     public class JunctionTree
     {
-        internal hcs_CSCallback.hhh6893 hhh12488;
+        internal hcs_CSCallback.hcs_HObject hhh12488;
         /// <summary>
         /// Every native call goes through here, so each operation on a dead tree throws
         /// ExceptionObjectNotAlive instead of passing a stale pointer.
         /// </summary>
-        internal unsafe void* hhh8056()
+        internal unsafe void* GetPointer()
         {
             void* result;
-            if (!hhh12488.hhh14524())
+            if (!hhh12488.IsAlive())
             {
                 throw new ExceptionObjectNotAlive();
             }
-            result = hhh12488.hhh15790();
+            result = hhh12488.Peek();
             return result;
         }
 
@@ -36,26 +36,26 @@ namespace SOLRIFEN
   */
         public bool IsAlive()
         {
-            // Reads the liveness flag directly and never throws, unlike hhh8056.
+            // Reads the liveness flag directly and never throws, unlike GetPointer.
             bool result;
-            result = hhh12488.hhh14524();
+            result = hhh12488.IsAlive();
             return result;
         }
 
         internal unsafe JunctionTree(void* handle)
         {
-            // Registers the wrapper on the native tree so hhh9046 can find the same instance
-            // again; the handle must be set before hhh8056 is called.
+            // Registers the wrapper on the native tree so FromPointer can find the same instance
+            // again; the handle must be set before GetPointer is called.
             ExceptionIxsazo.ThrowIfNull(handle);
-            hhh12488 = new hcs_CSCallback.hhh6893(this, handle);
-            hhh15926.hhh6758.hhh15371(this.hhh8056(), hcs_CSCallback.hhh12374.hhh13455(hhh12488));
+            hhh12488 = new hcs_CSCallback.hcs_HObject(this, handle);
+            hhh15926.hhh6758.hhh15371(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
         }
                 /// <summary>
                 /// Returns the existing wrapper for a handle if there is one, and creates and
                 /// registers a new one only when the native side reports index -1. A zero handle
                 /// raises the pending native error and otherwise yields null.
                 /// </summary>
-                internal unsafe static JunctionTree hhh9046(void* handle)
+                internal unsafe static JunctionTree FromPointer(void* handle)
         {
             if ((IntPtr)(handle) == IntPtr.Zero)
             {
@@ -74,7 +74,7 @@ namespace SOLRIFEN
             }
             else
             {
-                result = (JunctionTree)hcs_CSCallback.hhh12374.hhh13938(index).hhh8881();
+                result = (JunctionTree)hcs_CSCallback.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();
             }
             return result;
         }
@@ -90,7 +90,7 @@ namespace SOLRIFEN
         {
             bool result;
             // CheckBoolean converts the native flag and raises any error the call reported.
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh14387(this.hhh8056()));
+            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh14387(this.GetPointer()));
             return result;
         }
 
@@ -104,7 +104,7 @@ namespace SOLRIFEN
         {
             bool result;
             // The managed enum is translated to the native value with Domain.toC before the call.
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh8590(this.hhh8056(), Domain.toC(equilibrium)));
+            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh8590(this.GetPointer(), Domain.toC(equilibrium)));
             return result;
         }
 
@@ -117,7 +117,7 @@ namespace SOLRIFEN
         public unsafe bool EvidenceIsPropagated()
         {
             bool result;
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh7404(this.hhh8056()));
+            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh7404(this.GetPointer()));
             return result;
         }
 
@@ -136,7 +136,7 @@ namespace SOLRIFEN
             bool result;
             // The evidence mode is translated with Domain.toC; the result comes from CheckBoolean
             // like the other predicates.
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh11400(this.hhh8056(), Domain.toC(mode)));
+            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh11400(this.GetPointer(), Domain.toC(mode)));
             return result;
         }
         /** @brief Test whether there are evidence pending propagation.
@@ -153,7 +153,7 @@ namespace SOLRIFEN
         public unsafe bool EvidenceToPropagate()
         {
             bool result;
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh9567(this.hhh8056()));
+            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh9567(this.GetPointer()));
             return result;
         }
         /** @brief Iterate over the cliques of the junction tree.
@@ -167,7 +167,7 @@ namespace SOLRIFEN
         {
             CliqueList result;
             // Builds a fresh list of cliques on each call; it is not cached.
-            result = new CliqueList(hhh15926.hhh6758.hhh14287(this.hhh8056()));
+            result = new CliqueList(hhh15926.hhh6758.hhh14287(this.GetPointer()));
             return result;
         }
         /** @brief Get the conflict of the loaded evidence for the junction tree.
@@ -215,7 +215,7 @@ namespace SOLRIFEN
             double result;
             // A negative result is turned into an exception, so the documented -1 return does not
             // reach the caller.
-            result = hhh15926.hhh6758.hhh14660(this.hhh8056());
+            result = hhh15926.hhh6758.hhh14660(this.GetPointer());
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }
@@ -228,7 +228,7 @@ namespace SOLRIFEN
         {
             Clique result;
             // Returns the existing wrapper for the root clique's handle when one exists.
-            result = Clique.hhh9046(hhh15926.hhh6758.hhh15680(this.hhh8056()));
+            result = Clique.FromPointer(hhh15926.hhh6758.hhh15680(this.GetPointer()));
             return result;
         }
         /** @brief Test whether loader for the indicators for the conditional Gaussian continuous variables is propagated.
@@ -241,7 +241,7 @@ namespace SOLRIFEN
         public unsafe bool LikelihoodIsPropagated()
         {
             bool result;
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh10513(this.hhh8056()));
+            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh10513(this.GetPointer()));
             return result;
         }
 
@@ -262,7 +262,7 @@ namespace SOLRIFEN
         public unsafe void Propagate(Domain.Equilibrium equilibrium, Domain.EvidenceMode evidenceMode)
         {
             // The native status code is raised as an exception on failure; nothing is returned.
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh17097(this.hhh8056(), Domain.toC(equilibrium), Domain.toC(evidenceMode)));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh17097(this.GetPointer(), Domain.toC(equilibrium), Domain.toC(evidenceMode)));
         }
         /** @brief Test whether there are tables pending propagation.
   *
@@ -277,7 +277,7 @@ namespace SOLRIFEN
         public unsafe bool TablesToPropagate()
         {
             bool result;
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh10140(this.hhh8056()));
+            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh10140(this.GetPointer()));
             return result;
         }
         /** @brief Compute the total size.
@@ -296,7 +296,7 @@ namespace SOLRIFEN
             uint size;
             // The native size is unsigned. The pending error is checked first, then prune converts
             // the size to int.
-            size = hhh15926.hhh6758.hhh16019(this.hhh8056());
+            size = hhh15926.hhh6758.hhh16019(this.GetPointer());
             ExceptionIxsazo.ThrowException();
             result = Conversion.prune(size);
             return result;
@@ -317,7 +317,7 @@ namespace SOLRIFEN
             uint size;
             // Same pattern as GetTotalSize: read the unsigned size, raise any pending error,
             // convert with prune.
-            size = hhh15926.hhh6758.hhh7946(this.hhh8056());
+            size = hhh15926.hhh6758.hhh7946(this.GetPointer());
             ExceptionIxsazo.ThrowException();
             result = Conversion.prune(size);
             return result;

@@ -15,7 +15,7 @@ namespace SOLRIFEN
         }
                 /// <summary>
                 /// Walks a native linked list with hhh7317 until it reaches a zero pointer; each
-                /// element goes through hhh9046, so trees that already have wrappers keep their
+                /// element goes through FromPointer, so trees that already have wrappers keep their
                 /// existing instances.
                 /// </summary>
                 internal unsafe JunctionTreeList(void* listHandle) : base()
@@ -23,16 +23,16 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowIfNull(listHandle);
             for (void* item = listHandle; (IntPtr)(item) != IntPtr.Zero; item = hhh15926.hhh6758.hhh7317(item))
             {
-                this.Add(JunctionTree.hhh9046(item));
+                this.Add(JunctionTree.FromPointer(item));
             }
         }
                 /// <summary>
                 /// Collects the handle wrappers of all trees, in list order.
                 /// </summary>
-                internal List<hcs_CSCallback.hhh6893> hhh7666()
+                internal List<hcs_CSCallback.hcs_HObject> hhh7666()
         {
-            List<hcs_CSCallback.hhh6893> result;
-            result = new List<hcs_CSCallback.hhh6893>();
+            List<hcs_CSCallback.hcs_HObject> result;
+            result = new List<hcs_CSCallback.hcs_HObject>();
             foreach (JunctionTree item in this)
             {
                 result.Add(item.hhh12488);

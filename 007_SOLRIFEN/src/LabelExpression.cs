@@ -6,13 +6,13 @@ namespace SOLRIFEN
     public class LabelExpression : ConstantExpression
     {
         /// <summary>
-        /// The label is held only on the managed side; a native copy is created when hhh14502 is
+        /// The label is held only on the managed side; a native copy is created when CreateCPointer is
         /// called.
         /// </summary>
         internal string value;
         internal LabelExpression(string label) : base()
         {
-            // A null label is rejected here, so hhh14502 never passes null to native code.
+            // A null label is rejected here, so CreateCPointer never passes null to native code.
             ExceptionIxsazo.ThrowArgumentIsNull(label);
             value = label;
         }
@@ -32,7 +32,7 @@ namespace SOLRIFEN
                 /// Creates a native label expression from the stored string; a null handle raises
                 /// the native error.
                 /// </summary>
-                internal unsafe override void* hhh14502()
+                internal unsafe override void* CreateCPointer()
         {
             void* result;
             result = hhh15926.hhh6758.hhh14706(value);

@@ -39,7 +39,7 @@ namespace SOLRIFEN
         public unsafe void ReorderStates(string[] order)
         {
             ExceptionIxsazo.ThrowArgumentIsNull(order);
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh12334(this.hhh8056(), order));
+            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh12334(this.GetPointer(), order));
         }
     };
 };

@@ -18,7 +18,7 @@ namespace SOLRIFEN
         /// </summary>
         internal Node n = null;
         internal NodeExpression(Node node) {
-            // A null node is rejected here, because hhh14502 dereferences it later.
+            // A null node is rejected here, because CreateCPointer dereferences it later.
             ExceptionIxsazo.ThrowArgumentIsNull(node);
             n = node;
         }
@@ -48,8 +48,8 @@ namespace SOLRIFEN
         /// Builds a native node expression from the node's native handle and throws if creation
         /// returns null.
         /// </summary>
-        internal unsafe override void* hhh14502() {
-            void* created = hhh15926.hhh6758.hhh12504(n.hhh8056());
+        internal unsafe override void* CreateCPointer() {
+            void* created = hhh15926.hhh6758.hhh12504(n.GetPointer());
             ExceptionIxsazo.ThrowIfNull(created);
             void* expressionPointer = created;
             return expressionPointer;

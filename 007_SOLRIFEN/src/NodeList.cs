@@ -27,7 +27,7 @@ namespace SOLRIFEN {
                 void* nodePointer;
                 nodePointer = hhh15926.hhh6758.hhh12262(listPointer, 0);
                 for (i = 1;!((IntPtr)nodePointer==IntPtr.Zero);i++) {
-                    this.Add(Node.hhh9046(nodePointer));
+                    this.Add(Node.FromPointer(nodePointer));
                     // i starts at 1 because entry 0 was read before the loop.
                     nodePointer = hhh15926.hhh6758.hhh12262(listPointer, i);
                 }            
@@ -36,12 +36,12 @@ namespace SOLRIFEN {
             /// <summary>
             /// Builds a list of native handles in list order, for passing to native calls.
             /// </summary>
-            internal unsafe List<hcs_CSCallback.hhh6893> ToNativeList() {
-                List<hcs_CSCallback.hhh6893> list = new List<hcs_CSCallback.hhh6893>();
+            internal unsafe List<hcs_CSCallback.hcs_HObject> ToNativeList() {
+                List<hcs_CSCallback.hcs_HObject> list = new List<hcs_CSCallback.hcs_HObject>();
                 foreach (Node n in this) {
                     // Called only for its check, which is expected to throw for a deleted node;
                     // the return value is discarded.
-                    n.hhh8056();
+                    n.GetPointer();
                     list.Add(n.hhh12488);
                 }
                 return list;

@@ -48,7 +48,7 @@ namespace SOLRIFEN
         /// <summary>
         /// Builds a new native number expression on every call; a null result throws.
         /// </summary>
-        internal unsafe override void* hhh14502() {
+        internal unsafe override void* CreateCPointer() {
             void* created = hhh15926.hhh6758.hhh10419(value);
             ExceptionIxsazo.ThrowIfNull(created);
             void* expressionPointer = created;

@@ -80,9 +80,9 @@ public class ErrorTests
 	[Fact]
 	public void ManagedChecksUseTheSharedMessages()
 	{
-		Assert.Equal(hhh16342.hhh6636, Assert.Throws<ExceptionUsage>(() => ExceptionIxsazo.ThrowArgumentIsNull((object)null)).Message);
-		Assert.Equal(hhh16342.hhh16284, Assert.Throws<ExceptionArgumentNotAlive>(() => ExceptionIxsazo.ThrowArgumentNotAlive(true)).Message);
-		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => Conversion.prune(-1)).Message);
-		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => Conversion.prune(uint.MaxValue)).Message);
+		Assert.Equal(Messages.ArgumentIsNull, Assert.Throws<ExceptionUsage>(() => ExceptionIxsazo.ThrowArgumentIsNull((object)null)).Message);
+		Assert.Equal(Messages.ArgumentNotAlive, Assert.Throws<ExceptionArgumentNotAlive>(() => ExceptionIxsazo.ThrowArgumentNotAlive(true)).Message);
+		Assert.Equal(Messages.UnsignedToSignedOverflow, Assert.Throws<ExceptionUsage>(() => Conversion.prune(-1)).Message);
+		Assert.Equal(Messages.UnsignedToSignedOverflow, Assert.Throws<ExceptionUsage>(() => Conversion.prune(uint.MaxValue)).Message);
 	}
 }

@@ -17,7 +17,7 @@ public class NodeTests
 			new FunctionNode(domain), new UtilityNode(domain),
 		};
 		foreach (Node node in nodes)
-			Assert.Same(node, Node.hhh9046(node.hhh8056()));
+			Assert.Same(node, Node.FromPointer(node.GetPointer()));
 	}
 
 	[Theory]
@@ -29,10 +29,10 @@ public class NodeTests
 	internal unsafe void ANativeNodeGetsTheWrapperOfItsType(T.h_node_category_t category, T.h_node_kind_t kind, T.h_node_subtype_t subtype, Type expected)
 	{
 		var domain = new Domain();
-		void* native = hcs_C._h_domain_new_node(domain.hhh8056(), category, kind, subtype, 0);
-		Node node = Node.hhh9046(native);
+		void* native = hcs_C._h_domain_new_node(domain.GetPointer(), category, kind, subtype, 0);
+		Node node = Node.FromPointer(native);
 		Assert.IsType(expected, node);
-		Assert.Same(node, Node.hhh9046(native));
+		Assert.Same(node, Node.FromPointer(native));
 	}
 
 	[Fact]
@@ -84,12 +84,12 @@ public class NodeTests
 	{
 		var node = new LabelledDCNode(new Domain());
 		node.SetNumberOfStates(2);
-		Assert.Equal(hhh16342.hhh6636, Assert.Throws<ExceptionUsage>(() => node.ReorderStates(null)).Message);
+		Assert.Equal(Messages.ArgumentIsNull, Assert.Throws<ExceptionUsage>(() => node.ReorderStates(null)).Message);
 		Assert.Throws<ExceptionUsage>(() => node.SetStateLabel(0, null));
 		Assert.Throws<ExceptionUsage>(() => new NumberedDCNode((NetworkModel)null));
 		node.Delete();
 		Assert.False(node.IsAlive());
-		Assert.Equal(hhh16342.hhh13775, Assert.Throws<ExceptionObjectNotAlive>(() => node.SetNumberOfStates(3)).Message);
+		Assert.Equal(Messages.ObjectNotAlive, Assert.Throws<ExceptionObjectNotAlive>(() => node.SetNumberOfStates(3)).Message);
 		Assert.Throws<ExceptionObjectNotAlive>(() => node.Delete());
 	}
 }

@@ -56,9 +56,9 @@ public class TableTests
 	public void IndexOutsideTheTableIsRefusedBeforeTheEngine()
 	{
 		Table table = Labelled(new Domain(), 2).GetTable();
-		Assert.Equal(hhh16342.hhh14463, Assert.Throws<ExceptionUsage>(() => table.GetDataItem(2)).Message);
-		Assert.Equal(hhh16342.hhh14463, Assert.Throws<ExceptionUsage>(() => table.SetDataItem(7, 1)).Message);
-		Assert.Equal(hhh16342.hhh8436, Assert.Throws<ExceptionUsage>(() => table.GetDataItem(-1)).Message);
+		Assert.Equal(Messages.IndexOutOfBounds, Assert.Throws<ExceptionUsage>(() => table.GetDataItem(2)).Message);
+		Assert.Equal(Messages.IndexOutOfBounds, Assert.Throws<ExceptionUsage>(() => table.SetDataItem(7, 1)).Message);
+		Assert.Equal(Messages.UnsignedToSignedOverflow, Assert.Throws<ExceptionUsage>(() => table.GetDataItem(-1)).Message);
 	}
 
 	[Fact]

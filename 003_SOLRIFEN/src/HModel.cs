@@ -47,7 +47,7 @@ public class HModel
      // The wrapper is registered with the native side right after creation, so later lookups of
      // the same handle return this object instead of a second wrapper.
      hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, handle);
-     SOLRIFEN.hhh15926.hhh6758.hhh13713(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+     SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
    }
 
   // this constructor should be used only internally by the 
@@ -57,12 +57,12 @@ public class HModel
      // Both arguments are checked together before the native call, so neither null reaches the
      // engine.
      SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(belongsTo == null || modelNodes == null);
-     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.GetPointer(), modelNodes.ToNativeList());
+     void* handle = SOLRIFEN.hcs_CApi.hcs_C.h_node_new_model(belongsTo.GetPointer(), modelNodes.ToNativeList());
      // A null handle means the native creation failed, and this throws before any wrapper state is
      // set up.
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
      hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, handle);
-     SOLRIFEN.hhh15926.hhh6758.hhh13713(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+     SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
    }
 
   //------------------------------------------------------------- Delete() -
@@ -70,14 +70,14 @@ public class HModel
   public unsafe void Delete()
    {
      // The native status result is turned into an exception when it reports failure.
-     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16433(GetPointer()));
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_model_delete(GetPointer()));
    }
 
   //----------------------------------------------------------- GetNodes() -
   // this method gets the nodes in the model
   public unsafe SOLRIFEN.NodeList GetNodes()
    {
-     SOLRIFEN.NodeList nodes = new SOLRIFEN.NodeList(SOLRIFEN.hhh15926.hhh6758.hhh11658(GetPointer()));
+     SOLRIFEN.NodeList nodes = new SOLRIFEN.NodeList(SOLRIFEN.hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
      return nodes;
    }
 
@@ -99,7 +99,7 @@ public class HModel
      else
         {
           javaModel = null;
-          int index = SOLRIFEN.hhh15926.hhh6758.hhh14051(handle);
+          int index = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_backpointer(handle);
           // An index of -1 means no wrapper is registered yet for this handle.
           if (index == -1) 
             {
@@ -119,7 +119,7 @@ public class HModel
      int val;
      // The pending native error is checked after the call, since the size alone does not signal
      // failure; the unsigned size is then converted to int by prune.
-     uint size = SOLRIFEN.hhh15926.hhh6758.hhh8860(GetPointer());
+     uint size = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_size(GetPointer());
      SOLRIFEN.ExceptionIxsazo.ThrowException();
      val = SOLRIFEN.Conversion.prune(size);
      return val;
@@ -131,14 +131,14 @@ public class HModel
    {
      // The count is converted by prune before it reaches the native call, and a failure status
      // becomes an exception.
-     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(GetPointer(), SOLRIFEN.Conversion.prune(count)));
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_model_set_number_of_samples_per_interval(GetPointer(), SOLRIFEN.Conversion.prune(count)));
    }
 
   //------------------------------------ GetNumberOfSamplesPerInterval() -
   // this method gets the number of samples to generate per interval
   public unsafe int GetNumberOfSamplesPerInterval()
    {
-     int num = SOLRIFEN.hhh15926.hhh6758.hhh16360(GetPointer());
+     int num = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_number_of_samples_per_interval(GetPointer());
      // A negative count signals a native error, so it is checked before the value is cast to
      // unsigned.
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(num);
@@ -151,7 +151,7 @@ public class HModel
   public unsafe SOLRIFEN.Expression GetExpression(int index)
    {
      // A null handle means the index was rejected or no expression is set.
-     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12419(GetPointer(), SOLRIFEN.Conversion.prune(index));
+     void* handle = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_expression(GetPointer(), SOLRIFEN.Conversion.prune(index));
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
      SOLRIFEN.Expression expression = SOLRIFEN.Expression.hhh11249(handle);
      return expression;
@@ -167,11 +167,11 @@ public class HModel
      SOLRIFEN.ExceptionIxsazo.ThrowException();
      try
        {
-         SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(GetPointer(), SOLRIFEN.Conversion.prune(index), handle));
+         SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_model_set_expression(GetPointer(), SOLRIFEN.Conversion.prune(index), handle));
        }
      catch(SOLRIFEN.ExceptionIxsazo e)
        {
-         SOLRIFEN.hhh15926.hhh6758.hhh13552(handle);
+         SOLRIFEN.hcs_CApi.hcs_C.h_expression_delete(handle);
          // Rethrowing with "throw e" resets the stack trace to this line.
          throw e;
        }

@@ -38,7 +38,7 @@ public class NodeExpression : SOLRIFEN.Expression
    { 
      // Resolving the node's handle throws if the node was deleted, so a stale node is not passed
      // into a native expression.
-     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12504(n.GetPointer());
+     void* handle = SOLRIFEN.hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
      void* val = handle;
      return val;

@@ -29,8 +29,8 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
        SOLRIFEN.ExceptionIxsazo.ThrowIfNull(listHandle);
 
        int index;
-       void* handle = SOLRIFEN.hhh15926.hhh6758.hhh12262(listHandle, 0);
-       for (index = 1; handle != null; handle = SOLRIFEN.hhh15926.hhh6758.hhh12262(listHandle, index), index++)
+       void* handle = SOLRIFEN.hcs_CApi.hcs_C._h_node_get_node_from_list(listHandle, 0);
+       for (index = 1; handle != null; handle = SOLRIFEN.hcs_CApi.hcs_C._h_node_get_node_from_list(listHandle, index), index++)
          {
            // Each handle goes through the shared lookup, so nodes already wrapped keep their
            // managed object.

@@ -36,7 +36,7 @@ public class NumberExpression : SOLRIFEN.ConstantExpression
    { 
      // Each call builds a new native handle, which the caller owns; SetExpression frees it on
      // failure.
-     void* handle = SOLRIFEN.hhh15926.hhh6758.hhh10419(value);
+     void* handle = SOLRIFEN.hcs_CApi.hcs_C.h_number_make_expression(value);
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
      void* val = handle;
      return val;

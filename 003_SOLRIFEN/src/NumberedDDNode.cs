@@ -31,7 +31,7 @@ public class NumberedDDNode : SOLRIFEN.DiscreteDecisionNode, SOLRIFEN.NumericDis
    {
      // A negative index signals that no state matches the value or that the call failed, and
      // becomes an exception.
-     int index= SOLRIFEN.hhh15926.hhh6758.hhh9139(GetPointer(), value);
+     int index= SOLRIFEN.hcs_CApi.hcs_C.h_node_get_state_index_from_value(GetPointer(), value);
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(index);
      int result = index;
      return result;
@@ -40,7 +40,7 @@ public class NumberedDDNode : SOLRIFEN.DiscreteDecisionNode, SOLRIFEN.NumericDis
   // this method gets the value of a state
   public unsafe double GetStateValue(int s)
    {
-     double val = SOLRIFEN.hhh15926.hhh6758.hhh11164(GetPointer(), SOLRIFEN.Conversion.prune(s));
+     double val = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), SOLRIFEN.Conversion.prune(s));
      // The value is checked for being under zero, so a real negative state value is reported as an
      // error here too.
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(val);
@@ -53,7 +53,7 @@ public class NumberedDDNode : SOLRIFEN.DiscreteDecisionNode, SOLRIFEN.NumericDis
    {
      // The state index is converted by prune before the native call; a failure status becomes an
      // exception.
-     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh13539(GetPointer(), SOLRIFEN.Conversion.prune(s), v));
+     SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_node_set_state_value(GetPointer(), SOLRIFEN.Conversion.prune(s), v));
    }
 
   //-------------------------------------------------------- GetQuantile() -
@@ -62,7 +62,7 @@ public class NumberedDDNode : SOLRIFEN.DiscreteDecisionNode, SOLRIFEN.NumericDis
    {
      // The result is checked for being under zero, so a negative quantile also raises an
      // exception.
-     double val = SOLRIFEN.hhh15926.hhh6758.hhh10374(GetPointer(), probability);
+     double val = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_quantile(GetPointer(), probability);
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(val);
      double quantile = val;
      return quantile;

@@ -39,7 +39,7 @@ namespace SOLRIFEN
 		internal unsafe HModel(void* pointer)
 		{
 			hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, pointer);
-			SOLRIFEN.hhh15926.hhh6758.hhh13713(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+			SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
 		}
 
 		public unsafe HModel(Node belongsTo, NodeList modelNodes)
@@ -49,21 +49,21 @@ namespace SOLRIFEN
 			// native call.
 			ExceptionIxsazo.ThrowArgumentIsNull(null == belongsTo || null == modelNodes);
 
-			void* hModel = SOLRIFEN.hhh15926.hhh6758.hhh14941(belongsTo.GetPointer(), modelNodes.ToNativeList());
+			void* hModel = SOLRIFEN.hcs_CApi.hcs_C.h_node_new_model(belongsTo.GetPointer(), modelNodes.ToNativeList());
 			ExceptionIxsazo.ThrowIfNull(hModel);
 			hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, hModel);
 
-			SOLRIFEN.hhh15926.hhh6758.hhh13713(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+			SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
 		}
 
 		public unsafe void Delete()
 		{
-			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16433(GetPointer()));
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_model_delete(GetPointer()));
 		}
 
 		public unsafe NodeList GetNodes()
 		{
-			NodeList nodeList = new NodeList(SOLRIFEN.hhh15926.hhh6758.hhh11658(GetPointer()));
+			NodeList nodeList = new NodeList(SOLRIFEN.hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
 			return nodeList;
 		}
 
@@ -86,7 +86,7 @@ namespace SOLRIFEN
 			else
 			{
 				res = null;
-				int registryIndex = SOLRIFEN.hhh15926.hhh6758.hhh14051(pointer);
+				int registryIndex = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_backpointer(pointer);
 				if (registryIndex == -1)
 				{
 					res = new HModel(pointer);
@@ -104,7 +104,7 @@ namespace SOLRIFEN
             // The native size is unsigned and is converted to int after the error check.
             int size;
 
-            uint res = SOLRIFEN.hhh15926.hhh6758.hhh8860(GetPointer());
+            uint res = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_size(GetPointer());
             ExceptionIxsazo.ThrowException();
             size = SOLRIFEN.Conversion.prune(res);
 
@@ -113,12 +113,12 @@ namespace SOLRIFEN
 
 		public unsafe void SetNumberOfSamplesPerInterval(int count)
 		{
-			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh16334(GetPointer(), SOLRIFEN.Conversion.prune(count)));
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_model_set_number_of_samples_per_interval(GetPointer(), SOLRIFEN.Conversion.prune(count)));
 		}
 
 		public unsafe int GetNumberOfSamplesPerInterval()
 		{
-			int count = SOLRIFEN.hhh15926.hhh6758.hhh16360(GetPointer());
+			int count = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_number_of_samples_per_interval(GetPointer());
 			// A negative count signals a native error.
 			ExceptionIxsazo.ThrowIfUnderZero(count);
 			return SOLRIFEN.Conversion.prune((uint)count);
@@ -126,7 +126,7 @@ namespace SOLRIFEN
 
 		public unsafe Expression GetExpression(int index)
 		{
-			void* expr = SOLRIFEN.hhh15926.hhh6758.hhh12419(GetPointer(), SOLRIFEN.Conversion.prune(index));
+			void* expr = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_expression(GetPointer(), SOLRIFEN.Conversion.prune(index));
 			ExceptionIxsazo.ThrowIfNull(expr);
 			Expression e = Expression.hhh11249(expr);
 			return e;
@@ -143,11 +143,11 @@ namespace SOLRIFEN
 
 			try
 			{
-				ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh7018(GetPointer(), SOLRIFEN.Conversion.prune(index), expr));
+				ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_model_set_expression(GetPointer(), SOLRIFEN.Conversion.prune(index), expr));
 			}
 			catch (ExceptionIxsazo ex)
 			{
-				SOLRIFEN.hhh15926.hhh6758.hhh13552(expr);
+				SOLRIFEN.hcs_CApi.hcs_C.h_expression_delete(expr);
 				throw ex;
 			}
 		}

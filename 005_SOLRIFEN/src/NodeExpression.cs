@@ -31,7 +31,7 @@ namespace SOLRIFEN
 		/// </summary>
 		internal override unsafe void* CreateCPointer()
 		{
-			void* node = SOLRIFEN.hhh15926.hhh6758.hhh12504(n.GetPointer());
+			void* node = SOLRIFEN.hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());
 			ExceptionIxsazo.ThrowIfNull(node);
 			void* expr = node;
 			return expr;

@@ -20,7 +20,7 @@ namespace SOLRIFEN
 		internal unsafe NodeList(void* list)
 		{
 			ExceptionIxsazo.ThrowIfNull(list);
-			for (void* node = SOLRIFEN.hhh15926.hhh6758.hhh12262(list, 0); !((void*)node == null); node = SOLRIFEN.hhh15926.hhh6758.hhh12262(list, this.Count))
+			for (void* node = SOLRIFEN.hcs_CApi.hcs_C._h_node_get_node_from_list(list, 0); !((void*)node == null); node = SOLRIFEN.hcs_CApi.hcs_C._h_node_get_node_from_list(list, this.Count))
 			{
 				Add(Node.FromPointer(node));
 			}

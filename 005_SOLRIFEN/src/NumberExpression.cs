@@ -30,7 +30,7 @@ namespace SOLRIFEN
 		/// </summary>
 		internal override unsafe void* CreateCPointer()
 		{
-			void* num = SOLRIFEN.hhh15926.hhh6758.hhh10419(value);
+			void* num = SOLRIFEN.hcs_CApi.hcs_C.h_number_make_expression(value);
 			ExceptionIxsazo.ThrowIfNull(num);
 			void* expr = num;
 			return expr;

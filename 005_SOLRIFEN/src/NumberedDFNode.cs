@@ -20,14 +20,14 @@ namespace SOLRIFEN
 		public unsafe int GetStateIndex(double value)
 		{
 			// A negative index signals that no state matches the value or a native error occurred.
-			int state = SOLRIFEN.hhh15926.hhh6758.hhh9139(GetPointer(), value);
+			int state = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_state_index_from_value(GetPointer(), value);
 			ExceptionIxsazo.ThrowIfUnderZero(state);
 			return state;
 		}
 
 		public unsafe double GetStateValue(int s)
 		{
-			double value = SOLRIFEN.hhh15926.hhh6758.hhh11164(GetPointer(), SOLRIFEN.Conversion.prune(s));
+			double value = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), SOLRIFEN.Conversion.prune(s));
 			// Negative returns are treated as native errors, so a state value below zero cannot be
 			// read back through this method.
 			ExceptionIxsazo.ThrowIfUnderZero(value);
@@ -36,12 +36,12 @@ namespace SOLRIFEN
 
 		public unsafe void SetStateValue(int s, double v)
 		{
-			ExceptionIxsazo.ThrowException(SOLRIFEN.hhh15926.hhh6758.hhh13539(GetPointer(), SOLRIFEN.Conversion.prune(s), v));
+			ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_node_set_state_value(GetPointer(), SOLRIFEN.Conversion.prune(s), v));
 		}
 
 		public unsafe double GetQuantile(double probability)
 		{
-			double value = SOLRIFEN.hhh15926.hhh6758.hhh10374(GetPointer(), probability);
+			double value = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_quantile(GetPointer(), probability);
 			ExceptionIxsazo.ThrowIfUnderZero(value);
 			return value;
 		}

@@ -23,7 +23,7 @@ namespace SOLRIFEN
 			handleHolder = new hcs_CSCallback.hcs_HObject(this, handle);
 			// Registers this wrapper against the native handle; FromHandle looks it up there, so
 			// there is one managed Table per native table.
-			hhh15926.hhh6758.hhh15834(GetHandle(), hcs_CSCallback.hcs_Manager.toUserData(handleHolder));
+			hcs_CApi.hcs_C.h_table_set_backpointer(GetHandle(), hcs_CSCallback.hcs_Manager.toUserData(handleHolder));
 		}
 		
 		/// <summary>
@@ -34,7 +34,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowIfNull(handle);
 			Table table = null;
-			int pos = hhh15926.hhh6758.hhh12512(handle);
+			int pos = hcs_CApi.hcs_C.h_table_get_backpointer(handle);
 			if(pos == -1) {
 				table = new Table(handle);
 			} else {
@@ -43,37 +43,37 @@ namespace SOLRIFEN
 			return table;
 		}
 		
-  public unsafe void Delete() { { ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11101(GetHandle())); } } 
-  public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2) { if (node1 == null || node2 == null) ExceptionIxsazo.ThrowArgumentIsNull(true); double result; double value = hhh15926.hhh6758.hhh14627(GetHandle(), IndexConversion.prune(i), node1.GetPointer(), node2.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe void Delete() { { ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_delete(GetHandle())); } } 
+  public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2) { if (node1 == null || node2 == null) ExceptionIxsazo.ThrowArgumentIsNull(true); double result; double value = hcs_CApi.hcs_C.h_table_get_covariance(GetHandle(), IndexConversion.prune(i), node1.GetPointer(), node2.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
   /// <summary>
   /// The native size is unsigned; prune throws ExceptionUsage if it exceeds int.MaxValue instead of
   /// wrapping to a negative count.
   /// </summary>
   public int GetSize() { int result = IndexConversion.prune(this.GetSizeNative()); return result; } 
-  private unsafe uint GetSizeNative() { uint result = hhh15926.hhh6758.hhh10277(GetHandle()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+  private unsafe uint GetSizeNative() { uint result = hcs_CApi.hcs_C.h_table_get_size(GetHandle()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
   /// <summary>
   /// A negative index makes prune throw, and an index at or past the size throws ExceptionUsage,
   /// before the raw data pointer is read.
   /// </summary>
-  public unsafe double GetDataItem(int index) { uint uindex; double result; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } data = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); result = *(data + uindex); return result; } 
-  public unsafe double GetMean(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hhh15926.hhh6758.hhh9267(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
-  public unsafe NodeList GetNodes() { NodeList result = new NodeList(hhh15926.hhh6758.hhh11359(GetHandle())); return result; } 
-  public unsafe double GetVariance(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hhh15926.hhh6758.hhh10042(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
-  public unsafe void ReorderNodes(NodeList nodes) { ExceptionIxsazo.ThrowArgumentIsNull(nodes); { ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11758(GetHandle(), nodes.ToNativeList())); } } 
+  public unsafe double GetDataItem(int index) { uint uindex; double result; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } data = hcs_CApi.hcs_C.h_table_get_data(GetHandle()); ExceptionIxsazo.ThrowException(); result = *(data + uindex); return result; } 
+  public unsafe double GetMean(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hcs_CApi.hcs_C.h_table_get_mean(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe NodeList GetNodes() { NodeList result = new NodeList(hcs_CApi.hcs_C.h_table_get_nodes(GetHandle())); return result; } 
+  public unsafe double GetVariance(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hcs_CApi.hcs_C.h_table_get_variance(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe void ReorderNodes(NodeList nodes) { ExceptionIxsazo.ThrowArgumentIsNull(nodes); { ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_reorder_nodes(GetHandle(), nodes.ToNativeList())); } } 
   /// <summary>
   /// Writes straight into the native data array, then makes a second native call on the table after
   /// the write.
   /// </summary>
-  public unsafe void SetDataItem(int index, double value) { uint uindex; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } data = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); *(data + uindex) = value; { hhh15926.hhh6758.hhh5278(GetHandle()); } } 
+  public unsafe void SetDataItem(int index, double value) { uint uindex; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } data = hcs_CApi.hcs_C.h_table_get_data(GetHandle()); ExceptionIxsazo.ThrowException(); *(data + uindex) = value; { hcs_CApi.hcs_C._h_table_touch(GetHandle()); } } 
   /// <summary>
   /// Fills every entry through the raw pointer. With size 0 the loop does nothing, but the native
   /// call after it still runs.
   /// </summary>
-  public unsafe void SetAllDataItems(double value) { uint size = this.GetSizeNative(); double* ptr = hhh15926.hhh6758.hhh5512(GetHandle()); ExceptionIxsazo.ThrowException(); uint idx = 0; while(idx < size) { *(ptr + idx) = value; ++idx; } { hhh15926.hhh6758.hhh5278(GetHandle()); } } 
+  public unsafe void SetAllDataItems(double value) { uint size = this.GetSizeNative(); double* ptr = hcs_CApi.hcs_C.h_table_get_data(GetHandle()); ExceptionIxsazo.ThrowException(); uint idx = 0; while(idx < size) { *(ptr + idx) = value; ++idx; } { hcs_CApi.hcs_C._h_table_touch(GetHandle()); } } 
   /// <summary>
   /// The unsigned native count passes through prune, so values above int.MaxValue throw.
   /// </summary>
-  public unsafe int GetCGSize() { int result; uint value = hhh15926.hhh6758.hhh17181(GetHandle()); ExceptionIxsazo.ThrowException(); result = IndexConversion.prune(value); return result; } 
-  public unsafe double ComputeProbabilityOfInterval(double x, double y) { double result; double value = hhh15926.hhh6758.hhh10593(GetHandle(), x, y); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe int GetCGSize() { int result; uint value = hcs_CApi.hcs_C.h_table_get_cg_size(GetHandle()); ExceptionIxsazo.ThrowException(); result = IndexConversion.prune(value); return result; } 
+  public unsafe double ComputeProbabilityOfInterval(double x, double y) { double result; double value = hcs_CApi.hcs_C.h_table_compute_probability_of_interval(GetHandle(), x, y); ExceptionIxsazo.ThrowException(); result = value; return result; } 
 	}
 }

@@ -20,19 +20,19 @@ namespace SOLRIFEN
 			Node.Kind result = Kind.H_KIND_DISCRETE;
 			return result;
 		}
-		public unsafe void GenerateTable() {  ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16006(GetPointer())); } 
+		public unsafe void GenerateTable() {  ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_generate_table(GetPointer())); } 
 		/// <summary>
 		/// The second argument to the native call is fixed at 0. Results are checked by
 		/// ThrowIfUnderZero, so a negative value the check rejects throws rather than being
 		/// returned.
 		/// </summary>
-		public unsafe double GetExpectedUtility() { double result = hhh15926.hhh6758.hhh6568(GetPointer(), 0); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
-		public unsafe double GetVarianceOfUtility() { double result = hhh15926.hhh6758.hhh9123(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetExpectedUtility() { double result = hcs_CApi.hcs_C.h_node_get_expected_utility(GetPointer(), 0); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetVarianceOfUtility() { double result = hcs_CApi.hcs_C.h_node_get_variance_of_utility(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
 		/// <summary>
 		/// Uses the same under-zero check as the other utility statistics.
 		/// </summary>
-		public unsafe double GetMinUtility() { double result = hhh15926.hhh6758.hhh11730(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
-		public unsafe double GetMaxUtility() { double result = hhh15926.hhh6758.hhh8620(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
-		public unsafe double GetSampledUtility() { double result = hhh15926.hhh6758.hhh10751(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetMinUtility() { double result = hcs_CApi.hcs_C.h_node_get_min_utility(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetMaxUtility() { double result = hcs_CApi.hcs_C.h_node_get_max_utility(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
+		public unsafe double GetSampledUtility() { double result = hcs_CApi.hcs_C.h_node_get_sampled_utility(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
 	}
 }

@@ -36,7 +36,7 @@ namespace SOLRIFEN
             double result;
             // The native getter returns no status of its own, so the pending native error is
             // checked right after the call, and before the value is returned.
-            double value = hhh15926.hhh6758.hhh7579(this.GetPointer());
+            double value = hcs_CApi.hcs_C.h_node_get_value(this.GetPointer());
             ExceptionIxsazo.ThrowException();
             result = value;
             return result;
@@ -60,7 +60,7 @@ namespace SOLRIFEN
             double result;
             // The time index goes through the same prune conversion used for state indices; a
             // negative result from the native call is turned into an exception.
-            result = hhh15926.hhh6758.hhh16845(this.GetPointer(), Conversion.prune(time));
+            result = hcs_CApi.hcs_C.h_node_get_predicted_value(this.GetPointer(), Conversion.prune(time));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }
@@ -73,7 +73,7 @@ namespace SOLRIFEN
             double result;
             // Same pattern as GetValue: read first, then raise any error the native side left
             // pending.
-            double value = hhh15926.hhh6758.hhh8121(this.GetPointer());
+            double value = hcs_CApi.hcs_C.h_node_get_sampled_value(this.GetPointer());
             ExceptionIxsazo.ThrowException();
             result = value;
             return result;

@@ -80,7 +80,7 @@ namespace SOLRIFEN
             nativeModel = new hcs_CSCallback.hcs_HObject(this, modelPointer);            
             // Registers this wrapper with the native model, so a later FromPointer finds it
             // instead of making a second wrapper.
-            hhh15926.hhh6758.hhh13713(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(nativeModel));
+            hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(nativeModel));
         }
 
         /// <summary>
@@ -105,12 +105,12 @@ namespace SOLRIFEN
             // Both arguments are checked before native code runs, since a null would fail inside
             // the native call.
             ExceptionIxsazo.ThrowArgumentIsNull((null==belongsTo) || (null==modelNodes));
-            void* modelPointer = hhh15926.hhh6758.hhh14941(belongsTo.GetPointer(), modelNodes.ToNativeList());
+            void* modelPointer = hcs_CApi.hcs_C.h_node_new_model(belongsTo.GetPointer(), modelNodes.ToNativeList());
             // A null pointer means the native engine failed to create the model.
             ExceptionIxsazo.ThrowIfNull(modelPointer);
             nativeModel = new hcs_CSCallback.hcs_HObject(this, modelPointer);
             // Registration happens last, so only a model that was created is registered.
-            hhh15926.hhh6758.hhh13713(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(nativeModel));
+            hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(nativeModel));
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace SOLRIFEN
         public unsafe void Delete()
         {
             // Native deletion; its error code is turned into an exception.
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16433(GetPointer()));
+            ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_model_delete(GetPointer()));
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace SOLRIFEN
         public unsafe NodeList GetNodes()
         {
             // The native list pointer is read into a new managed NodeList on each call.
-            NodeList nodes = new NodeList(hhh15926.hhh6758.hhh11658(GetPointer()));
+            NodeList nodes = new NodeList(hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
             return nodes;
         }
 
@@ -153,7 +153,7 @@ namespace SOLRIFEN
              } else {
                 HModel model = null;
                 int index;
-                index = hhh15926.hhh6758.hhh14051(modelPointer);
+                index = hcs_CApi.hcs_C.h_model_get_backpointer(modelPointer);
                 // -1 means no wrapper is registered yet for this pointer.
                 if (-1 == index) {
                     model = new HModel(modelPointer);                    
@@ -180,7 +180,7 @@ namespace SOLRIFEN
             uint rawSize;
             // The native size is unsigned; errors are found through ThrowException and not through
             // the return value.
-            rawSize = hhh15926.hhh6758.hhh8860(GetPointer());
+            rawSize = hcs_CApi.hcs_C.h_model_get_size(GetPointer());
             ExceptionIxsazo.ThrowException();
             // prune turns the unsigned size into an int.
             size = Conversion.prune(rawSize);
@@ -197,7 +197,7 @@ namespace SOLRIFEN
         {
             // The count is passed through prune before the native call; the native error code is
             // turned into an exception.
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16334(GetPointer(), Conversion.prune(count)));
+            ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_model_set_number_of_samples_per_interval(GetPointer(), Conversion.prune(count)));
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace SOLRIFEN
         /// </returns>
         public unsafe int GetNumberOfSamplesPerInterval()
         {
-            int count = hhh15926.hhh6758.hhh16360(GetPointer());
+            int count = hcs_CApi.hcs_C.h_model_get_number_of_samples_per_interval(GetPointer());
             // A negative count means a native error.
             ExceptionIxsazo.ThrowIfUnderZero(count);
             // The cast is sound only after the negative check above.
@@ -239,7 +239,7 @@ namespace SOLRIFEN
         {
             // An index out of range makes the native call return null, and the next line throws on
             // that.
-            void* expressionPointer = hhh15926.hhh6758.hhh12419(GetPointer(), Conversion.prune(index));
+            void* expressionPointer = hcs_CApi.hcs_C.h_model_get_expression(GetPointer(), Conversion.prune(index));
             ExceptionIxsazo.ThrowIfNull(expressionPointer);
             Expression result = Expression.hhh11249(expressionPointer);
             return result;
@@ -286,9 +286,9 @@ namespace SOLRIFEN
             // If the assignment fails, the native copy built above is freed before the exception
             // is thrown again.
             try {
-                ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh7018(GetPointer(), Conversion.prune(index), expressionPointer));
+                ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_model_set_expression(GetPointer(), Conversion.prune(index), expressionPointer));
             } catch (ExceptionIxsazo e) {
-                hhh15926.hhh6758.hhh13552(expressionPointer);
+                hcs_CApi.hcs_C.h_expression_delete(expressionPointer);
                 throw e;
             }
         }

@@ -15,14 +15,14 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentNotAlive(!home.IsAlive() || !instanceOf.IsAlive());
             // A null handle means the native create failed; ThrowIfNull raises the pending error
             // before any managed state is set.
-            void* H = hhh15926.hhh6758.hhh11086(home.GetPointer(), instanceOf.GetPointer());
+            void* H = hcs_CApi.hcs_C.h_class_new_instance(home.GetPointer(), instanceOf.GetPointer());
             ExceptionIxsazo.ThrowIfNull(H);
             // The handle wrapper must exist before registering, because GetPointer reads it to obtain
             // the native pointer.
             hhh12488 = new hcs_CSCallback.hcs_HObject(this, H);
             // Stores the registry index of this wrapper on the native object, so later lookups of
             // the same handle return this instance rather than a new one.
-            hhh15926.hhh6758.hhh15185(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+            hcs_CApi.hcs_C.h_node_set_backpointer(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
         }
                 internal unsafe InstanceNode(void* handle) : base(handle)
         {
@@ -63,7 +63,7 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentNotAlive(!formalInput.IsAlive());
             // A null result means either no actual input is set or an error occurred; ThrowIfNull
             // decides which, and FromPointer maps the handle to its existing wrapper.
-            void* actualInput = hhh15926.hhh6758.hhh12901(this.GetPointer(), formalInput.GetPointer());
+            void* actualInput = hcs_CApi.hcs_C.h_node_get_input(this.GetPointer(), formalInput.GetPointer());
             ExceptionIxsazo.ThrowIfNull(actualInput);
             result = Node.FromPointer(actualInput);
             return result;
@@ -81,7 +81,7 @@ namespace SOLRIFEN
         {
             // The class handle is checked for null before wrapping, so a native failure surfaces
             // as an exception rather than a null Class.
-            void* member = hhh15926.hhh6758.hhh12183(this.GetPointer());
+            void* member = hcs_CApi.hcs_C.h_node_get_instance_class(this.GetPointer());
             ExceptionIxsazo.ThrowIfNull(member);
             Class result;
             result = Class.FromPointer(member);
@@ -109,7 +109,7 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentNotAlive(!output.IsAlive());
             // Unlike GetInput, there is no explicit null check here; the result depends on how
             // FromPointer handles a zero handle.
-            result = Node.FromPointer(hhh15926.hhh6758.hhh14888(this.GetPointer(), output.GetPointer()));
+            result = Node.FromPointer(hcs_CApi.hcs_C.h_node_get_output(this.GetPointer(), output.GetPointer()));
             return result;
         }
         /** @brief Get a list of all output nodes.
@@ -124,10 +124,10 @@ namespace SOLRIFEN
         {
             // Outputs are listed from the instance class; a null class handle throws before the
             // list is built.
-            void* classNode = hhh15926.hhh6758.hhh12183(this.GetPointer());
+            void* classNode = hcs_CApi.hcs_C.h_node_get_instance_class(this.GetPointer());
             ExceptionIxsazo.ThrowIfNull(classNode);
             NodeList result;
-            result = new NodeList(hhh15926.hhh6758.hhh15314(classNode));
+            result = new NodeList(hcs_CApi.hcs_C.h_class_get_outputs(classNode));
             return result;
         }
         /** @brief Set the actual input of a formal input node.
@@ -166,7 +166,7 @@ namespace SOLRIFEN
             // receives a dead handle.
             ExceptionIxsazo.ThrowArgumentIsNull((formalInput == null) || (actualInput == null));
             ExceptionIxsazo.ThrowArgumentNotAlive(!formalInput.IsAlive() || !actualInput.IsAlive());
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh11638(this.GetPointer(), formalInput.GetPointer(), actualInput.GetPointer()));
+            ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_set_input(this.GetPointer(), formalInput.GetPointer(), actualInput.GetPointer()));
         }
         /** @brief Substitute the class of the instance.
   *
@@ -190,7 +190,7 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentIsNull(newClass);
             ExceptionIxsazo.ThrowArgumentNotAlive(!newClass.IsAlive());
             // The native status code is converted into an exception when it signals failure.
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh15625(this.GetPointer(), newClass.GetPointer()));
+            ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_substitute_class(this.GetPointer(), newClass.GetPointer()));
         }
         /** @brief Remove an actual input from a formal input node.
   *
@@ -214,7 +214,7 @@ namespace SOLRIFEN
             // The formal input must be alive; the native side reports a wrong class or a non-input
             // node through its status code.
             ExceptionIxsazo.ThrowArgumentNotAlive(!formalInput.IsAlive());
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh16073(this.GetPointer(), formalInput.GetPointer()));
+            ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_unset_input(this.GetPointer(), formalInput.GetPointer()));
         }
     };
 };

@@ -23,7 +23,7 @@ namespace SOLRIFEN
                 public unsafe int GetStateIndex(double value)
         {
             int result;
-            result = hhh15926.hhh6758.hhh9139(this.GetPointer(), value);
+            result = hcs_CApi.hcs_C.h_node_get_state_index_from_value(this.GetPointer(), value);
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }
@@ -31,13 +31,13 @@ namespace SOLRIFEN
         {
             double result;
             // The index is converted with prune; a negative result is treated as a native error.
-            result = hhh15926.hhh6758.hhh11164(this.GetPointer(), Conversion.prune(s));
+            result = hcs_CApi.hcs_C.h_node_get_state_value(this.GetPointer(), Conversion.prune(s));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }
                 public unsafe void SetStateValue(int s, double v)
         {
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(this.GetPointer(), Conversion.prune(s), v));
+            ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_set_state_value(this.GetPointer(), Conversion.prune(s), v));
         }
                 /// <summary>
                 /// Negative results are raised as an error, so negative quantiles cannot be
@@ -46,7 +46,7 @@ namespace SOLRIFEN
                 public unsafe double GetQuantile(double probability)
         {
             double result;
-            result = hhh15926.hhh6758.hhh10374(this.GetPointer(), probability);
+            result = hcs_CApi.hcs_C.h_node_get_quantile(this.GetPointer(), probability);
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }

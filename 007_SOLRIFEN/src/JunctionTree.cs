@@ -48,7 +48,7 @@ namespace SOLRIFEN
             // again; the handle must be set before GetPointer is called.
             ExceptionIxsazo.ThrowIfNull(handle);
             hhh12488 = new hcs_CSCallback.hcs_HObject(this, handle);
-            hhh15926.hhh6758.hhh15371(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+            hcs_CApi.hcs_C.h_jt_set_backpointer(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
         }
                 /// <summary>
                 /// Returns the existing wrapper for a handle if there is one, and creates and
@@ -65,7 +65,7 @@ namespace SOLRIFEN
             JunctionTree result;
             result = null;
             int index;
-            index = hhh15926.hhh6758.hhh6284(handle);
+            index = hcs_CApi.hcs_C.h_junction_tree_get_backpointer(handle);
             // An index of -1 means the handle has no wrapper yet; any other value is a registry
             // slot holding one.
             if (index == -1)
@@ -90,7 +90,7 @@ namespace SOLRIFEN
         {
             bool result;
             // CheckBoolean converts the native flag and raises any error the call reported.
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh14387(this.GetPointer()));
+            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_cg_evidence_is_propagated(this.GetPointer()));
             return result;
         }
 
@@ -104,7 +104,7 @@ namespace SOLRIFEN
         {
             bool result;
             // The managed enum is translated to the native value with Domain.toC before the call.
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh8590(this.GetPointer(), Domain.toC(equilibrium)));
+            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_equilibrium_is(this.GetPointer(), Domain.toC(equilibrium)));
             return result;
         }
 
@@ -117,7 +117,7 @@ namespace SOLRIFEN
         public unsafe bool EvidenceIsPropagated()
         {
             bool result;
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh7404(this.GetPointer()));
+            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_is_propagated(this.GetPointer()));
             return result;
         }
 
@@ -136,7 +136,7 @@ namespace SOLRIFEN
             bool result;
             // The evidence mode is translated with Domain.toC; the result comes from CheckBoolean
             // like the other predicates.
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh11400(this.GetPointer(), Domain.toC(mode)));
+            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_mode_is(this.GetPointer(), Domain.toC(mode)));
             return result;
         }
         /** @brief Test whether there are evidence pending propagation.
@@ -153,7 +153,7 @@ namespace SOLRIFEN
         public unsafe bool EvidenceToPropagate()
         {
             bool result;
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh9567(this.GetPointer()));
+            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_to_propagate(this.GetPointer()));
             return result;
         }
         /** @brief Iterate over the cliques of the junction tree.
@@ -167,7 +167,7 @@ namespace SOLRIFEN
         {
             CliqueList result;
             // Builds a fresh list of cliques on each call; it is not cached.
-            result = new CliqueList(hhh15926.hhh6758.hhh14287(this.GetPointer()));
+            result = new CliqueList(hcs_CApi.hcs_C.h_jt_get_cliques(this.GetPointer()));
             return result;
         }
         /** @brief Get the conflict of the loaded evidence for the junction tree.
@@ -215,7 +215,7 @@ namespace SOLRIFEN
             double result;
             // A negative result is turned into an exception, so the documented -1 return does not
             // reach the caller.
-            result = hhh15926.hhh6758.hhh14660(this.GetPointer());
+            result = hcs_CApi.hcs_C.h_jt_get_conflict(this.GetPointer());
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
         }
@@ -228,7 +228,7 @@ namespace SOLRIFEN
         {
             Clique result;
             // Returns the existing wrapper for the root clique's handle when one exists.
-            result = Clique.FromPointer(hhh15926.hhh6758.hhh15680(this.GetPointer()));
+            result = Clique.FromPointer(hcs_CApi.hcs_C.h_jt_get_root(this.GetPointer()));
             return result;
         }
         /** @brief Test whether loader for the indicators for the conditional Gaussian continuous variables is propagated.
@@ -241,7 +241,7 @@ namespace SOLRIFEN
         public unsafe bool LikelihoodIsPropagated()
         {
             bool result;
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh10513(this.GetPointer()));
+            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_likelihood_is_propagated(this.GetPointer()));
             return result;
         }
 
@@ -262,7 +262,7 @@ namespace SOLRIFEN
         public unsafe void Propagate(Domain.Equilibrium equilibrium, Domain.EvidenceMode evidenceMode)
         {
             // The native status code is raised as an exception on failure; nothing is returned.
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh17097(this.GetPointer(), Domain.toC(equilibrium), Domain.toC(evidenceMode)));
+            ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_jt_propagate(this.GetPointer(), Domain.toC(equilibrium), Domain.toC(evidenceMode)));
         }
         /** @brief Test whether there are tables pending propagation.
   *
@@ -277,7 +277,7 @@ namespace SOLRIFEN
         public unsafe bool TablesToPropagate()
         {
             bool result;
-            result = ExceptionIxsazo.CheckBoolean(hhh15926.hhh6758.hhh10140(this.GetPointer()));
+            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_tables_to_propagate(this.GetPointer()));
             return result;
         }
         /** @brief Compute the total size.
@@ -296,7 +296,7 @@ namespace SOLRIFEN
             uint size;
             // The native size is unsigned. The pending error is checked first, then prune converts
             // the size to int.
-            size = hhh15926.hhh6758.hhh16019(this.GetPointer());
+            size = hcs_CApi.hcs_C.h_jt_get_total_size(this.GetPointer());
             ExceptionIxsazo.ThrowException();
             result = Conversion.prune(size);
             return result;
@@ -317,7 +317,7 @@ namespace SOLRIFEN
             uint size;
             // Same pattern as GetTotalSize: read the unsigned size, raise any pending error,
             // convert with prune.
-            size = hhh15926.hhh6758.hhh7946(this.GetPointer());
+            size = hcs_CApi.hcs_C.h_jt_get_total_cg_size(this.GetPointer());
             ExceptionIxsazo.ThrowException();
             result = Conversion.prune(size);
             return result;

@@ -14,14 +14,14 @@ namespace SOLRIFEN
         {
         }
                 /// <summary>
-                /// Walks a native linked list with hhh7317 until it reaches a zero pointer; each
+                /// Walks a native linked list with h_jt_get_next until it reaches a zero pointer; each
                 /// element goes through FromPointer, so trees that already have wrappers keep their
                 /// existing instances.
                 /// </summary>
                 internal unsafe JunctionTreeList(void* listHandle) : base()
         {
             ExceptionIxsazo.ThrowIfNull(listHandle);
-            for (void* item = listHandle; (IntPtr)(item) != IntPtr.Zero; item = hhh15926.hhh6758.hhh7317(item))
+            for (void* item = listHandle; (IntPtr)(item) != IntPtr.Zero; item = hcs_CApi.hcs_C.h_jt_get_next(item))
             {
                 this.Add(JunctionTree.FromPointer(item));
             }

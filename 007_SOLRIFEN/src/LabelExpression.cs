@@ -35,7 +35,7 @@ namespace SOLRIFEN
                 internal unsafe override void* CreateCPointer()
         {
             void* result;
-            result = hhh15926.hhh6758.hhh14706(value);
+            result = hcs_CApi.hcs_C.h_label_make_expression(value);
             ExceptionIxsazo.ThrowIfNull(result);
             return result;
         }

@@ -38,7 +38,7 @@ namespace SOLRIFEN
         public unsafe void ReorderStates(string[] order)
         {
             ExceptionIxsazo.ThrowArgumentIsNull(order);
-            ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh12334(this.GetPointer(), order));
+            ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_reorder_states(this.GetPointer(), order));
         }
     };
 };

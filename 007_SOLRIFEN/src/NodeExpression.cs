@@ -49,7 +49,7 @@ namespace SOLRIFEN
         /// returns null.
         /// </summary>
         internal unsafe override void* CreateCPointer() {
-            void* created = hhh15926.hhh6758.hhh12504(n.GetPointer());
+            void* created = hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());
             ExceptionIxsazo.ThrowIfNull(created);
             void* expressionPointer = created;
             return expressionPointer;

@@ -25,11 +25,11 @@ namespace SOLRIFEN {
                 ExceptionIxsazo.ThrowIfNull(listPointer);
                 int i;
                 void* nodePointer;
-                nodePointer = hhh15926.hhh6758.hhh12262(listPointer, 0);
+                nodePointer = hcs_CApi.hcs_C._h_node_get_node_from_list(listPointer, 0);
                 for (i = 1;!((IntPtr)nodePointer==IntPtr.Zero);i++) {
                     this.Add(Node.FromPointer(nodePointer));
                     // i starts at 1 because entry 0 was read before the loop.
-                    nodePointer = hhh15926.hhh6758.hhh12262(listPointer, i);
+                    nodePointer = hcs_CApi.hcs_C._h_node_get_node_from_list(listPointer, i);
                 }            
             }
         

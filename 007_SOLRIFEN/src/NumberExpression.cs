@@ -49,7 +49,7 @@ namespace SOLRIFEN
         /// Builds a new native number expression on every call; a null result throws.
         /// </summary>
         internal unsafe override void* CreateCPointer() {
-            void* created = hhh15926.hhh6758.hhh10419(value);
+            void* created = hcs_CApi.hcs_C.h_number_make_expression(value);
             ExceptionIxsazo.ThrowIfNull(created);
             void* expressionPointer = created;
             return expressionPointer;

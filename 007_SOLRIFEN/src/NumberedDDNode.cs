@@ -44,7 +44,7 @@ namespace SOLRIFEN {
             /// <returns>The zero-based index of a state's value.</returns>
             public unsafe int GetStateIndex(double value) {
                 // A negative result means no state has this value, or a native error, and throws.
-                int rawIndex = hhh15926.hhh6758.hhh9139(GetPointer(), value);
+                int rawIndex = hcs_CApi.hcs_C.h_node_get_state_index_from_value(GetPointer(), value);
                 ExceptionIxsazo.ThrowIfUnderZero(rawIndex);
                 int index = rawIndex;
                 return index;
@@ -59,7 +59,7 @@ namespace SOLRIFEN {
             /// <returns>The numeric value associated with a state.</returns>
             public unsafe double GetStateValue(int s) {
                 // Index goes through prune before the native call.
-                double rawValue = hhh15926.hhh6758.hhh11164(GetPointer(), Conversion.prune(s));
+                double rawValue = hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), Conversion.prune(s));
                 // Every negative result throws, so a state value below zero can never be returned.
                 ExceptionIxsazo.ThrowIfUnderZero(rawValue);
                 double stateValue = rawValue;
@@ -84,7 +84,7 @@ namespace SOLRIFEN {
             public unsafe void SetStateValue(int s, double v) {
                 // The native error code is turned into an exception, for example when the network
                 // is already compiled.
-                ExceptionIxsazo.ThrowException(hhh15926.hhh6758.hhh13539(GetPointer(), Conversion.prune(s), v));
+                ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_set_state_value(GetPointer(), Conversion.prune(s), v));
             }
             /// <summary>
             /// Calculate the quantile of a Bayesian network marginal distribution.
@@ -97,7 +97,7 @@ namespace SOLRIFEN {
             /// </returns>
             public unsafe double GetQuantile(double probability) {
                 // Every negative result throws, so a quantile below zero can never be returned.
-                double rawQuantile = hhh15926.hhh6758.hhh10374(GetPointer(), probability);
+                double rawQuantile = hcs_CApi.hcs_C.h_node_get_quantile(GetPointer(), probability);
                 ExceptionIxsazo.ThrowIfUnderZero(rawQuantile);
                 double quantile = rawQuantile;
                 return quantile;

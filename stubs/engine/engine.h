@@ -1,8 +1,8 @@
 /*
- * Stand-in for the native Ixsazo Decision Engine (the library hcs_c.cs loads). The real engine
+ * Stand-in for the native Ixsazo Decision Engine (the library hcs_C.cs loads). The real engine
  * can't be had; this small C library keeps what the API sets, computes what follows from it and
  * exports only the hcs_C functions that the compiled managed code calls, with the signatures of
- * hcs_c.cs: float numbers, 32-bit sizes, int booleans, status 0 = success.
+ * hcs_C.cs: float numbers, 32-bit sizes, int booleans, status 0 = success.
  */
 #ifndef ENGINE_H
 #define ENGINE_H

@@ -10,8 +10,7 @@ namespace SOLRIFEN
 		///<summary> The operator of this expression <returns> the operator H_OPERATOR_DISTRIBUTION</returns></summary>
 		public override Expression.Operator GetOperator() { 
 			// Always reports the distribution operator, whatever the arguments hold.
-			Expression.Operator tmpRes = Expression.Operator.H_OPERATOR_DISTRIBUTION;
-			return tmpRes;
+			return Expression.Operator.H_OPERATOR_DISTRIBUTION;
 		}
 	}
 }

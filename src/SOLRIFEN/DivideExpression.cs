@@ -17,8 +17,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator() { 
 			// Always reports the divide operator; the first argument is the nominator, the second
 			// the denominator.
-			Expression.Operator tmpRes = Expression.Operator.H_OPERATOR_DIVIDE;
-			return tmpRes;
+			return Expression.Operator.H_OPERATOR_DIVIDE;
 		}
 	}
 }

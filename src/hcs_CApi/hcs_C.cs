@@ -314,7 +314,7 @@ namespace hcs_CApi {
 
 	 /// <summary>
 	 /// Points straight at the table's native storage. Writes through it change the table without
-	 /// any notification, and _h_table_touch appears to be declared for that case.
+	 /// any notification, so callers call _h_table_touch after writing.
 	 /// </summary>
 	 [DllImport(LIB_NAME, CallingConvention = CallingConvention.Cdecl)]
     internal static extern float* h_table_get_data(void* table);
@@ -1364,7 +1364,7 @@ namespace hcs_CApi {
   /// </summary>
   internal static void* _h_class_get_class_from_list (void** list, int index)  
   { 
-     // Reading past the end of the list reads native memory out of range. The shown code does no
+     // Reading past the end of the list reads native memory out of range. This method does no
      // length check, so the caller has to stop at the end of the list the native side returned.
      return list[index];          
   }                         

@@ -1331,14 +1331,14 @@ namespace hcs_CApi {
   /// </summary>
   private static void  get_class_handler(IntPtr class_name, void* cc_ref, void* data)
   {
-    hcs_CSCallback.hcs_HObject Hcc = hcs_CSCallback.hcs_Manager.hcs_GetHObject((int)cc_ref);
-    hcs_CSCallback.hcs_HObject Hclp = hcs_CSCallback.hcs_Manager.hcs_GetHObject((int)data);
+    hcs_CSCallback.hcs_HObject collectionObject = hcs_CSCallback.hcs_Manager.hcs_GetHObject((int)cc_ref);
+    hcs_CSCallback.hcs_HObject listenerObject = hcs_CSCallback.hcs_Manager.hcs_GetHObject((int)data);
     // Both casts assume the handles were registered with these exact object types. A mismatch
     // throws an InvalidCastException while native code is on the stack.
-    SOLRIFEN.ClassCollection cc = (SOLRIFEN.ClassCollection)Hcc.hcs_GetCSApiObject();
+    SOLRIFEN.ClassCollection cc = (SOLRIFEN.ClassCollection)collectionObject.hcs_GetCSApiObject();
     // No null check is made here, unlike parse_error_handler, so a class parse must always have a
     // listener attached.
-    SOLRIFEN.ClassParseListener clp = (SOLRIFEN.ClassParseListener)Hclp.hcs_GetCSApiObject();
+    SOLRIFEN.ClassParseListener clp = (SOLRIFEN.ClassParseListener)listenerObject.hcs_GetCSApiObject();
     // The listener is expected to load the named class into cc, so the native parser can go on
     // resolving references once this returns.
     clp.InsertClass(UTF8ToString(class_name), cc);

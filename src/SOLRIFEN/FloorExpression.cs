@@ -28,8 +28,7 @@ namespace SOLRIFEN
 
 		public override Expression.Operator GetOperator ()
 		{
-			Expression.Operator result = Expression.Operator.H_OPERATOR_FLOOR;
-			return result;
+			return Expression.Operator.H_OPERATOR_FLOOR;
 		}
 	}
 }

@@ -34,14 +34,12 @@ namespace SOLRIFEN
 
 		public override Node.Category GetCategory ()
 		{
-			Node.Category result = Node.Category.H_CATEGORY_FUNCTION;
-			return result;
+			return Node.Category.H_CATEGORY_FUNCTION;
 		}
 
 		public override Node.Kind GetKind ()
 		{
-			Node.Kind result = Node.Kind.H_KIND_OTHER;
-			return result;
+			return Node.Kind.H_KIND_OTHER;
 		}
 
 		/// <summary>

@@ -40,14 +40,12 @@ namespace SOLRIFEN
 
 		public override Node.Category GetCategory ()
 		{
-			Node.Category result = Node.Category.H_CATEGORY_INSTANCE;
-			return result;
+			return Node.Category.H_CATEGORY_INSTANCE;
 		}
 
 		public override Node.Kind GetKind ()
 		{
-			Node.Kind result = Node.Kind.H_KIND_DISCRETE;
-			return result;
+			return Node.Kind.H_KIND_DISCRETE;
 		}
 
 		/// <summary>

@@ -32,7 +32,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a base-2 logarithm.
-		Operator h=Operator.H_OPERATOR_LOG2; return h;
+		return Operator.H_OPERATOR_LOG2;
 		}
 	}
 }

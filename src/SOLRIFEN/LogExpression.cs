@@ -32,7 +32,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a natural logarithm.
-		Operator h=Operator.H_OPERATOR_LOG; return h;
+		return Operator.H_OPERATOR_LOG;
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a lognormal distribution.
-		Operator h=Operator.H_OPERATOR_LOGNORMAL; return h;
+		return Operator.H_OPERATOR_LOGNORMAL;
 		}
 	}
 }

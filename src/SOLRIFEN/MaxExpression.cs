@@ -28,7 +28,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a maximum.
-		Operator h=Operator.H_OPERATOR_MAX; return h;
+		return Operator.H_OPERATOR_MAX;
 		}
 	}
 }

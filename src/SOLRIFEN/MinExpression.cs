@@ -25,7 +25,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a minimum.
-		Operator h=Operator.H_OPERATOR_MIN; return h;
+		return Operator.H_OPERATOR_MIN;
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a modulo.
-		Operator h=Operator.H_OPERATOR_MOD; return h;
+		return Operator.H_OPERATOR_MOD;
 		}
 	}
 }

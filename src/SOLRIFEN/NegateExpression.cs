@@ -36,7 +36,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a negation.
-		Operator h=Operator.H_OPERATOR_NEGATE; return h;
+		return Operator.H_OPERATOR_NEGATE;
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a negative binomial distribution.
-		Operator h=Operator.H_OPERATOR_NEGATIVEBINOMIAL; return h;
+		return Operator.H_OPERATOR_NEGATIVEBINOMIAL;
 		}
 	}
 }

@@ -40,7 +40,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Marks this as a leaf that refers to a node rather than a composite.
-		Operator h=Operator.H_OPERATOR_NODE; return h;
+		return Operator.H_OPERATOR_NODE;
 		}
 		
 		

@@ -26,7 +26,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a noisy-or.
-		Operator h=Operator.H_OPERATOR_NOISYOR; return h;
+		return Operator.H_OPERATOR_NOISYOR;
 		}
 	}
 }

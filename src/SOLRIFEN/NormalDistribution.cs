@@ -35,7 +35,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a normal distribution.
-		Operator h=Operator.H_OPERATOR_NORMAL; return h;
+		return Operator.H_OPERATOR_NORMAL;
 		}
 	}
 }

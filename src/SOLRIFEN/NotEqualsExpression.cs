@@ -35,7 +35,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is an inequality test.
-		Operator h=Operator.H_OPERATOR_NOT_EQUALS; return h;
+		return Operator.H_OPERATOR_NOT_EQUALS;
 		}
 	}
 }

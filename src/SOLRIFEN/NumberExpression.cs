@@ -35,7 +35,7 @@ namespace SOLRIFEN
 		/// <returns>The operator</returns>
 		public override Expression.Operator GetOperator()
 		{
-		Operator h=Operator.H_OPERATOR_NUMBER; return h;
+		return Operator.H_OPERATOR_NUMBER;
 		}
 		
 		

@@ -30,7 +30,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a logical or.
-		Operator h=Operator.H_OPERATOR_OR; return h;
+		return Operator.H_OPERATOR_OR;
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a Poisson distribution.
-		Operator h=Operator.H_OPERATOR_POISSON; return h;
+		return Operator.H_OPERATOR_POISSON;
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a quantile.
-		Operator h=Operator.H_OPERATOR_QUANTILE; return h;
+		return Operator.H_OPERATOR_QUANTILE;
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a hyperbolic sine.
-		Operator h=Operator.H_OPERATOR_SINH; return h;
+		return Operator.H_OPERATOR_SINH;
 		}
 	}
 }

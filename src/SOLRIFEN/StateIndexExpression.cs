@@ -32,7 +32,7 @@ namespace SOLRIFEN
 		public override Expression.Operator GetOperator()
 		{
 		// Tells the engine this node is a state index.
-		Operator h=Operator.H_OPERATOR_STATE_INDEX; return h;
+		return Operator.H_OPERATOR_STATE_INDEX;
 		}
 	}
 }

@@ -63,8 +63,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public new IEnumerator GetEnumerator ()
 		{
-			IEnumerator enumerator = (IEnumerator) base.GetEnumerator ();
-			return enumerator;
+			return (IEnumerator) base.GetEnumerator ();
 		}
 
 		/// <summary>
@@ -75,8 +74,7 @@ namespace SOLRIFEN
 		{
 			get
 			{
-				Expression result = base [index];
-				return result;
+				return base [index];
 			}
 			set
 			{
@@ -90,15 +88,13 @@ namespace SOLRIFEN
 		int IExpressionList.IndexOf (Expression item,
 			int index)
 		{
-			int result = IndexOf (item, index);
-			return result;
+			return IndexOf (item, index);
 		}
 
 		int IExpressionList.IndexOf (Expression item,
 			int index, int count)
 		{
-			int result = IndexOf (item, index, count);
-			return result;
+			return IndexOf (item, index, count);
 		}
 
 		void IExpressionList.Reverse ()

@@ -48,8 +48,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetValue ()
 		{
-			double result;
-			result = hcs_CApi.hcs_C.h_node_get_value (GetPointer ());
+			double result = hcs_CApi.hcs_C.h_node_get_value (GetPointer ());
 			ExceptionIxsazo.ThrowException ();
 			return result;
 		}
@@ -71,8 +70,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe double GetSampledValue ()
 		{
-			double result;
-			result = hcs_CApi.hcs_C.h_node_get_sampled_value (GetPointer ());
+			double result = hcs_CApi.hcs_C.h_node_get_sampled_value (GetPointer ());
 			ExceptionIxsazo.ThrowException ();
 			return result;
 		}

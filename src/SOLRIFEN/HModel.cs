@@ -28,8 +28,8 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void* GetPointer()
 		{
-		void* pointer; bool alive=hhh12488.IsAlive(); if (!alive) { throw new ExceptionObjectNotAlive(); }
-		pointer=hhh12488.Peek(); return pointer;
+		if (!hhh12488.IsAlive()) { throw new ExceptionObjectNotAlive(); }
+		return hhh12488.Peek();
 		}
 		/// <summary>
 		/// Tells whether the object is alive
@@ -38,7 +38,7 @@ namespace SOLRIFEN
 		public bool IsAlive()
 		{
 		// Checks the handle without throwing, unlike the pointer accessor.
-		bool alive=hhh12488.IsAlive(); return alive;
+		return hhh12488.IsAlive();
 		}
 		/// <summary>
 		/// Wraps a pointer the engine already owns and registers this wrapper with it, so later
@@ -57,7 +57,7 @@ namespace SOLRIFEN
 		/// <param name="modelNodes">The list of model nodes.</param>
 		/// <exception cref="ExceptionIxsazo">if the model cannot be created</exception>
 		public unsafe HModel(Node belongsTo,NodeList modelNodes)
-		{ bool isNull; isNull=belongsTo == null; if (!isNull) { isNull=modelNodes == null; } ExceptionIxsazo.ThrowArgumentIsNull(isNull);
+		{ ExceptionIxsazo.ThrowArgumentIsNull(belongsTo == null || modelNodes == null);
 		// Both arguments are checked for null first, because their pointers are read here; a null
 		// result from the engine throws.
 		void* pointer=ASS.hcs_C.h_node_new_model(belongsTo.GetPointer(),modelNodes.ToNativeList()); ExceptionIxsazo.ThrowIfNull(pointer);
@@ -76,20 +76,20 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>the list of nodes</returns>
 		public unsafe NodeList GetNodes()
-		{ NodeList h; h=new NodeList(ASS.hcs_C.h_model_get_nodes(GetPointer())); return h;
+		{ return new NodeList(ASS.hcs_C.h_model_get_nodes(GetPointer()));
 		}
 		/// <summary>
 		/// Maps a native pointer to its wrapper: null throws, an unregistered pointer gets a new
 		/// HModel, and a registered one returns the existing wrapper.
 		/// </summary>
 		internal static unsafe HModel FromPointer( void* pointer)
-		{HModel model; bool valid=!(pointer==null); if (!valid)
+		{if (pointer==null)
 		{ ExceptionIxsazo.ThrowException(); return null;} else
-		{model=null;
+		{
 		// An index of -1 means no wrapper is registered for this pointer yet.
-		int index=ASS.hcs_C.h_model_get_backpointer(pointer); valid=!(index==-1);if (!valid)
-		{model=new HModel(pointer);} else
-		{model=(HModel)AFX.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();} return model;}
+		int index=ASS.hcs_C.h_model_get_backpointer(pointer); if (index==-1)
+		{return new HModel(pointer);} else
+		{return (HModel)AFX.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();}}
 		
 		}
 		/// <summary>
@@ -97,9 +97,9 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>Number of rows in the distribution for this node</returns>
 		public unsafe int GetSize()
-		{int h; uint size=ASS.hcs_C.h_model_get_size(GetPointer()); ExceptionIxsazo.ThrowException(); h=Conversion.prune(size);
+		{uint size=ASS.hcs_C.h_model_get_size(GetPointer()); ExceptionIxsazo.ThrowException();
 		// The unsigned size is checked for an engine error before being narrowed to int.
-		return h;}
+		return Conversion.prune(size);}
 		
 		/// <summary>
 		///  This method sets number of sample saved per interval.
@@ -114,9 +114,9 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>Returns number of sample saved per interval</returns>
 		public unsafe int GetNumberOfSamplesPerInterval()
-		{int h=ASS.hcs_C.h_model_get_number_of_samples_per_interval(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(h);
+		{int count=ASS.hcs_C.h_model_get_number_of_samples_per_interval(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(count);
 		// A negative result is treated as an error and throws before the cast to unsigned.
-		int count=Conversion.prune((uint)h); return count;}
+		return Conversion.prune((uint)count);}
 		
 		/// <summary>
 		/// Returns the expression on row index.
@@ -124,10 +124,10 @@ namespace SOLRIFEN
 		/// <param name="index">The row index</param>
 		/// <returns>The expression on row index</returns>
 		public unsafe Expression GetExpression(int index)
-		{void* pointer=ASS.hcs_C.h_model_get_expression(GetPointer(), Conversion.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer); Expression h; h=Expression.hhh11249(pointer);
+		{void* pointer=ASS.hcs_C.h_model_get_expression(GetPointer(), Conversion.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer);
 		// A null pointer means the row has no expression or the index is out of range, and it
 		// throws.
-		return h;}
+		return Expression.hhh11249(pointer);}
 		
 		/// <summary>
 		/// Sets the expression of row index.
@@ -153,6 +153,6 @@ namespace SOLRIFEN
 		/// <param name="index">The table row index (starting from zero).</param>
 		/// <param name="expression">The expression as a string.</param>
 		/// <param name="parseListener">The parse listener</param>
-		public void SetExpressionFromString(int index, string expression, ParseListener parseListener) { Expression e=Expression.StringToExpression(expression,this,parseListener); SetExpression(index,e); }
+		public void SetExpressionFromString(int index, string expression, ParseListener parseListener) { SetExpression(index,Expression.StringToExpression(expression,this,parseListener)); }
 		}
 }

@@ -58,8 +58,7 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowArgumentNotAlive (!formalInput.IsAlive ());
 			void* result = hcs_CApi.hcs_C.h_node_get_input (GetPointer (), formalInput.GetPointer ());
 			ExceptionIxsazo.ThrowIfNull (result);
-			Node product = Node.FromPointer (result);
-			return product;
+			return Node.FromPointer (result);
 		}
 
 		/// <summary>
@@ -69,8 +68,7 @@ namespace SOLRIFEN
 		{
 			void* result = hcs_CApi.hcs_C.h_node_get_instance_class (GetPointer ());
 			ExceptionIxsazo.ThrowIfNull (result);
-			Class product = Class.FromPointer (result);
-			return product;
+			return Class.FromPointer (result);
 		}
 
 		/// <summary>
@@ -80,8 +78,7 @@ namespace SOLRIFEN
 		{
 			ExceptionIxsazo.ThrowArgumentIsNull (output);
 			ExceptionIxsazo.ThrowArgumentNotAlive (!output.IsAlive ());
-			Node product = Node.FromPointer (hcs_CApi.hcs_C.h_node_get_output (GetPointer (), output.GetPointer ()));
-			return product;
+			return Node.FromPointer (hcs_CApi.hcs_C.h_node_get_output (GetPointer (), output.GetPointer ()));
 		}
 
 		/// <summary>
@@ -91,8 +88,7 @@ namespace SOLRIFEN
 		{
 			void* result = hcs_CApi.hcs_C.h_node_get_instance_class (GetPointer ());
 			ExceptionIxsazo.ThrowIfNull (result);
-			NodeList product = new NodeList (hcs_CApi.hcs_C.h_class_get_outputs (result));
-			return product;
+			return new NodeList (hcs_CApi.hcs_C.h_class_get_outputs (result));
 		}
 
 		/// <summary>

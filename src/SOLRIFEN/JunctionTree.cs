@@ -28,17 +28,14 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void* GetPointer ()
 		{
-			void* result;
 			if (!hhh12488.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			result = hhh12488.Peek ();
-			return result;
+			return hhh12488.Peek ();
 		}
 
 		public bool IsAlive ()
 		{
-			bool result = hhh12488.IsAlive ();
-			return result;
+			return hhh12488.IsAlive ();
 		}
 
 		/// <summary>
@@ -58,58 +55,48 @@ namespace SOLRIFEN
 		/// </summary>
 		internal static unsafe JunctionTree FromPointer (void* ptr)
 		{
-			bool myResult = ptr != null;
-			if (!myResult) {
+			if (ptr == null) {
 				ExceptionIxsazo.ThrowException ();
 				return null;
 			}
 
-			JunctionTree result = null;
-			int typeNumber = hcs_CApi.hcs_C.h_junction_tree_get_backpointer (ptr);
+			int index = hcs_CApi.hcs_C.h_junction_tree_get_backpointer (ptr);
 			// -1 means no wrapper is registered yet, so a new one is created and registered.
-			myResult = !(typeNumber == -1);
-			if (!myResult)
+			if (index == -1)
 				return new JunctionTree (ptr);
 			// Otherwise the registered wrapper is reused, so each native tree has one .NET object.
-			result = (JunctionTree) hcs_CSCallback.hcs_Manager.hcs_GetHObject (typeNumber).hcs_GetCSApiObject ();
-			return result;
+			return (JunctionTree) hcs_CSCallback.hcs_Manager.hcs_GetHObject (index).hcs_GetCSApiObject ();
 		}
 
 		public unsafe bool CgEvidenceIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_cg_evidence_is_propagated (GetPointer ()));
-			return result;
+			return ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_cg_evidence_is_propagated (GetPointer ()));
 		}
 
 		public unsafe bool EquilibriumIs (Domain.Equilibrium equilibrium)
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_equilibrium_is (GetPointer (), Domain.toC (equilibrium
+			return ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_equilibrium_is (GetPointer (), Domain.toC (equilibrium
 				)));
-			return result;
 		}
 
 		public unsafe bool EvidenceIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_is_propagated (GetPointer ()));
-			return result;
+			return ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_is_propagated (GetPointer ()));
 		}
 
 		public unsafe bool EvidenceModeIs (Domain.EvidenceMode mode)
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_mode_is (GetPointer (), Domain.toC (mode)));
-			return result;
+			return ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_mode_is (GetPointer (), Domain.toC (mode)));
 		}
 
 		public unsafe bool EvidenceToPropagate ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_to_propagate (GetPointer ()));
-			return result;
+			return ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_evidence_to_propagate (GetPointer ()));
 		}
 
 		public unsafe CliqueList GetCliques ()
 		{
-			CliqueList result = new CliqueList (hcs_CApi.hcs_C.h_jt_get_cliques (GetPointer ()));
-			return result;
+			return new CliqueList (hcs_CApi.hcs_C.h_jt_get_cliques (GetPointer ()));
 		}
 
 		/// <summary>
@@ -124,14 +111,12 @@ namespace SOLRIFEN
 
 		public unsafe Clique GetRoot ()
 		{
-			Clique result = Clique.FromPointer (hcs_CApi.hcs_C.h_jt_get_root (GetPointer ()));
-			return result;
+			return Clique.FromPointer (hcs_CApi.hcs_C.h_jt_get_root (GetPointer ()));
 		}
 
 		public unsafe bool LikelihoodIsPropagated ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_likelihood_is_propagated (GetPointer ()));
-			return result;
+			return ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_likelihood_is_propagated (GetPointer ()));
 		}
 
 		/// <summary>
@@ -145,8 +130,7 @@ namespace SOLRIFEN
 
 		public unsafe bool TablesToPropagate ()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_tables_to_propagate (GetPointer ()));
-			return result;
+			return ExceptionIxsazo.CheckBoolean (hcs_CApi.hcs_C.h_jt_tables_to_propagate (GetPointer ()));
 		}
 
 		/// <summary>
@@ -155,12 +139,9 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe int GetTotalCGSize ()
 		{
-			int result;
-			uint pruneMe;
-			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_cg_size (GetPointer ());
+			uint size = hcs_CApi.hcs_C.h_jt_get_total_cg_size (GetPointer ());
 			ExceptionIxsazo.ThrowException ();
-			result = Conversion.prune (pruneMe);
-			return result;
+			return Conversion.prune (size);
 		}
 
 		/// <summary>
@@ -169,12 +150,9 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe int GetTotalSize ()
 		{
-			int result;
-			uint pruneMe;
-			pruneMe = hcs_CApi.hcs_C.h_jt_get_total_size (GetPointer ());
+			uint size = hcs_CApi.hcs_C.h_jt_get_total_size (GetPointer ());
 			ExceptionIxsazo.ThrowException ();
-			result = Conversion.prune (pruneMe);
-			return result;
+			return Conversion.prune (size);
 		}
 	}
 }

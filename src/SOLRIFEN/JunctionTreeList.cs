@@ -37,20 +37,17 @@ namespace SOLRIFEN
 		/// </summary>
 		internal List<hcs_CSCallback.hcs_HObject> hhh7666 ()
 		{
-			bool myResult;
-
 			List<hcs_CSCallback.hcs_HObject> result = new List<hcs_CSCallback.hcs_HObject> ();
-			IEnumerator myEnum2 = GetEnumerator ();
+			IEnumerator enumerator = GetEnumerator ();
 			try {
-				while (myEnum2.MoveNext ()) {
-					JunctionTree t = (JunctionTree) myEnum2.Current;
+				while (enumerator.MoveNext ()) {
+					JunctionTree t = (JunctionTree) enumerator.Current;
 					result.Add (t.hhh12488);
 				}
 			} finally {
-				IDisposable myObject = myEnum2 as IDisposable;
-				myResult = myObject == null;
-				if (!myResult) {
-					myObject.Dispose ();
+				IDisposable disposable = enumerator as IDisposable;
+				if (disposable != null) {
+					disposable.Dispose ();
 				}
 			}
 			return result;
@@ -61,8 +58,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public new IEnumerator GetEnumerator ()
 		{
-			IEnumerator enumerator = (IEnumerator) base.GetEnumerator ();
-			return enumerator;
+			return (IEnumerator) base.GetEnumerator ();
 		}
 
 		/// <summary>
@@ -72,8 +68,7 @@ namespace SOLRIFEN
 		{
 			get
 			{
-				JunctionTree result = base [index];
-				return result;
+				return base [index];
 			}
 			set
 			{
@@ -84,15 +79,13 @@ namespace SOLRIFEN
 		int IJunctionTreeList.IndexOf (JunctionTree item,
 			int index)
 		{
-			int result = IndexOf (item, index);
-			return result;
+			return IndexOf (item, index);
 		}
 
 		int IJunctionTreeList.IndexOf (JunctionTree item,
 			int index, int count)
 		{
-			int result = IndexOf (item, index, count);
-			return result;
+			return IndexOf (item, index, count);
 		}
 
 		void IJunctionTreeList.Reverse ()

@@ -27,8 +27,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public string GetLabel ()
 		{
-			string result = value;
-			return result;
+			return value;
 		}
 
 		public override Expression.Operator GetOperator ()
@@ -44,8 +43,7 @@ namespace SOLRIFEN
 		{
 			void* result = hcs_CApi.hcs_C.h_label_make_expression (hcs_CApi.hcs_C.UTF8 (value));
 			ExceptionIxsazo.ThrowIfNull (result);
-			void* product = result;
-			return product;
+			return result;
 		}
 	}
 }

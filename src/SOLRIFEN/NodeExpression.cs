@@ -31,7 +31,7 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>The node stored in this NodeExpression</returns>
 		public Node GetNode()
-		{Node h=n; return h;}
+		{return n;}
 		
 		/// <summary>
 		/// Returns the type of this operator
@@ -49,7 +49,7 @@ namespace SOLRIFEN
 		{
 		// Builds a fresh native expression for the node, which needs a live node; a null result
 		// throws.
-		void* pointer=ASS.hcs_C.h_node_make_expression(n.GetPointer()); ExceptionIxsazo.ThrowIfNull(pointer); void* x=pointer;
-		return x; }
+		void* pointer=ASS.hcs_C.h_node_make_expression(n.GetPointer()); ExceptionIxsazo.ThrowIfNull(pointer);
+		return pointer; }
 	}
 }

@@ -36,16 +36,15 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void*[] ToNativeList()
 		{
-		bool hasNext;
 		List<AFX.hcs_HObject> handles = new List<AFX.hcs_HObject>();
 		IEnumerator enumerator;
 		Node node;
 		enumerator=GetEnumerator();
 		try
-		{ while (hasNext=enumerator.MoveNext()) {node=(Node)(enumerator.Current); node.GetPointer(); handles.Add(node.hhh12488);}
+		{ while (enumerator.MoveNext()) {node=(Node)(enumerator.Current); node.GetPointer(); handles.Add(node.hhh12488);}
 		}
 		finally
-		{ System.IDisposable disposable = enumerator as System.IDisposable; hasNext=disposable==null; if (!hasNext) {disposable.Dispose();} }
+		{ System.IDisposable disposable = enumerator as System.IDisposable; if (disposable!=null) {disposable.Dispose();} }
 		void*[] result=new void*[handles.Count+1];
 		for (int i=0; i<handles.Count; i++) {result[i]=handles[i].Peek();}
 		return result; }
@@ -53,13 +52,13 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Hides the generic enumerator so that COM gets a non-generic IEnumerator.
 		/// </summary>
-		public new IEnumerator GetEnumerator() { IEnumerator h=base.GetEnumerator(); return h; }
+		public new IEnumerator GetEnumerator() { return base.GetEnumerator(); }
 		/// <summary>
 		/// Explicit members forward COM calls to the List&lt;Node&gt; methods.
 		/// </summary>
-		Node HVBA.INodeList.this[int index] { get { Node h=base[index]; return h; } set { base[index]=value; } }
-		int HVBA.INodeList.IndexOf(Node item,int index) { int h=IndexOf(item,index); return h; }
-		int HVBA.INodeList.IndexOf(Node item,int index,int count) { int h=IndexOf(item,index,count); return h; }
+		Node HVBA.INodeList.this[int index] { get { return base[index]; } set { base[index]=value; } }
+		int HVBA.INodeList.IndexOf(Node item,int index) { return IndexOf(item,index); }
+		int HVBA.INodeList.IndexOf(Node item,int index,int count) { return IndexOf(item,index,count); }
 		void HVBA.INodeList.Reverse() { Reverse(); }
 	}
 }

@@ -27,7 +27,7 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>The value of this NumberExpression</returns>
 		public double GetNumber()
-		{double h=value; return h;}
+		{return value;}
 		
 		/// <summary>
 		/// Returns the type of this operator
@@ -42,7 +42,7 @@ namespace SOLRIFEN
 		internal override unsafe void *CreateCPointer()
 		{
 		// Each conversion allocates a new native number expression; a null result throws.
-		void *pointer=ASS.hcs_C.h_number_make_expression(value);  ExceptionIxsazo.ThrowIfNull(pointer); void* p=pointer;
-		return p;}
+		void *pointer=ASS.hcs_C.h_number_make_expression(value);  ExceptionIxsazo.ThrowIfNull(pointer);
+		return pointer;}
 	}
 }

@@ -37,10 +37,10 @@ namespace SOLRIFEN
 		/// <param name="value">A numerical value.</param>
 		/// <returns>The number of the state with the given value or -1, if no state has the given value.</returns>
 		public unsafe int GetStateIndex(double value)
-		{int h; int index=ASS.hcs_C.h_node_get_state_index_from_value(GetPointer(),value); ExceptionIxsazo.ThrowIfUnderZero(index); h=index;
+		{int index=ASS.hcs_C.h_node_get_state_index_from_value(GetPointer(),value); ExceptionIxsazo.ThrowIfUnderZero(index);
 		// A negative result throws, so the documented -1 for "no state has this value" reaches
 		// callers as an exception instead.
-		return h;}
+		return index;}
 		
 		/// <summary>
 		/// Returns the numerical value assigned to a given state.
@@ -48,7 +48,7 @@ namespace SOLRIFEN
 		/// <param name="s">The state number</param>
 		/// <returns>The numerical value of the state with the given number</returns>
 		public unsafe double GetStateValue(int s)
-		{double h; double stateValue=ASS.hcs_C.h_node_get_state_value(GetPointer(),Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); h=stateValue; return h; }
+		{double stateValue=ASS.hcs_C.h_node_get_state_value(GetPointer(),Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); return stateValue; }
 		
 		/// <summary>
 		/// Assigns value v to state s, counting from zero; an engine error code throws.
@@ -66,8 +66,8 @@ namespace SOLRIFEN
 		/// <param name="probability">The cumulative probability</param>
 		/// <returns>The number of the state</returns>
 		public unsafe double GetQuantile(double probability)
-		{double h; double quantile=ASS.hcs_C.h_node_get_quantile(GetPointer(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile); h=quantile;
+		{double quantile=ASS.hcs_C.h_node_get_quantile(GetPointer(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile);
 		// Negative quantile results throw here too.
-		return h;}
+		return quantile;}
 	}
 }

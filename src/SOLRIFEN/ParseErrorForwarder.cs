@@ -29,8 +29,7 @@ namespace SOLRIFEN
 			ParseErrorForwarder forwarder=new ParseErrorForwarder(parseListener);
 			// The delegate is bound to the forwarder, so the forwarder lives as long as the
 			// delegate does.
-			AFX.ErrorHandler callback=new AFX.ErrorHandler(forwarder.ParseError);
-			return callback;
+			return new AFX.ErrorHandler(forwarder.ParseError);
 		}
 	}
 }

@@ -2,8 +2,8 @@
 
 namespace SOLRIFEN
 {
-	using AFX = hcs_CSCallback;
-	using ASS = hcs_CApi;
+	using hcs_CSCallback;
+	using hcs_CApi;
 
 	using System;
 	using System.Runtime.InteropServices;
@@ -21,7 +21,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Handle to the engine object; every native call goes through it.
 		/// </summary>
-		internal AFX.hcs_HObject hhh12488;
+		internal hcs_HObject hhh12488;
 		/// <summary>
 		/// Returns the native pointer, throwing ExceptionObjectNotAlive once the engine object is
 		/// gone, so no call ever uses a dead pointer.
@@ -46,8 +46,8 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe HModel(void* pointer)
 		{
-		hhh12488=new AFX.hcs_HObject(this,pointer);
-		ASS.hcs_C.h_model_set_backpointer(GetPointer(), AFX.hcs_Manager.toUserData(hhh12488), AFX.hcs_Manager.deleteObject);
+		hhh12488=new hcs_HObject(this,pointer);
+		hcs_C.h_model_set_backpointer(GetPointer(), hcs_Manager.toUserData(hhh12488), hcs_Manager.deleteObject);
 		
 		}
 		/// <summary>
@@ -60,23 +60,23 @@ namespace SOLRIFEN
 		{ ExceptionIxsazo.ThrowArgumentIsNull(belongsTo == null || modelNodes == null);
 		// Both arguments are checked for null first, because their pointers are read here; a null
 		// result from the engine throws.
-		void* pointer=ASS.hcs_C.h_node_new_model(belongsTo.GetPointer(),modelNodes.ToNativeList()); ExceptionIxsazo.ThrowIfNull(pointer);
+		void* pointer=hcs_C.h_node_new_model(belongsTo.GetPointer(),modelNodes.ToNativeList()); ExceptionIxsazo.ThrowIfNull(pointer);
 		// The wrapper is registered right after creation so lookups by pointer find this object
 		// instead of building a second one.
-		hhh12488=new AFX.hcs_HObject(this,pointer); ASS.hcs_C.h_model_set_backpointer(GetPointer(), AFX.hcs_Manager.toUserData(hhh12488), AFX.hcs_Manager.deleteObject);
+		hhh12488=new hcs_HObject(this,pointer); hcs_C.h_model_set_backpointer(GetPointer(), hcs_Manager.toUserData(hhh12488), hcs_Manager.deleteObject);
 		
 		}
 		/// <summary>
 		/// deletes this HModel
 		/// </summary>
 		public unsafe void Delete()
-		{  ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_delete(GetPointer())); }
+		{  ExceptionIxsazo.ThrowException(hcs_C.h_model_delete(GetPointer())); }
 		/// <summary>
 		/// Returns the list of nodes on this model. 
 		/// </summary>
 		/// <returns>the list of nodes</returns>
 		public unsafe NodeList GetNodes()
-		{ return new NodeList(ASS.hcs_C.h_model_get_nodes(GetPointer()));
+		{ return new NodeList(hcs_C.h_model_get_nodes(GetPointer()));
 		}
 		/// <summary>
 		/// Maps a native pointer to its wrapper: null throws, an unregistered pointer gets a new
@@ -87,9 +87,9 @@ namespace SOLRIFEN
 		{ ExceptionIxsazo.ThrowException(); return null;} else
 		{
 		// An index of -1 means no wrapper is registered for this pointer yet.
-		int index=ASS.hcs_C.h_model_get_backpointer(pointer); if (index==-1)
+		int index=hcs_C.h_model_get_backpointer(pointer); if (index==-1)
 		{return new HModel(pointer);} else
-		{return (HModel)AFX.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();}}
+		{return (HModel)hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();}}
 		
 		}
 		/// <summary>
@@ -97,7 +97,7 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <returns>Number of rows in the distribution for this node</returns>
 		public unsafe int GetSize()
-		{uint size=ASS.hcs_C.h_model_get_size(GetPointer()); ExceptionIxsazo.ThrowException();
+		{uint size=hcs_C.h_model_get_size(GetPointer()); ExceptionIxsazo.ThrowException();
 		// The unsigned size is checked for an engine error before being narrowed to int.
 		return Conversion.prune(size);}
 		
@@ -107,14 +107,14 @@ namespace SOLRIFEN
 		/// </summary>
 		/// <param name="count">number of samples</param>
 		public unsafe void SetNumberOfSamplesPerInterval(int count)
-		{ ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_number_of_samples_per_interval(GetPointer(), Conversion.prune(count)));}
+		{ ExceptionIxsazo.ThrowException(hcs_C.h_model_set_number_of_samples_per_interval(GetPointer(), Conversion.prune(count)));}
 		
 		/// <summary>
 		///  This method returns number of sample saved per interval.
 		/// </summary>
 		/// <returns>Returns number of sample saved per interval</returns>
 		public unsafe int GetNumberOfSamplesPerInterval()
-		{int count=ASS.hcs_C.h_model_get_number_of_samples_per_interval(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(count);
+		{int count=hcs_C.h_model_get_number_of_samples_per_interval(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(count);
 		// A negative result is treated as an error and throws before the cast to unsigned.
 		return Conversion.prune((uint)count);}
 		
@@ -124,7 +124,7 @@ namespace SOLRIFEN
 		/// <param name="index">The row index</param>
 		/// <returns>The expression on row index</returns>
 		public unsafe Expression GetExpression(int index)
-		{void* pointer=ASS.hcs_C.h_model_get_expression(GetPointer(), Conversion.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer);
+		{void* pointer=hcs_C.h_model_get_expression(GetPointer(), Conversion.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer);
 		// A null pointer means the row has no expression or the index is out of range, and it
 		// throws.
 		return Expression.hhh11249(pointer);}
@@ -141,8 +141,8 @@ namespace SOLRIFEN
 		{void* pointer=expression.CreateCPointer(); ExceptionIxsazo.ThrowException();
 		// The native copy of the expression is freed if setting it fails, so a failed call leaves
 		// nothing behind; on success the engine keeps it.
-		try {ExceptionIxsazo.ThrowException(ASS.hcs_C.h_model_set_expression(GetPointer(), Conversion.prune(index), pointer));}
-		catch (ExceptionIxsazo exception) {ASS.hcs_C.h_expression_delete(pointer); throw exception;} }
+		try {ExceptionIxsazo.ThrowException(hcs_C.h_model_set_expression(GetPointer(), Conversion.prune(index), pointer));}
+		catch (ExceptionIxsazo exception) {hcs_C.h_expression_delete(pointer); throw exception;} }
 		
 		/// <summary>
 		/// Sets the expression of row index from its text form.

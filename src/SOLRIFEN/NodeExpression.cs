@@ -2,8 +2,7 @@
 
 namespace SOLRIFEN
 {
-	using AFX = hcs_CSCallback;
-	using ASS = hcs_CApi;
+	using hcs_CApi;
 	
 	using System;
 	using System.Runtime.InteropServices;
@@ -49,7 +48,7 @@ namespace SOLRIFEN
 		{
 		// Builds a fresh native expression for the node, which needs a live node; a null result
 		// throws.
-		void* pointer=ASS.hcs_C.h_node_make_expression(n.GetPointer()); ExceptionIxsazo.ThrowIfNull(pointer);
+		void* pointer=hcs_C.h_node_make_expression(n.GetPointer()); ExceptionIxsazo.ThrowIfNull(pointer);
 		return pointer; }
 	}
 }

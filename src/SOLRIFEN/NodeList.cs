@@ -2,8 +2,8 @@
 
 namespace SOLRIFEN
 {
-	using AFX = hcs_CSCallback;
-	using ASS = hcs_CApi;
+	using hcs_CSCallback;
+	using hcs_CApi;
 	
 	using System;
 	using System.Runtime.InteropServices;
@@ -26,7 +26,7 @@ namespace SOLRIFEN
 		// The engine list ends at its first null entry; index runs one ahead, so each fetch reads
 		// position index-1, which is 0, 1, 2 and so on.
 		ExceptionIxsazo.ThrowIfNull(listPointer);
-		{void* nodePointer=ASS.hcs_C._h_node_get_node_from_list((void**)listPointer, 0); int index=1; for (; nodePointer != null; ++index, nodePointer=ASS.hcs_C._h_node_get_node_from_list((void**)listPointer, index-1)) {Add(Node.FromPointer(nodePointer));}
+		{void* nodePointer=hcs_C._h_node_get_node_from_list((void**)listPointer, 0); int index=1; for (; nodePointer != null; ++index, nodePointer=hcs_C._h_node_get_node_from_list((void**)listPointer, index-1)) {Add(Node.FromPointer(nodePointer));}
 		}
 		}
 		
@@ -36,7 +36,7 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void*[] ToNativeList()
 		{
-		List<AFX.hcs_HObject> handles = new List<AFX.hcs_HObject>();
+		List<hcs_HObject> handles = new List<hcs_HObject>();
 		IEnumerator enumerator;
 		Node node;
 		enumerator=GetEnumerator();

@@ -2,8 +2,7 @@
 
 namespace SOLRIFEN
 {
-	using AFX = hcs_CSCallback;
-	using ASS = hcs_CApi;
+	using hcs_CApi;
 	using System;
 	using System.Runtime.InteropServices;
 	
@@ -42,7 +41,7 @@ namespace SOLRIFEN
 		internal override unsafe void *CreateCPointer()
 		{
 		// Each conversion allocates a new native number expression; a null result throws.
-		void *pointer=ASS.hcs_C.h_number_make_expression(value);  ExceptionIxsazo.ThrowIfNull(pointer);
+		void *pointer=hcs_C.h_number_make_expression(value);  ExceptionIxsazo.ThrowIfNull(pointer);
 		return pointer;}
 	}
 }

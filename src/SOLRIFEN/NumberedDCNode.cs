@@ -2,8 +2,8 @@
 
 namespace SOLRIFEN
 {
-	using ASS=hcs_CApi;
-	using AFX=hcs_CSCallback;
+	using hcs_CApi;
+	using hcs_CSCallback;
 	using System;
 	using System.Runtime.InteropServices;
 	
@@ -17,13 +17,13 @@ namespace SOLRIFEN
 		/// Creates a new node in the model with the numbered subtype flag, so that its states carry
 		/// real values.
 		/// </summary>
-		public NumberedDCNode(NetworkModel belongsTo):base(belongsTo,AFX.hcs_HType.h_node_subtype_t.hhh7144)
+		public NumberedDCNode(NetworkModel belongsTo):base(belongsTo,hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		
 		/// <summary>
 		/// Reuses the existing node's handle with the numbered subtype.
 		/// </summary>
-		internal NumberedDCNode(DiscreteNode node):base(node.hhh12488,AFX.hcs_HType.h_node_subtype_t.hhh7144)
+		internal NumberedDCNode(DiscreteNode node):base(node.hhh12488,hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		
 		
@@ -38,7 +38,7 @@ namespace SOLRIFEN
 		/// <param name="value">A numerical value.</param>
 		/// <returns>The number of the state with the given value or -1, if no state has the given value.</returns>
 		public unsafe int GetStateIndex(double value)
-		{int index=ASS.hcs_C.h_node_get_state_index_from_value(GetPointer(),value); ExceptionIxsazo.ThrowIfUnderZero(index);
+		{int index=hcs_C.h_node_get_state_index_from_value(GetPointer(),value); ExceptionIxsazo.ThrowIfUnderZero(index);
 		// A negative result throws, so the documented -1 for "no state has this value" reaches
 		// callers as an exception instead.
 		return index;}
@@ -49,7 +49,7 @@ namespace SOLRIFEN
 		/// <param name="s">The state number</param>
 		/// <returns>The numerical value of the state with the given number</returns>
 		public unsafe double GetStateValue(int s)
-		{double stateValue=ASS.hcs_C.h_node_get_state_value(GetPointer(), Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue);
+		{double stateValue=hcs_C.h_node_get_state_value(GetPointer(), Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue);
 		// Any negative return is treated as an error, so a state whose assigned value is negative
 		// also throws.
 		return stateValue;}
@@ -59,7 +59,7 @@ namespace SOLRIFEN
 		/// <param name="s">The state number this is applied to, zero-based.</param>
 		/// <param name="v">The numerical value which should be assigned to state number s.</param>
 		public unsafe void SetStateValue(int s,double v)
-		{ExceptionIxsazo.ThrowException(ASS.hcs_C.h_node_set_state_value(GetPointer(), Conversion.prune(s),v));}
+		{ExceptionIxsazo.ThrowException(hcs_C.h_node_set_state_value(GetPointer(), Conversion.prune(s),v));}
 		
 		/// <summary>
 		/// Returns a state number with a certain associated numerical cumulative probability. If the
@@ -72,7 +72,7 @@ namespace SOLRIFEN
 		/// <param name="probability">The cumulative probability</param>
 		/// <returns>The number of the state</returns>
 		public unsafe double GetQuantile(double probability)
-		{double quantile=ASS.hcs_C.h_node_get_quantile(GetPointer(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile);
+		{double quantile=hcs_C.h_node_get_quantile(GetPointer(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile);
 		// A negative result throws, so states with negative values cannot be returned as
 		// quantiles.
 		return quantile;}

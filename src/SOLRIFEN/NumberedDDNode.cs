@@ -2,8 +2,8 @@
 
 namespace SOLRIFEN
 {
-	using ASS=hcs_CApi;
-	using AFX=hcs_CSCallback;
+	using hcs_CApi;
+	using hcs_CSCallback;
 	using System;
 	using System.Runtime.InteropServices;
 	
@@ -16,13 +16,13 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Creates a new decision node in the model with the numbered subtype flag.
 		/// </summary>
-		public NumberedDDNode(NetworkModel belongsTo):base(belongsTo,AFX.hcs_HType.h_node_subtype_t.hhh7144)
+		public NumberedDDNode(NetworkModel belongsTo):base(belongsTo,hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		
 		/// <summary>
 		/// Reuses the existing node's handle with the numbered subtype.
 		/// </summary>
-		internal NumberedDDNode(DiscreteNode node):base(node.hhh12488,AFX.hcs_HType.h_node_subtype_t.hhh7144)
+		internal NumberedDDNode(DiscreteNode node):base(node.hhh12488,hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		
 		
@@ -37,7 +37,7 @@ namespace SOLRIFEN
 		/// <param name="value">A numerical value.</param>
 		/// <returns>The number of the state with the given value or -1, if no state has the given value.</returns>
 		public unsafe int GetStateIndex(double value)
-		{int index=ASS.hcs_C.h_node_get_state_index_from_value(GetPointer(),value); ExceptionIxsazo.ThrowIfUnderZero(index);
+		{int index=hcs_C.h_node_get_state_index_from_value(GetPointer(),value); ExceptionIxsazo.ThrowIfUnderZero(index);
 		// A negative result throws, so the documented -1 for "no state has this value" reaches
 		// callers as an exception instead.
 		return index;}
@@ -48,12 +48,12 @@ namespace SOLRIFEN
 		/// <param name="s">The state number</param>
 		/// <returns>The numerical value of the state with the given number</returns>
 		public unsafe double GetStateValue(int s)
-		{double stateValue=ASS.hcs_C.h_node_get_state_value(GetPointer(),Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); return stateValue;}
+		{double stateValue=hcs_C.h_node_get_state_value(GetPointer(),Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue); return stateValue;}
 		
 		/// <summary>
 		/// Assigns value v to state s, counting from zero; an engine error code throws.
 		/// </summary>
-		public unsafe void SetStateValue(int s,double v) { ExceptionIxsazo.ThrowException(ASS.hcs_C.h_node_set_state_value(GetPointer(), Conversion.prune(s),v)); }
+		public unsafe void SetStateValue(int s,double v) { ExceptionIxsazo.ThrowException(hcs_C.h_node_set_state_value(GetPointer(), Conversion.prune(s),v)); }
 		
 		/// <summary>
 		/// Returns a state number with a certain associated numerical cumulative probability. If the
@@ -66,7 +66,7 @@ namespace SOLRIFEN
 		/// <param name="probability">The cumulative probability</param>
 		/// <returns>The number of the state</returns>
 		public unsafe double GetQuantile(double probability)
-		{double quantile=ASS.hcs_C.h_node_get_quantile(GetPointer(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile);
+		{double quantile=hcs_C.h_node_get_quantile(GetPointer(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile);
 		// Quantile results below zero throw, as with the state value.
 		return quantile;}
 	}

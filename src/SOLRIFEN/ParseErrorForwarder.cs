@@ -2,7 +2,7 @@
 
 namespace SOLRIFEN
 {
-	using AFX = hcs_CSCallback;
+	using hcs_CSCallback;
 	
 	
 	/// <summary>
@@ -24,12 +24,12 @@ namespace SOLRIFEN
 	
 	internal class hhh10960
 	{
-		public static AFX.ErrorHandler GetParseErrorCallback(ParseListener parseListener)
+		public static ErrorHandler GetParseErrorCallback(ParseListener parseListener)
 		{
 			ParseErrorForwarder forwarder=new ParseErrorForwarder(parseListener);
 			// The delegate is bound to the forwarder, so the forwarder lives as long as the
 			// delegate does.
-			return new AFX.ErrorHandler(forwarder.ParseError);
+			return new ErrorHandler(forwarder.ParseError);
 		}
 	}
 }

@@ -54,7 +54,7 @@ namespace SOLRIFEN
 		}
 
 		/// <summary>
-		/// A negative result is treated as an engine error; prune converts the time step to the
+		/// A negative result raises the pending engine error; prune converts the time step to the
 		/// native unsigned form.
 		/// </summary>
 		public unsafe double GetPredictedValue (int time)

@@ -59,7 +59,7 @@ namespace SOLRIFEN
 		public unsafe HModel(Node belongsTo,NodeList modelNodes)
 		{ ExceptionIxsazo.ThrowArgumentIsNull(belongsTo == null || modelNodes == null);
 		// Both arguments are checked for null first, because their pointers are read here; a null
-		// result from the engine throws.
+		// result from the engine raises its pending error.
 		void* pointer=hcs_C.h_node_new_model(belongsTo.GetPointer(),modelNodes.ToNativeList()); ExceptionIxsazo.ThrowIfNull(pointer);
 		// The wrapper is registered right after creation so lookups by pointer find this object
 		// instead of building a second one.
@@ -79,8 +79,8 @@ namespace SOLRIFEN
 		{ return new NodeList(hcs_C.h_model_get_nodes(GetPointer()));
 		}
 		/// <summary>
-		/// Maps a native pointer to its wrapper: null throws, an unregistered pointer gets a new
-		/// HModel, and a registered one returns the existing wrapper.
+		/// Maps a native pointer to its wrapper: null raises any pending engine error, an
+		/// unregistered pointer gets a new HModel, and a registered one returns the existing wrapper.
 		/// </summary>
 		internal static unsafe HModel FromPointer( void* pointer)
 		{if (pointer==null)
@@ -115,7 +115,7 @@ namespace SOLRIFEN
 		/// <returns>Returns number of sample saved per interval</returns>
 		public unsafe int GetNumberOfSamplesPerInterval()
 		{int count=hcs_C.h_model_get_number_of_samples_per_interval(GetPointer()); ExceptionIxsazo.ThrowIfUnderZero(count);
-		// A negative result is treated as an error and throws before the cast to unsigned.
+		// A negative result raises the pending engine error, if any, before the cast to unsigned.
 		return Conversion.prune((uint)count);}
 		
 		/// <summary>
@@ -126,7 +126,7 @@ namespace SOLRIFEN
 		public unsafe Expression GetExpression(int index)
 		{void* pointer=hcs_C.h_model_get_expression(GetPointer(), Conversion.prune(index)); ExceptionIxsazo.ThrowIfNull(pointer);
 		// A null pointer means the row has no expression or the index is out of range, and it
-		// throws.
+		// raises the pending engine error, if any.
 		return Expression.hhh11249(pointer);}
 		
 		/// <summary>

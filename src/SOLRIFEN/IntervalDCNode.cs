@@ -41,8 +41,8 @@ namespace SOLRIFEN
 		}
 
 		/// <summary>
-		/// prune converts the index to the native unsigned form; a negative result is raised as an
-		/// error.
+		/// prune converts the index to the native unsigned form; a negative result raises the
+		/// pending engine error.
 		/// </summary>
 		public unsafe double GetStateValue (int s)
 		{
@@ -60,7 +60,7 @@ namespace SOLRIFEN
 		}
 
 		/// <summary>
-		/// A negative quantile is treated as an engine error.
+		/// A negative quantile raises the pending engine error.
 		/// </summary>
 		public unsafe double GetQuantile (double probability)
 		{

@@ -47,7 +47,7 @@ namespace SOLRIFEN
 		internal override unsafe void*  CreateCPointer()
 		{
 		// Builds a fresh native expression for the node, which needs a live node; a null result
-		// throws.
+		// raises the pending engine error.
 		void* pointer=hcs_C.h_node_make_expression(n.GetPointer()); ExceptionIxsazo.ThrowIfNull(pointer);
 		return pointer; }
 	}

@@ -40,7 +40,8 @@ namespace SOLRIFEN
 		
 		internal override unsafe void *CreateCPointer()
 		{
-		// Each conversion allocates a new native number expression; a null result throws.
+		// Each conversion allocates a new native number expression; a null result raises the
+		// pending engine error.
 		void *pointer=hcs_C.h_number_make_expression(value);  ExceptionIxsazo.ThrowIfNull(pointer);
 		return pointer;}
 	}

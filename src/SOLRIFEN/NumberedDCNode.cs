@@ -39,8 +39,8 @@ namespace SOLRIFEN
 		/// <returns>The number of the state with the given value or -1, if no state has the given value.</returns>
 		public unsafe int GetStateIndex(double value)
 		{int index=hcs_C.h_node_get_state_index_from_value(GetPointer(),value); ExceptionIxsazo.ThrowIfUnderZero(index);
-		// A negative result throws, so the documented -1 for "no state has this value" reaches
-		// callers as an exception instead.
+		// A negative result raises the pending engine error, if any; otherwise the documented -1
+		// for "no state has this value" is returned.
 		return index;}
 		
 		/// <summary>
@@ -50,8 +50,8 @@ namespace SOLRIFEN
 		/// <returns>The numerical value of the state with the given number</returns>
 		public unsafe double GetStateValue(int s)
 		{double stateValue=hcs_C.h_node_get_state_value(GetPointer(), Conversion.prune(s)); ExceptionIxsazo.ThrowIfUnderZero(stateValue);
-		// Any negative return is treated as an error, so a state whose assigned value is negative
-		// also throws.
+		// A negative return raises the pending engine error, if any; a state whose assigned value
+		// is negative still returns that value.
 		return stateValue;}
 		/// <summary>
 		/// Assigns a numerical value to a given state.
@@ -73,8 +73,8 @@ namespace SOLRIFEN
 		/// <returns>The number of the state</returns>
 		public unsafe double GetQuantile(double probability)
 		{double quantile=hcs_C.h_node_get_quantile(GetPointer(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile);
-		// A negative result throws, so states with negative values cannot be returned as
-		// quantiles.
+		// A negative result raises the pending engine error, if any; states with negative values
+		// can still be returned as quantiles.
 		return quantile;}
 	}
 }

@@ -38,8 +38,8 @@ namespace SOLRIFEN
 		/// <returns>The number of the state with the given value or -1, if no state has the given value.</returns>
 		public unsafe int GetStateIndex(double value)
 		{int index=hcs_C.h_node_get_state_index_from_value(GetPointer(),value); ExceptionIxsazo.ThrowIfUnderZero(index);
-		// A negative result throws, so the documented -1 for "no state has this value" reaches
-		// callers as an exception instead.
+		// A negative result raises the pending engine error, if any; otherwise the documented -1
+		// for "no state has this value" is returned.
 		return index;}
 		
 		/// <summary>
@@ -67,7 +67,7 @@ namespace SOLRIFEN
 		/// <returns>The number of the state</returns>
 		public unsafe double GetQuantile(double probability)
 		{double quantile=hcs_C.h_node_get_quantile(GetPointer(),probability); ExceptionIxsazo.ThrowIfUnderZero(quantile);
-		// Negative quantile results throw here too.
+		// Negative quantile results raise the pending engine error here too.
 		return quantile;}
 	}
 }

@@ -13,13 +13,11 @@ namespace SOLRIFEN
         /// </summary>
         public static int prune(uint i)
         {
-            int result;
             if (i > Int32.MaxValue)
             {
                 throw new ExceptionUsage(Messages.UnsignedToSignedOverflow);
             }
-            result = (int)i;
-            return result;
+            return (int)i;
         }
 
         /// <summary>
@@ -27,13 +25,11 @@ namespace SOLRIFEN
         /// </summary>
         public static uint prune(int i)
         {
-            uint result;
             if (i < 0)
             {
                 throw new ExceptionUsage(Messages.UnsignedToSignedOverflow);
             }
-            result = (uint)i;
-            return result;
+            return (uint)i;
         }
     }
 }

@@ -13,20 +13,16 @@ namespace SOLRIFEN
         /// </summary>
         internal unsafe void* GetPointer()
         {
-            void* pointer;
-            bool alive = hhh12488.IsAlive();
-            if (!alive)
+            if (!hhh12488.IsAlive())
             {
                 throw new ExceptionObjectNotAlive();
             }
-            pointer = hhh12488.Peek();
-            return pointer;
+            return hhh12488.Peek();
         }
 
         public bool IsAlive()
         {
-            bool alive = hhh12488.IsAlive();
-            return alive;
+            return hhh12488.IsAlive();
         }
 
         /// <summary>
@@ -84,9 +80,9 @@ namespace SOLRIFEN
         public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2)
         {
             SOLRIFEN.ExceptionIxsazo.ThrowArgumentIsNull(node1 == null || node2 == null);
-            double y = hcs_CApi.hcs_C.h_table_get_covariance(GetPointer(), Conversion.prune(i), node1.GetPointer(), node2.GetPointer());
+            double covariance = hcs_CApi.hcs_C.h_table_get_covariance(GetPointer(), Conversion.prune(i), node1.GetPointer(), node2.GetPointer());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
-            return y;
+            return covariance;
         }
 
         /// <summary>
@@ -97,8 +93,7 @@ namespace SOLRIFEN
         {
             // Sizes above Int32.MaxValue cannot be shown to COM as int, so they throw rather than
             // wrap to a negative count.
-            int size = Conversion.prune(GetSizeNative());
-            return size;
+            return Conversion.prune(GetSizeNative());
         }
 
         unsafe uint GetSizeNative()
@@ -127,8 +122,7 @@ namespace SOLRIFEN
                 // ThrowException follows before any dereference.
                 float* data = hcs_CApi.hcs_C.h_table_get_data(GetPointer());
                 SOLRIFEN.ExceptionIxsazo.ThrowException();
-                float item = data[position];
-                return item;
+                return data[position];
             }
         }
 
@@ -142,8 +136,7 @@ namespace SOLRIFEN
 
         public unsafe NodeList GetNodes()
         {
-            NodeList nodes = new NodeList(hcs_CApi.hcs_C.h_table_get_nodes(GetPointer()));
-            return nodes;
+            return new NodeList(hcs_CApi.hcs_C.h_table_get_nodes(GetPointer()));
         }
 
         public unsafe double GetVariance(int i, ContinuousChanceNode node)
@@ -200,11 +193,9 @@ namespace SOLRIFEN
 
         public unsafe int GetCGSize()
         {
-            int size;
             uint nativeSize = hcs_CApi.hcs_C.h_table_get_cg_size(GetPointer());
             SOLRIFEN.ExceptionIxsazo.ThrowException();
-            size = Conversion.prune(nativeSize);
-            return size;
+            return Conversion.prune(nativeSize);
         }
 
         /// <summary>

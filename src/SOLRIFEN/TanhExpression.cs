@@ -25,8 +25,7 @@ namespace SOLRIFEN
 
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator op = Expression.Operator.H_OPERATOR_TANH;
-            return op;
+            return Expression.Operator.H_OPERATOR_TANH;
         }
     }
 }

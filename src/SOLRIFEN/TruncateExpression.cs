@@ -33,8 +33,7 @@ namespace SOLRIFEN
 
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator op = Expression.Operator.H_OPERATOR_TRUNCATE;
-            return op;
+            return Expression.Operator.H_OPERATOR_TRUNCATE;
         }
     }
 }

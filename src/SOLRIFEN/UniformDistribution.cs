@@ -21,8 +21,7 @@ namespace SOLRIFEN
         }
 
         public override Expression.Operator GetOperator() {
-            Expression.Operator op = Expression.Operator.H_OPERATOR_UNIFORM;
-            return op;
+            return Expression.Operator.H_OPERATOR_UNIFORM;
         }
     }
 }

@@ -23,14 +23,12 @@ namespace SOLRIFEN
 
         public override Category GetCategory()
         {
-            Category val = Category.H_CATEGORY_UTILITY;
-            return val;
+            return Category.H_CATEGORY_UTILITY;
         }
 
         public override Kind GetKind()
         {
-            Kind kind = Kind.H_KIND_DISCRETE;
-            return kind;
+            return Kind.H_KIND_DISCRETE;
         }
 
         /// <summary>
@@ -49,8 +47,8 @@ namespace SOLRIFEN
         {
             // The second argument is fixed at 0.
             float utility = hcs_CApi.hcs_C.h_node_get_expected_utility(GetPointer(), 0);
-            // A negative result is treated as an error, so a negative utility cannot be returned
-            // through this method.
+            // A negative result throws only if the engine reports an error; otherwise it is
+            // returned.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(utility);
             return utility;
         }
@@ -74,8 +72,8 @@ namespace SOLRIFEN
         public unsafe float GetMinUtility()
         {
             float minimum = hcs_CApi.hcs_C.h_node_get_min_utility(GetPointer());
-            // The same check applies, so a negative minimum utility raises an exception instead of
-            // being returned.
+            // The same check applies, so a negative minimum utility is returned unless the engine
+            // reports an error.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(minimum);
             return minimum;
         }
@@ -87,7 +85,7 @@ namespace SOLRIFEN
         public unsafe float GetMaxUtility()
         {
             float maximum = hcs_CApi.hcs_C.h_node_get_max_utility(GetPointer());
-            // Negative maximum values are treated as failures in the same way.
+            // Negative maximum values are checked in the same way.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(maximum);
             return maximum;
         }
@@ -99,7 +97,7 @@ namespace SOLRIFEN
         public unsafe float GetSampledUtility()
         {
             float sample = hcs_CApi.hcs_C.h_node_get_sampled_utility(GetPointer());
-            // Negative samples also raise an exception.
+            // Negative samples are checked the same way.
             SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(sample);
             return sample;
         }

@@ -14,7 +14,7 @@ namespace SOLRIFEN
         /// The node is wrapped in a NodeExpression so that it can be stored in the argument list.
         /// </summary>
         internal VarianceExpression(Node node)
-            : base(new ExpressionList((Expression)new NodeExpression(node)))
+            : base(new ExpressionList(new NodeExpression(node)))
         {}
 
         internal VarianceExpression(ExpressionList arguments)
@@ -24,8 +24,7 @@ namespace SOLRIFEN
 
         public override Operator GetOperator()
         {
-            Operator op = Operator.H_OPERATOR_VARIANCE;
-            return op;
+            return Operator.H_OPERATOR_VARIANCE;
         }
     }
 }

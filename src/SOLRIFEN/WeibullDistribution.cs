@@ -30,8 +30,7 @@ namespace SOLRIFEN
         }
 
         public override Expression.Operator GetOperator() {
-            Expression.Operator op = Expression.Operator.H_OPERATOR_WEIBULL;
-            return op;
+            return Expression.Operator.H_OPERATOR_WEIBULL;
         }
     }
 }

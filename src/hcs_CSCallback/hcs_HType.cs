@@ -54,8 +54,7 @@ namespace hcs_CSCallback
         }
 
         /// <summary>
-        /// Values run from 60 to 118 without gaps; inserting a member would shift values unless
-        /// each is assigned explicitly.
+        /// Values run from 60 to 118 without gaps.
         /// </summary>
         public enum h_operator_t
         {

@@ -28,8 +28,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator result = Expression.Operator.H_OPERATOR_EXP;
-			return result;
+			return Expression.Operator.H_OPERATOR_EXP;
 		}
 	}
 }

@@ -33,8 +33,7 @@ namespace SOLRIFEN
 
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator result = Expression.Operator.H_OPERATOR_EXPONENTIAL;
-			return result;
+			return Expression.Operator.H_OPERATOR_EXPONENTIAL;
 		}
 	}
 }

@@ -27,8 +27,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator result = Expression.Operator.H_OPERATOR_FLOOR;
-			return result;
+			return Expression.Operator.H_OPERATOR_FLOOR;
 		}
 	}
 }

@@ -29,8 +29,7 @@ namespace SOLRIFEN
 
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator result = Expression.Operator.H_OPERATOR_GAMMA;
-			return result;
+			return Expression.Operator.H_OPERATOR_GAMMA;
 		}
 	}
 }

@@ -22,14 +22,12 @@ namespace SOLRIFEN
 
 		public string GetLabel()
 		{
-			string result = value;
-			return result;
+			return value;
 		}
 		
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator result = Expression.Operator.H_OPERATOR_LABEL;
-			return result;
+			return Expression.Operator.H_OPERATOR_LABEL;
 		}
 
 		

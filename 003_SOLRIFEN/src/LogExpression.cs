@@ -21,15 +21,12 @@ public class LogExpression : SOLRIFEN.CompositeExpression
   {
   }
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The operator tag is fixed per class, so callers can tell expression kinds apart without
      // type tests.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_LOG;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_LOG;
    }
 }
 }

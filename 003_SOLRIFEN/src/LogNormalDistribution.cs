@@ -27,15 +27,12 @@ public class LogNormalDistribution : SOLRIFEN.CompositeExpression
    }
 
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
-     SOLRIFEN.Expression.Operator val;
      // This tag is the same whether two or three arguments were given; the argument count is what
      // tells them apart.
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_LOGNORMAL;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_LOGNORMAL;
    }
 }
 }

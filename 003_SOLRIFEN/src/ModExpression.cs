@@ -20,15 +20,12 @@ public class ModExpression : SOLRIFEN.CompositeExpression
    {
    }
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // Both constructors end in one argument list; the two-argument form keeps the order
      // argument1, argument2, and that order matters for mod.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_MOD;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_MOD;
    }
 }
 }

@@ -21,15 +21,12 @@ public class MultiplyExpression : SOLRIFEN.CompositeExpression
    }
 
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The two-argument constructor keeps argument order, and the list form passes the caller's
      // list to the base class without copying it.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_MULTIPLY;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_MULTIPLY;
    }
 }
 }

@@ -21,15 +21,12 @@ public class NegativeBinomialDistribution : SOLRIFEN.CompositeExpression
    {
    }
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The list constructor passes the caller's arguments through unchanged and does not check
      // their count.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_NEGATIVEBINOMIAL;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_NEGATIVEBINOMIAL;
    }
 }
 }

@@ -22,16 +22,12 @@ public class NodeExpression : SOLRIFEN.Expression
 
   public SOLRIFEN.Node GetNode()
    {
-     SOLRIFEN.Node node;
-     node = n;
-     return node;
+     return n;
    }
 
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_NODE;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_NODE;
    }
 
  internal override unsafe void* CreateCPointer() 
@@ -40,8 +36,7 @@ public class NodeExpression : SOLRIFEN.Expression
      // into a native expression.
      void* handle = SOLRIFEN.hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
-     void* val = handle;
-     return val;
+     return handle;
    }
 }
 }

@@ -15,15 +15,12 @@ public class NoisyOrDistribution : CompositeExpression
 
    {
    }
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The given list is copied into a new list, so later changes to the caller's list do not
      // reach this expression.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_NOISYOR;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_NOISYOR;
    }
 }
 }

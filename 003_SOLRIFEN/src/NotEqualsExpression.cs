@@ -21,15 +21,12 @@ public class NotEqualsExpression : SOLRIFEN.CompositeExpression
    }
 
 
-  //-------------------------------------------------------  GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The list constructor passes the caller's arguments through unchanged, so its length is not
      // checked here.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_NOT_EQUALS;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_NOT_EQUALS;
    }
 }
 }

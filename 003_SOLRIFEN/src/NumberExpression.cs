@@ -20,16 +20,12 @@ public class NumberExpression : SOLRIFEN.ConstantExpression
 
   public double GetNumber()
    {
-      double val;
-      val = value;
-      return val;
+      return value;
    }
 
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_NUMBER;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_NUMBER;
    }
 
   internal override unsafe void* CreateCPointer() 
@@ -38,8 +34,7 @@ public class NumberExpression : SOLRIFEN.ConstantExpression
      // failure.
      void* handle = SOLRIFEN.hcs_CApi.hcs_C.h_number_make_expression(value);
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
-     void* val = handle;
-     return val;
+     return handle;
    }
 }
 }

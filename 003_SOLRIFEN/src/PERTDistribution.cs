@@ -26,15 +26,12 @@ public class PERTDistribution : SOLRIFEN.CompositeExpression
    {
    }
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // This tag is the same for three or four arguments, and argument order is min, mode, max,
      // then shape.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_PERT;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_PERT;
    }
 }
 }

@@ -20,15 +20,12 @@ public class PoissonDistribution : CompositeExpression
    {
    }
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The list constructor copies the caller's arguments into a new list, and its length is not
      // checked here.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_POISSON;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_POISSON;
    }
 }
 }

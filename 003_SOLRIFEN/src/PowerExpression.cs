@@ -20,14 +20,11 @@ public class PowerExpression : SOLRIFEN.CompositeExpression
    {
    }
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The two-argument form keeps order base then exponent; swapping them changes the result.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_POWER;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_POWER;
    }
 }
 }

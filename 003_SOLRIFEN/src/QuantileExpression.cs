@@ -20,14 +20,11 @@ public class QuantileExpression : SOLRIFEN.CompositeExpression
    {
    }
 
-  //------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The argument order is node then probability.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_QUANTILE;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_QUANTILE;
    }
 }
 }

@@ -20,15 +20,12 @@ public class SinhExpression : SOLRIFEN.CompositeExpression
    {
    }
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The list constructor passes the caller's arguments through unchanged, so its length is not
      // checked here.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_SINH;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_SINH;
    }
 }
 }

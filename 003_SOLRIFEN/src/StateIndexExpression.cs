@@ -19,15 +19,12 @@ public class StateIndexExpression : SOLRIFEN.CompositeExpression
   internal StateIndexExpression(SOLRIFEN.ExpressionList args) : base(args)
    {
    }
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The list constructor passes the caller's arguments through unchanged and does not check
      // their count.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_STATE_INDEX;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_STATE_INDEX;
    }
 }
 }

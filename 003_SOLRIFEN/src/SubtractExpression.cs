@@ -20,15 +20,12 @@ public class SubtractExpression : SOLRIFEN.CompositeExpression
    {
    }
 
-  //--------------------------------------------------------- GetOperator() -
   // this method gets the operator of the expression
   public override SOLRIFEN.Expression.Operator GetOperator() 
    { 
      // The two-argument form keeps argument1 minus argument2; swapping them changes the sign of
      // the result.
-     SOLRIFEN.Expression.Operator val;
-     val = SOLRIFEN.Expression.Operator.H_OPERATOR_SUBTRACT;
-     return val;
+     return SOLRIFEN.Expression.Operator.H_OPERATOR_SUBTRACT;
    }
 }
 }

@@ -326,7 +326,7 @@ namespace SOLRIFEN
             // A null pointer from the engine signals failure, but the exception type comes from
             // the engine's pending error. If that error is Normal, nothing is thrown and execution
             // continues past the null.
-            if (pointer == (void*)0)
+            if (pointer == null)
             {
                 ThrowException ();
             }
@@ -350,8 +350,8 @@ namespace SOLRIFEN
         }
 
         /// <summary>
-        /// Make sure the value's not under zero, or throws an
-        /// exception otherwise.
+        /// If the value is under zero, throws the last unmanaged
+        /// exception, if any.
         /// 
         /// @param value to be checked for sanity.
         /// </summary>
@@ -367,8 +367,8 @@ namespace SOLRIFEN
         }
 
         /// <summary>
-        /// Make sure the value's not under zero, or throws an
-        /// exception otherwise.
+        /// If the value is under zero, throws the last unmanaged
+        /// exception, if any.
         /// 
         /// @param value to be checked for sanity.
         /// </summary>
@@ -437,8 +437,7 @@ namespace SOLRIFEN
         /// </summary>
         internal static string CheckStringAndFree (string str)
         {
-            string result = CheckString (str);
-            return result;
+            return CheckString (str);
         }
 
         /// <summary>
@@ -460,8 +459,8 @@ namespace SOLRIFEN
         }
 
         /// <summary>
-        /// Make sure the value's not under zero, or throws an
-        /// exception otherwise.
+        /// If the value is under zero, throws the last unmanaged
+        /// exception, if any.
         /// 
         /// @param value to be checked for sanity.
         /// </summary>
@@ -476,8 +475,8 @@ namespace SOLRIFEN
         }
 
         /// <summary>
-        /// Make sure the value's not under zero, or throws an
-        /// exception otherwise.
+        /// If the value is under zero, throws the last unmanaged
+        /// exception, if any.
         /// 
         /// @param value to be checked for sanity.
         /// </summary>

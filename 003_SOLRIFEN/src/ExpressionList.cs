@@ -66,8 +66,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public IEnumerator GetEnumerator()
 		{
-			IEnumerator result = (IEnumerator)(base.GetEnumerator());
-			return result;
+			return (IEnumerator)(base.GetEnumerator());
 		}
 
 		#region IExpressionList Members
@@ -80,8 +79,7 @@ namespace SOLRIFEN
 		{
 			get
 			{
-				Expression result = base[index];
-				return result;
+				return base[index];
 			}
 			set
 			{
@@ -94,14 +92,12 @@ namespace SOLRIFEN
 		/// </summary>
 		int HVBA.IExpressionList.IndexOf(Expression item, int index)
 		{
-			int result = base.IndexOf(item, index);
-			return result;
+			return base.IndexOf(item, index);
 		}
 
 		int HVBA.IExpressionList.IndexOf(Expression item, int index, int count)
 		{
-			int result = base.IndexOf(item, index, count);
-			return result;
+			return base.IndexOf(item, index, count);
 		}
 		void HVBA.IExpressionList.Reverse()
 		{

@@ -25,8 +25,7 @@ namespace SOLRIFEN
 
 		public override Node.Category GetCategory()
 		{
-			Node.Category result = Node.Category.H_CATEGORY_FUNCTION;
-			return result;
+			return Node.Category.H_CATEGORY_FUNCTION;
 		}
 
 		/// <summary>
@@ -34,8 +33,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public override Node.Kind GetKind()
 		{
-			Node.Kind result = Node.Kind.H_KIND_OTHER;
-			return result;
+			return Node.Kind.H_KIND_OTHER;
 		}
 
 		/// <summary>
@@ -57,8 +55,8 @@ namespace SOLRIFEN
 		public unsafe double GetPredictedValue(int time)
 		{
 			double result;
-			// time is narrowed with HugInt.prune before the native call; a negative result is
-			// treated as a failure.
+			// time is narrowed with HugInt.prune before the native call; a negative result throws
+			// only if the engine reports an error.
 			result = SOLRIFEN_API.hfn_getPredictedValue(CPointerPeek(), HugInt.prune(time));
 			ExceptionIxsazo.ThrowIfUnderZero(result);
 			return result;

@@ -15,28 +15,22 @@ public class HModel
   // member variable
   internal SOLRIFEN.hcs_CSCallback.hcs_HObject hhh12488;
 
-  //------------------------------------------------------------- GetPointer() -
   // this method gets the handle of the model, throwing if it has been deleted
   internal unsafe void* GetPointer()
    {
      // Every native call in this class goes through here, so any use after Delete throws
      // ExceptionObjectNotAlive instead of passing a stale handle.
-     void* val;
      if (!hhh12488.IsAlive())
        throw new SOLRIFEN.ExceptionObjectNotAlive();
-     val = hhh12488.Peek();
-     return val;
+     return hhh12488.Peek();
    }
 
   
 
-  //---------------------------------------------------------- IsAlive() -
   // this method tests whether the model has been deleted
   public bool IsAlive()
    {
-     bool val;
-     val = hhh12488.IsAlive();
-     return val;
+     return hhh12488.IsAlive();
    }
 
   // this constructor is used internally by the system - never call it from
@@ -65,7 +59,6 @@ public class HModel
      SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
    }
 
-  //------------------------------------------------------------- Delete() -
   // this method deletes the model
   public unsafe void Delete()
    {
@@ -73,59 +66,49 @@ public class HModel
      SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_model_delete(GetPointer()));
    }
 
-  //----------------------------------------------------------- GetNodes() -
   // this method gets the nodes in the model
   public unsafe SOLRIFEN.NodeList GetNodes()
    {
-     SOLRIFEN.NodeList nodes = new SOLRIFEN.NodeList(SOLRIFEN.hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
-     return nodes;
+     return new SOLRIFEN.NodeList(SOLRIFEN.hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
    }
 
-  //------------------------------------------------------------- FromPointer() -
   // this method gets the model object for a handle, creating it if needed
   internal static unsafe SOLRIFEN.HModel FromPointer(void* handle)
    {
      // Returns the existing wrapper for a handle, or creates and registers one, so each native
      // model has only one managed object.
-     SOLRIFEN.HModel javaModel;
-     SOLRIFEN.HModel val;
-     if ((IntPtr)handle == (IntPtr)0)
+     SOLRIFEN.HModel model;
+     if (handle == null)
         {
           // A null handle raises the pending native error; null is returned only if no exception
           // is thrown.
           SOLRIFEN.ExceptionIxsazo.ThrowException();
-          val = null;
+          model = null;
         }
      else
         {
-          javaModel = null;
           int index = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_backpointer(handle);
           // An index of -1 means no wrapper is registered yet for this handle.
           if (index == -1) 
             {
-              javaModel = new SOLRIFEN.HModel(handle);
+              model = new SOLRIFEN.HModel(handle);
             }
           else
-            javaModel = (SOLRIFEN.HModel)SOLRIFEN.hcs_CSCallback.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();
-          val = javaModel;
+            model = (SOLRIFEN.HModel)SOLRIFEN.hcs_CSCallback.hcs_Manager.hcs_GetHObject(index).hcs_GetCSApiObject();
         }
-     return val;
+     return model;
    }
 
-  //----------------------------------------------------------- GetSize() -
   // this method gets the serialized size of the model.
   public unsafe int GetSize()
    {
-     int val;
      // The pending native error is checked after the call, since the size alone does not signal
      // failure; the unsigned size is then converted to int by prune.
      uint size = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_size(GetPointer());
      SOLRIFEN.ExceptionIxsazo.ThrowException();
-     val = SOLRIFEN.Conversion.prune(size);
-     return val;
+     return SOLRIFEN.Conversion.prune(size);
    }
 
-  //------------------------------------ SetNumberOfSamplesPerInterval() -
   // this method sets the number of samples to generate per interval
   public unsafe void SetNumberOfSamplesPerInterval(int count)
    {
@@ -134,7 +117,6 @@ public class HModel
      SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_model_set_number_of_samples_per_interval(GetPointer(), SOLRIFEN.Conversion.prune(count)));
    }
 
-  //------------------------------------ GetNumberOfSamplesPerInterval() -
   // this method gets the number of samples to generate per interval
   public unsafe int GetNumberOfSamplesPerInterval()
    {
@@ -142,22 +124,18 @@ public class HModel
      // A negative count signals a native error, so it is checked before the value is cast to
      // unsigned.
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(num);
-     int val = SOLRIFEN.Conversion.prune((uint)num);
-     return val;
+     return SOLRIFEN.Conversion.prune((uint)num);
    }
 
-  //-------------------------------------------------------- GetExpression -
   // this method gets the expression used by a continuous node
   public unsafe SOLRIFEN.Expression GetExpression(int index)
    {
      // A null handle means the index was rejected or no expression is set.
      void* handle = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_expression(GetPointer(), SOLRIFEN.Conversion.prune(index));
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
-     SOLRIFEN.Expression expression = SOLRIFEN.Expression.hhh11249(handle);
-     return expression;
+     return SOLRIFEN.Expression.hhh11249(handle);
    }
 
-  //--------------------------------------------------------- SetExpression -
   // this method sets the expression used by a continuous node
   public unsafe void SetExpression(int index, SOLRIFEN.Expression expression)
    {
@@ -177,7 +155,6 @@ public class HModel
        }
    }
 
-  //---------------------------------------------- SetExpressionFromString -
   // this method sets the expression used by a continuous node
   public void SetExpressionFromString(int index, string expression, SOLRIFEN.ParseListener parseListener)
    {

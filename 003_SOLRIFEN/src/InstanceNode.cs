@@ -32,14 +32,12 @@ namespace SOLRIFEN
 		
 		public override Node.Category GetCategory()
 		{
-			Node.Category result = Node.Category.H_CATEGORY_INSTANCE;
-			return result;
+			return Node.Category.H_CATEGORY_INSTANCE;
 		}
 
 		public override Node.Kind GetKind()
 		{
-			Node.Kind result = Node.Kind.H_KIND_DISCRETE;
-			return result;
+			return Node.Kind.H_KIND_DISCRETE;
 		}
 		
 		/// <summary>
@@ -51,16 +49,14 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowArgumentNotAlive(!formalInput.IsAlive());
 			void* nodePtr = SOLRIFEN_API.hit_getInput(CPointerPeek(), formalInput.CPointerPeek());
 			ExceptionIxsazo.ThrowIfNull(nodePtr);
-			Node actualInput = Node._internalFromNativePointerBuildIfDoesntExist(nodePtr);
-			return actualInput;
+			return Node._internalFromNativePointerBuildIfDoesntExist(nodePtr);
 		}
 
 		public unsafe Class GetInstanceClass()
 		{
-			void* nodePtr = SOLRIFEN_API.hit_getInstanceClass(CPointerPeek());
-			ExceptionIxsazo.ThrowIfNull(nodePtr);
-			Class result = (Class)Class._internalFromNativePointerBuildIfDoesntExist(nodePtr);
-			return result;
+			void* classPtr = SOLRIFEN_API.hit_getInstanceClass(CPointerPeek());
+			ExceptionIxsazo.ThrowIfNull(classPtr);
+			return (Class)Class._internalFromNativePointerBuildIfDoesntExist(classPtr);
 		}
 
 		public unsafe Node GetOutput(Node output)
@@ -69,8 +65,7 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowArgumentNotAlive(!output.IsAlive());
 			// The native result is passed through without a null check here; the factory handles a
 			// null pointer.
-			Node result = Node._internalFromNativePointerBuildIfDoesntExist(SOLRIFEN_API.hit_getOutput(CPointerPeek(), output.CPointerPeek()));
-			return result;
+			return Node._internalFromNativePointerBuildIfDoesntExist(SOLRIFEN_API.hit_getOutput(CPointerPeek(), output.CPointerPeek()));
 		}
 
 		/// <summary>
@@ -78,10 +73,9 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe NodeList GetOutputs()
 		{
-			void* nodePtr = SOLRIFEN_API.hit_getInstanceClass(CPointerPeek());
-			ExceptionIxsazo.ThrowIfNull(nodePtr);
-			NodeList result = new NodeList(SOLRIFEN_API.hit_i_getOutputs(nodePtr));
-			return result;
+			void* classPtr = SOLRIFEN_API.hit_getInstanceClass(CPointerPeek());
+			ExceptionIxsazo.ThrowIfNull(classPtr);
+			return new NodeList(SOLRIFEN_API.hit_i_getOutputs(classPtr));
 		}
 
 		public unsafe void SetInput(Node formalInput, Node actualInput)

@@ -30,7 +30,7 @@ namespace SOLRIFEN
 
 		public unsafe int GetStateIndex(double value)
 		{
-			// A negative native result signals an error and throws.
+			// A negative native result throws only if the engine reports an error.
 			int result = SOLRIFEN_API.hli_getStateIndex(CPointerPeek(), value);
 			ExceptionIxsazo.ThrowIfUnderZero(result);
 			return result;
@@ -38,7 +38,7 @@ namespace SOLRIFEN
 
 		public unsafe double GetStateValue(int s)
 		{
-			// s is pruned to the native int range; a negative result is treated as an error.
+			// s is pruned to the native int range; a negative result throws only on an engine error.
 			double result = SOLRIFEN_API.hli_getStateValue(CPointerPeek(), HugInt.prune(s));
 			ExceptionIxsazo.ThrowIfUnderZero(result);
 			return result;
@@ -50,7 +50,7 @@ namespace SOLRIFEN
 		}
 
 		/// <summary>
-		/// Quantile for the given probability; negative results are treated as errors.
+		/// Quantile for the given probability; negative results throw only on an engine error.
 		/// </summary>
 		public unsafe double GetQuantile(double probability)
 		{

@@ -66,8 +66,7 @@ namespace SOLRIFEN
 		public unsafe bool CgEvidenceIsPropagated()
 		{
 			// CheckBoolean turns the native result into a bool and raises on an error code.
-			bool result = ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_cgEvidenceIsPropagated(CPointerPeek())));
-			return result;
+			return ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_cgEvidenceIsPropagated(CPointerPeek())));
 		}
 
 		/// <summary>
@@ -79,8 +78,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe bool EquilibriumIs(Domain.Equilibrium equilibrium)
 		{
-			bool result = ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_equilibriumIs(CPointerPeek(), Domain.toC(equilibrium))));
-			return result;
+			return ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_equilibriumIs(CPointerPeek(), Domain.toC(equilibrium))));
 		}
 
 		/// <summary>
@@ -91,8 +89,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe bool EvidenceIsPropagated()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_evidenceIsPropagated(CPointerPeek())));
-			return result;
+			return ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_evidenceIsPropagated(CPointerPeek())));
 		}
 
 		/// <summary>
@@ -104,8 +101,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe bool EvidenceModeIs(Domain.EvidenceMode mode)
 		{
-			bool result = ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_evidenceModeIs(CPointerPeek(), Domain.toC(mode))));
-			return result;
+			return ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_evidenceModeIs(CPointerPeek(), Domain.toC(mode))));
 		}
 
 		/// <summary>
@@ -116,8 +112,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe bool EvidenceToPropagate()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_evidenceToPropagate(CPointerPeek())));
-			return result;
+			return ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_evidenceToPropagate(CPointerPeek())));
 		}
 
 		/// <summary>
@@ -128,8 +123,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe CliqueList GetCliques()
 		{
-			CliqueList result = new CliqueList((SOLRIFEN_API.hjt_getCliques(CPointerPeek())));
-			return result;
+			return new CliqueList((SOLRIFEN_API.hjt_getCliques(CPointerPeek())));
 		}
 
 		/// <summary>
@@ -155,8 +149,7 @@ namespace SOLRIFEN
 		public unsafe Clique GetRoot()
 		{
 			// The clique factory reuses the existing clique wrapper when there is one.
-			Clique result = Clique._internalFromNativePointerBuildIfDoesntExist((SOLRIFEN_API.hjt_getRoot(CPointerPeek())));
-			return result;
+			return Clique._internalFromNativePointerBuildIfDoesntExist((SOLRIFEN_API.hjt_getRoot(CPointerPeek())));
 		}
 
 		/// <summary>
@@ -167,8 +160,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe bool LikelihoodIsPropagated()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_likelihoodIsPropagated(CPointerPeek())));
-			return result;
+			return ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_likelihoodIsPropagated(CPointerPeek())));
 		}
 
 		/// <summary>
@@ -192,8 +184,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public unsafe bool TablesToPropagate()
 		{
-			bool result = ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_tablesToPropagate(CPointerPeek())));
-			return result;
+			return ExceptionIxsazo.CheckBoolean((SOLRIFEN_API.hjt_tablesToPropagate(CPointerPeek())));
 		}
 
 
@@ -211,9 +202,7 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowException();
 			// Sizes above int.MaxValue go through HugInt.prune, because COM-facing callers see an
 			// int.
-			int result = HugInt.prune(returnBytesRequired);
-			
-			return result;
+			return HugInt.prune(returnBytesRequired);
 		}
 
 		/// <summary>
@@ -228,9 +217,7 @@ namespace SOLRIFEN
 			// int.
 			uint returnBytesRequired = (SOLRIFEN_API.hjt_getTotalSize(CPointerPeek()));
 			ExceptionIxsazo.ThrowException();
-			int result = HugInt.prune(returnBytesRequired);
-			
-			return result;
+			return HugInt.prune(returnBytesRequired);
 		}
 
 	}

@@ -50,8 +50,7 @@ namespace SOLRIFEN
 		/// </summary>
 		public IEnumerator GetEnumerator()
 		{
-			IEnumerator result = (IEnumerator)(base.GetEnumerator());
-			return result;
+			return (IEnumerator)(base.GetEnumerator());
 		}
 
 		#region IJunctionTreeList Members
@@ -63,8 +62,7 @@ namespace SOLRIFEN
 		{
 			get
 			{
-				JunctionTree result = base[index];
-				return result;
+				return base[index];
 			}
 			set
 			{
@@ -74,14 +72,12 @@ namespace SOLRIFEN
 
 		int HVBA.IJunctionTreeList.IndexOf(JunctionTree item, int index)
 		{
-			int result = base.IndexOf(item, index);
-			return result;
+			return base.IndexOf(item, index);
 		}
 
 		int HVBA.IJunctionTreeList.IndexOf(JunctionTree item, int index, int count)
 		{
-			int result = base.IndexOf(item, index, count);
-			return result;
+			return base.IndexOf(item, index, count);
 		}
 		void HVBA.IJunctionTreeList.Reverse()
 		{

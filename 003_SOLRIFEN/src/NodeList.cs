@@ -34,8 +34,7 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
          {
            // Each handle goes through the shared lookup, so nodes already wrapped keep their
            // managed object.
-           Node node = SOLRIFEN.Node.FromPointer(handle);
-           Add(node);
+           Add(SOLRIFEN.Node.FromPointer(handle));
          }
      }
 
@@ -46,19 +45,18 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
      /// </summary>
      internal unsafe List<SOLRIFEN.hcs_CSCallback.hcs_HObject>  ToNativeList()
      {
-       List<SOLRIFEN.hcs_CSCallback.hcs_HObject> hvbas = new List<SOLRIFEN.hcs_CSCallback.hcs_HObject>();
+       List<SOLRIFEN.hcs_CSCallback.hcs_HObject> references = new List<SOLRIFEN.hcs_CSCallback.hcs_HObject>();
 
        foreach (SOLRIFEN.Node node in this)
          {
            // make sure the node is still alive
            node.GetPointer();
-           hvbas.Add(node.hhh12488);
+           references.Add(node.hhh12488);
          }
 
-       return hvbas;
+       return references;
      }
 
-     //------------------------------------------------------ GetEnumerator -
      public new IEnumerator GetEnumerator()
      {
        // The non-generic enumerator is exposed for COM clients, which enumerate through
@@ -70,8 +68,7 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
      Node HVBA.INodeList.this[int index]
      {
        get {
-         Node t = this[index];
-         return t;
+         return this[index];
        }
        set {
          this[index] = value;
@@ -79,13 +76,11 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
      }
      int HVBA.INodeList.IndexOf(Node item, int index)
      {
-       int idx = this.IndexOf(item, index);
-       return idx;
+       return this.IndexOf(item, index);
      }
      int HVBA.INodeList.IndexOf(Node item, int index, int count)
      {
-       int idx = this.IndexOf(item, index, count);
-       return idx;
+       return this.IndexOf(item, index, count);
      }
      /// <summary>
      /// Reverses the whole list in place.

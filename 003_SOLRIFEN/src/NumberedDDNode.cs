@@ -29,22 +29,20 @@ public class NumberedDDNode : SOLRIFEN.DiscreteDecisionNode, SOLRIFEN.NumericDis
   // this method gets the index of a state value
   public unsafe int GetStateIndex(double value)
    {
-     // A negative index signals that no state matches the value or that the call failed, and
-     // becomes an exception.
+     // A negative index signals that no state matches the value or that the call failed; it
+     // throws only if the engine reports an error.
      int index= SOLRIFEN.hcs_CApi.hcs_C.h_node_get_state_index_from_value(GetPointer(), value);
      SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(index);
-     int result = index;
-     return result;
+     return index;
    }
 
   // this method gets the value of a state
   public unsafe double GetStateValue(int s)
    {
-     double val = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), SOLRIFEN.Conversion.prune(s));
-     // The value is checked for being under zero, so a real negative state value is reported as an
-     // error here too.
-     SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(val);
-     double state = val;
+     double state = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), SOLRIFEN.Conversion.prune(s));
+     // The value is checked for being under zero, but a real negative state value is returned
+     // unless the engine reports an error.
+     SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(state);
      return state;
    }
 
@@ -56,15 +54,13 @@ public class NumberedDDNode : SOLRIFEN.DiscreteDecisionNode, SOLRIFEN.NumericDis
      SOLRIFEN.ExceptionIxsazo.ThrowException(SOLRIFEN.hcs_CApi.hcs_C.h_node_set_state_value(GetPointer(), SOLRIFEN.Conversion.prune(s), v));
    }
 
-  //-------------------------------------------------------- GetQuantile() -
   // this method gets the quantile 
   public unsafe double GetQuantile(double probability)
    {
-     // The result is checked for being under zero, so a negative quantile also raises an
-     // exception.
-     double val = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_quantile(GetPointer(), probability);
-     SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(val);
-     double quantile = val;
+     // The result is checked for being under zero, but a negative quantile throws only if the
+     // engine reports an error.
+     double quantile = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_quantile(GetPointer(), probability);
+     SOLRIFEN.ExceptionIxsazo.ThrowIfUnderZero(quantile);
      return quantile;
    }
 }

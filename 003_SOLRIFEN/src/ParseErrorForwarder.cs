@@ -14,7 +14,6 @@ internal class ParseErrorForwarder
    {
      parseListener = listener;
    }
-  //-------------------------------------------------------- ParseError() -
   public void ParseError(uint position, string msg)
    {
      // The native position is unsigned, and values above int.MaxValue wrap to negative in this

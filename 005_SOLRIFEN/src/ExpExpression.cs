@@ -25,8 +25,7 @@ namespace SOLRIFEN
 	/// </summary>
 	public override SOLRIFEN.Expression.Operator GetOperator() 
 	{
-	    Expression.Operator op = Expression.Operator.H_OPERATOR_EXP;
-	    return op;
+	    return Expression.Operator.H_OPERATOR_EXP;
 	}
     }
 }

@@ -25,8 +25,7 @@ namespace SOLRIFEN
 
 	public override SOLRIFEN.Expression.Operator GetOperator() 
 	{
-	    Expression.Operator op = Expression.Operator.H_OPERATOR_EXPONENTIAL;
-	    return op;
+	    return Expression.Operator.H_OPERATOR_EXPONENTIAL;
 	}
     }
 }

@@ -23,8 +23,7 @@ namespace SOLRIFEN
 
 	public override SOLRIFEN.Expression.Operator GetOperator() 
 	{
-	    Expression.Operator op = Expression.Operator.H_OPERATOR_GAMMA;
-	    return op;
+	    return Expression.Operator.H_OPERATOR_GAMMA;
 	}
     }
 }

@@ -18,8 +18,7 @@ namespace SOLRIFEN
 
 	public override SOLRIFEN.Expression.Operator GetOperator() 
 	{
-	    Expression.Operator op = Expression.Operator.H_OPERATOR_GREATER_THAN;
-	    return op;
+	    return Expression.Operator.H_OPERATOR_GREATER_THAN;
 	}
     }
 }

@@ -30,8 +30,7 @@ namespace SOLRIFEN
 
 	public override SOLRIFEN.Expression.Operator GetOperator() 
 	{
-	    Expression.Operator op = Expression.Operator.H_OPERATOR_LABEL;
-	    return op;
+	    return Expression.Operator.H_OPERATOR_LABEL;
 	}
 
 	/// <summary>

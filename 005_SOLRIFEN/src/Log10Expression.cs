@@ -20,8 +20,7 @@ namespace SOLRIFEN
 
 	public override SOLRIFEN.Expression.Operator GetOperator() 
 	{
-	    Expression.Operator op = Expression.Operator.H_OPERATOR_LOG10;
-	    return op;
+	    return Expression.Operator.H_OPERATOR_LOG10;
 	}
     }
 }

@@ -21,8 +21,7 @@ namespace SOLRIFEN
 
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator @operator = Expression.Operator.H_OPERATOR_NODE;
-			return @operator;
+			return Expression.Operator.H_OPERATOR_NODE;
 		}
 
 		/// <summary>

@@ -11,8 +11,7 @@ namespace SOLRIFEN
 
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator @operator = Expression.Operator.H_OPERATOR_NOISYOR;
-			return @operator;
+			return Expression.Operator.H_OPERATOR_NOISYOR;
 		}
 	}
 

@@ -20,8 +20,7 @@ namespace SOLRIFEN
 
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator @operator = Expression.Operator.H_OPERATOR_NUMBER;
-			return @operator;
+			return Expression.Operator.H_OPERATOR_NUMBER;
 		}
 
 		/// <summary>

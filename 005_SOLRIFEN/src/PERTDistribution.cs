@@ -19,8 +19,7 @@ namespace SOLRIFEN
 
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator @operator = Expression.Operator.H_OPERATOR_PERT;
-			return @operator;
+			return Expression.Operator.H_OPERATOR_PERT;
 		}
 	}
 

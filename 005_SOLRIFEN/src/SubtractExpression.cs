@@ -15,8 +15,7 @@ namespace SOLRIFEN
 
 		public override Expression.Operator GetOperator()
 		{
-			Expression.Operator @operator = Expression.Operator.H_OPERATOR_SUBTRACT;
-			return @operator;
+			return Expression.Operator.H_OPERATOR_SUBTRACT;
 		}
 	}
 

@@ -13,8 +13,7 @@ namespace SOLRIFEN
 		internal TanExpression(Expression argument) : base(new ExpressionList(argument)) {}
 		
 		public override Expression.Operator GetOperator() { 
-			Expression.Operator op = Expression.Operator.H_OPERATOR_TAN;
-			return op;
+			return Expression.Operator.H_OPERATOR_TAN;
 		}
 	}
 }

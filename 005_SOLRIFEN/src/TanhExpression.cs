@@ -13,8 +13,7 @@ namespace SOLRIFEN
 		internal TanhExpression(Expression argument) : base(new ExpressionList(argument)) {}
 		
 		public override Expression.Operator GetOperator() { 
-			Expression.Operator op = Expression.Operator.H_OPERATOR_TANH;
-			return op;
+			return Expression.Operator.H_OPERATOR_TANH;
 		}
 	}
 }

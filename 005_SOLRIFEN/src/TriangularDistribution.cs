@@ -15,8 +15,7 @@ namespace SOLRIFEN
 
 		
 		public override Expression.Operator GetOperator() { 
-			Expression.Operator op = Expression.Operator.H_OPERATOR_TRIANGULAR;
-			return op;
+			return Expression.Operator.H_OPERATOR_TRIANGULAR;
 		}
 	}
 	

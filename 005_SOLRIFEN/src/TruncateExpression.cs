@@ -14,8 +14,7 @@ namespace SOLRIFEN
 		internal TruncateExpression(Expression a, Expression b) : base(new ExpressionList(a, b)) {}
 		
 		public override Expression.Operator GetOperator() { 
-			Expression.Operator op  = Expression.Operator.H_OPERATOR_TRUNCATE;
-			return op;
+			return Expression.Operator.H_OPERATOR_TRUNCATE;
 		}
 	}
 }

@@ -11,8 +11,7 @@ namespace SOLRIFEN
 		internal UniformDistribution(Expression a, Expression b) : base(new ExpressionList(a, b)) {}
 		
 		public override Expression.Operator GetOperator() { 
-			Expression.Operator op = Expression.Operator.H_OPERATOR_UNIFORM;
-			return op;
+			return Expression.Operator.H_OPERATOR_UNIFORM;
 		}
 	}
 }

@@ -11,8 +11,7 @@ namespace SOLRIFEN
 		internal VarianceExpression(Node node) : base(new ExpressionList(new NodeExpression(node))) {}
 		internal VarianceExpression(ExpressionList arguments) : base(arguments) {}
 		public override Expression.Operator GetOperator() { 
-			Expression.Operator op = Expression.Operator.H_OPERATOR_VARIANCE;
-			return op;
+			return Expression.Operator.H_OPERATOR_VARIANCE;
 		}
 	}
 }

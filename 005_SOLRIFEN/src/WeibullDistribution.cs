@@ -13,8 +13,7 @@ namespace SOLRIFEN
 		internal WeibullDistribution(Expression shape, Expression scale, Expression location) : base(new ExpressionList(shape, scale, location)) {}
 
 		public override Expression.Operator GetOperator() { 
-			Expression.Operator op = Expression.Operator.H_OPERATOR_WEIBULL;
-			return op;
+			return Expression.Operator.H_OPERATOR_WEIBULL;
 		}
 	}
 }

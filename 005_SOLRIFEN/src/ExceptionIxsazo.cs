@@ -288,8 +288,7 @@ namespace SOLRIFEN
 		/// </summary>
 		internal static string CheckStringAndFree(string str)
 		{
-			string result = ExceptionIxsazo.CheckString(str);
-			return result;
+			return ExceptionIxsazo.CheckString(str);
 		}
 
 		internal static void ThrowIfUnderZero(uint value)

@@ -64,8 +64,7 @@ namespace SOLRIFEN
 	/// </summary>
 	public new System.Collections.IEnumerator GetEnumerator()
 	{
-	    System.Collections.IEnumerator e = base.GetEnumerator();
-	    return e;
+	    return base.GetEnumerator();
 	}
 
 	/// <summary>
@@ -75,8 +74,7 @@ namespace SOLRIFEN
 	{
 	    get
 	    {
-		Expression v = this[index];
-		return v;
+		return this[index];
 	    }
 	    set
 	    {
@@ -89,14 +87,12 @@ namespace SOLRIFEN
 	/// </summary>
 	int IExpressionList.IndexOf(Expression value, int startIndex)
 	{
-	    int index = IndexOf(value, startIndex);
-	    return index;
+	    return IndexOf(value, startIndex);
 	}
 
 	int IExpressionList.IndexOf(Expression value, int startIndex, int count)
 	{
-	    int index = IndexOf(value, startIndex, count);
-	    return index;
+	    return IndexOf(value, startIndex, count);
 	}
 
 	/// <summary>

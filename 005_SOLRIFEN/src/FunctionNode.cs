@@ -23,12 +23,10 @@ namespace SOLRIFEN
         {
         }
 	public override Node.Category GetCategory() {
-	    Node.Category category = Node.Category.H_CATEGORY_FUNCTION;
-	    return category;
+	    return Node.Category.H_CATEGORY_FUNCTION;
 	}
 	public override Node.Kind GetKind() {
-	    Node.Kind kind = Node.Kind.H_KIND_OTHER;
-	    return kind;
+	    return Node.Kind.H_KIND_OTHER;
 	}
 
         /// <summary>
@@ -37,13 +35,9 @@ namespace SOLRIFEN
         /// </summary>
         public unsafe double GetValue()
         {
-	    double value;
-	    {
-		double rv = Ixsazo.ixsazo_getValue(NativeValue());
+	    double value = Ixsazo.ixsazo_getValue(NativeValue());
 
-		ExceptionIxsazo.ThrowException();
-		value = rv;
-	    }
+	    ExceptionIxsazo.ThrowException();
 	    return value;
 	}
         /// <summary>
@@ -55,8 +49,7 @@ namespace SOLRIFEN
 	    double rv = Ixsazo.ixsazo_getPredictedValue(NativeValue(), Conversion.prune(time));
 
 	    ExceptionIxsazo.ThrowIfUnderZero(rv);
-	    double value = rv;
-	    return value;
+	    return rv;
 	}
 
         /// <summary>
@@ -64,13 +57,9 @@ namespace SOLRIFEN
         /// </summary>
         public unsafe double GetSampledValue()
         {
-	    double value;
-	    {
-		double rv = Ixsazo.ixsazo_getSampledValue(NativeValue());
+	    double value = Ixsazo.ixsazo_getSampledValue(NativeValue());
 
-		ExceptionIxsazo.ThrowException();
-		value = rv;
-	    }
+	    ExceptionIxsazo.ThrowException();
 	    return value;
 	}
     }

@@ -12,23 +12,17 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void* GetPointer()
 		{
-			void* @object;
-
-			bool validptr = hhh12488.IsAlive();
-
-			if (!validptr)
+			if (!hhh12488.IsAlive())
 			{
 				throw new ExceptionObjectNotAlive();
 			}
 
-			@object = hhh12488.Peek();
-			return @object;
+			return hhh12488.Peek();
 		}
 
 		public bool IsAlive()
 		{
-            bool isAlive = hhh12488.IsAlive();
-            return isAlive;
+            return hhh12488.IsAlive();
 		}
 
 
@@ -63,8 +57,7 @@ namespace SOLRIFEN
 
 		public unsafe NodeList GetNodes()
 		{
-			NodeList nodeList = new NodeList(SOLRIFEN.hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
-			return nodeList;
+			return new NodeList(SOLRIFEN.hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
 		}
 
 		/// <summary>
@@ -85,7 +78,6 @@ namespace SOLRIFEN
 			}
 			else
 			{
-				res = null;
 				int registryIndex = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_backpointer(pointer);
 				if (registryIndex == -1)
 				{
@@ -102,13 +94,9 @@ namespace SOLRIFEN
 		public unsafe int GetSize()
 		{
             // The native size is unsigned and is converted to int after the error check.
-            int size;
-
-            uint res = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_size(GetPointer());
+            uint size = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_size(GetPointer());
             ExceptionIxsazo.ThrowException();
-            size = SOLRIFEN.Conversion.prune(res);
-
-			return size;
+			return SOLRIFEN.Conversion.prune(size);
 		}
 
 		public unsafe void SetNumberOfSamplesPerInterval(int count)
@@ -128,8 +116,7 @@ namespace SOLRIFEN
 		{
 			void* expr = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_expression(GetPointer(), SOLRIFEN.Conversion.prune(index));
 			ExceptionIxsazo.ThrowIfNull(expr);
-			Expression e = Expression.hhh11249(expr);
-			return e;
+			return Expression.hhh11249(expr);
 		}
 
 		/// <summary>

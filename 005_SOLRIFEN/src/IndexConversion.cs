@@ -7,20 +7,16 @@ namespace SOLRIFEN
 		/// instead of wrapping negative.
 		/// </summary>
 		public static int prune(uint i) {
-			int result;
 			if(i > int.MaxValue) { throw new ExceptionUsage(Messages.UnsignedToSignedOverflow); }
-			result = (int) i;
-			return result;
+			return (int) i;
 		}
 		/// <summary>
 		/// Widens a managed index to unsigned; negative values throw instead of becoming large
 		/// unsigned numbers.
 		/// </summary>
 		public static uint prune(int i) {
-			uint result;
 			if(i < 0) {  throw new ExceptionUsage(Messages.UnsignedToSignedOverflow); }
-			result = (uint) i;
-			return result;
+			return (uint) i;
 		}
 	}
 }

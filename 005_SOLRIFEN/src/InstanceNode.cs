@@ -35,12 +35,10 @@ namespace SOLRIFEN
         {
         }
         public override Node.Category GetCategory() {
-	    Node.Category category = Node.Category.H_CATEGORY_INSTANCE;
-	    return category;
+	    return Node.Category.H_CATEGORY_INSTANCE;
 	}
 	public override Node.Kind GetKind() {
-	    Node.Kind kind = Node.Kind.H_KIND_DISCRETE;
-	    return kind;
+	    return Node.Kind.H_KIND_DISCRETE;
 	}
 
         /// <summary>
@@ -54,8 +52,7 @@ namespace SOLRIFEN
 	    void *iptr = Ixsazo.ixsazo_instanceGetInput(NativeValue(), formalInput.NativeValue());
 	    ExceptionIxsazo.ThrowIfNull(iptr);
 
-	    Node node = Node.getObject(iptr);
-	    return node;
+	    return Node.getObject(iptr);
 	}
 
         public unsafe Class GetInstanceClass()
@@ -63,8 +60,7 @@ namespace SOLRIFEN
 	    void *gptr = Ixsazo.ixsazo_instanceGetClass(NativeValue());
 	    ExceptionIxsazo.ThrowIfNull(gptr);
 
-	    Class cls = Class.getObject(gptr);
-	    return cls;
+	    return Class.getObject(gptr);
 	}
 
         /// <summary>
@@ -77,8 +73,7 @@ namespace SOLRIFEN
 	    ExceptionIxsazo.ThrowArgumentNotAlive(!output.IsAlive());
 
 	    void *ptr = Ixsazo.ixsazo_instanceGetOutput(NativeValue(), output.NativeValue());
-	    Node node = Node.getObject(ptr);
-	    return node;
+	    return Node.getObject(ptr);
 	}
 
         /// <summary>
@@ -88,8 +83,7 @@ namespace SOLRIFEN
         {
 	    void *gptr = Ixsazo.ixsazo_instanceGetClass(NativeValue());
 	    ExceptionIxsazo.ThrowIfNull(gptr);
-	    NodeList list = new NodeList(Ixsazo.ixsazo_classGetNodes(gptr));
-	    return list;
+	    return new NodeList(Ixsazo.ixsazo_classGetNodes(gptr));
 	}
 
         /// <summary>

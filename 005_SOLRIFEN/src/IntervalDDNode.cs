@@ -29,8 +29,7 @@ namespace SOLRIFEN
         public unsafe int GetStateIndex(double value) {
 	    int rv = Ixsazo.ixsazo_dnGetStateIndex(NativeValue(), value);
 	    ExceptionIxsazo.ThrowIfUnderZero(rv);
-	    int index = rv;
-	    return index;
+	    return rv;
 	}
         /// <summary>
         /// A negative state value is read as failure and raises, just like an error result.
@@ -39,8 +38,7 @@ namespace SOLRIFEN
         {
 	    double rv = Ixsazo.ixsazo_dnGetStateValue(NativeValue(), Conversion.prune(s));
 	    ExceptionIxsazo.ThrowIfUnderZero(rv);
-	    double value = rv;
-	    return value;
+	    return rv;
 	}
         public unsafe void SetStateValue(int s, double v)
         {
@@ -55,8 +53,7 @@ namespace SOLRIFEN
 	    double rv = Ixsazo.ixsazo_dnGetQuantile(NativeValue(), probability);
 
 	    ExceptionIxsazo.ThrowIfUnderZero(rv);
-	    double quantile = rv;
-	    return quantile;
+	    return rv;
 	}
     }
 }

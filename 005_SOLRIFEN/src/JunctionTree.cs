@@ -69,39 +69,27 @@ namespace SOLRIFEN
 
 	public unsafe bool CgEvidenceIsPropagated() {
 	    // CheckBoolean turns native boolean results into bool, raising on the error value.
-	    bool ret = ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtCgEvidenceIsPropagated(NativeValue()));
-
-	    return ret;
+	    return ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtCgEvidenceIsPropagated(NativeValue()));
 	}
 
 	public unsafe bool EquilibriumIs(Domain.Equilibrium equilibrium) {
-	    bool ret = ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtEquilibriumIs(NativeValue(), Domain.toC(equilibrium)));
-
-	    return ret;
+	    return ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtEquilibriumIs(NativeValue(), Domain.toC(equilibrium)));
 	}
 
 	public unsafe bool EvidenceIsPropagated() {
-	    bool ret = ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtEvidenceIsPropagated(NativeValue()));
-
-	    return ret;
+	    return ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtEvidenceIsPropagated(NativeValue()));
 	}
 
 	public unsafe bool EvidenceModeIs(Domain.EvidenceMode mode) {
-	    bool ret = ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtEvidenceModeIs(NativeValue(), Domain.toC(mode)));
-
-	    return ret;
+	    return ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtEvidenceModeIs(NativeValue(), Domain.toC(mode)));
 	}
 
 	public unsafe bool EvidenceToPropagate() {
-	    bool ret = ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtEvidenceToPropagate(NativeValue()));
-
-	    return ret;
+	    return ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtEvidenceToPropagate(NativeValue()));
 	}
 
 	public unsafe CliqueList GetCliques() {
-	    CliqueList cl = new CliqueList(Ixsazo.ixsazo_jtGetCliques(NativeValue()));
-
-	    return cl;
+	    return new CliqueList(Ixsazo.ixsazo_jtGetCliques(NativeValue()));
 	}
 
 	/// <summary>
@@ -111,24 +99,18 @@ namespace SOLRIFEN
 	    double rv = Ixsazo.ixsazo_jtGetConflict(NativeValue());
 
 	    ExceptionIxsazo.ThrowIfUnderZero(rv);
-	    double conflict = rv;
-
-	    return conflict;
+	    return rv;
 	}
 
 	/// <summary>
 	/// The root may be null; Clique.getObject decides how that is reported.
 	/// </summary>
 	public unsafe Clique GetRoot() {
-	    Clique rc = Clique.getObject(Ixsazo.ixsazo_jtGetRoot(NativeValue()));
-
-            return rc;
+	    return Clique.getObject(Ixsazo.ixsazo_jtGetRoot(NativeValue()));
 	}
 
 	public unsafe bool LikelihoodIsPropagated() {
-	    bool ret = ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtLikelihoodIsPropagated(NativeValue()));
-
-	    return ret;
+	    return ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtLikelihoodIsPropagated(NativeValue()));
 	}
 
 	/// <summary>
@@ -139,37 +121,25 @@ namespace SOLRIFEN
 	}
 
 	public unsafe bool TablesToPropagate() {
-	    bool ret = ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtTablesToPropagate(NativeValue()));
-
-	    return ret;
+	    return ExceptionIxsazo.CheckBoolean(Ixsazo.ixsazo_jtTablesToPropagate(NativeValue()));
 	}
 
 	/// <summary>
 	/// Native size is unsigned; prune converts it to int, raising if it would overflow.
 	/// </summary>
 	public unsafe int GetTotalCGSize() {
-	    int size;
-	    {
-		uint rv = Ixsazo.ixsazo_jtGetTotalCGSize(NativeValue());
+	    uint size = Ixsazo.ixsazo_jtGetTotalCGSize(NativeValue());
 
-		// The pending native error must be checked before the value is trusted.
-		ExceptionIxsazo.ThrowException();
-		size = Conversion.prune(rv);
-	    }
-		
-	    return size;
+	    // The pending native error must be checked before the value is trusted.
+	    ExceptionIxsazo.ThrowException();
+	    return Conversion.prune(size);
 	}
 
 	public unsafe int GetTotalSize() {
-	    int size;
-	    {
-		uint rv = Ixsazo.ixsazo_jtGetTotalSize(NativeValue());
+	    uint size = Ixsazo.ixsazo_jtGetTotalSize(NativeValue());
 
-		ExceptionIxsazo.ThrowException();
-		size = Conversion.prune(rv);
-	    }
-
-	    return size;
+	    ExceptionIxsazo.ThrowException();
+	    return Conversion.prune(size);
 	}
     }
 }

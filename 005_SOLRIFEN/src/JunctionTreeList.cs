@@ -48,16 +48,14 @@ namespace SOLRIFEN
         /// </summary>
         public new System.Collections.IEnumerator GetEnumerator()
 	{
-	    System.Collections.IEnumerator e = base.GetEnumerator();
-	    return e;
+	    return base.GetEnumerator();
 	}
 
         JunctionTree IJunctionTreeList.this[int index]
 	{
 	    get
 	    {
-		JunctionTree v = this[index];
-		return v;
+		return this[index];
 	    }
 	    set
 	    {
@@ -70,14 +68,12 @@ namespace SOLRIFEN
         /// </summary>
         int IJunctionTreeList.IndexOf(JunctionTree value, int startIndex)
 	{
-	    int index = IndexOf(value, startIndex);
-	    return index;
+	    return IndexOf(value, startIndex);
 	}
 
         int IJunctionTreeList.IndexOf(JunctionTree value, int startIndex, int count)
 	{
-	    int index = IndexOf(value, startIndex, count);
-	    return index;
+	    return IndexOf(value, startIndex, count);
 	}
 
 	/// <summary>

@@ -24,8 +24,7 @@ namespace SOLRIFEN
 	    }
 	
 	public String GetLabel() {
-	    String str = value;
-	    return str;
+	    return value;
 	}
 
 	public override SOLRIFEN.Expression.Operator GetOperator() 
@@ -40,8 +39,7 @@ namespace SOLRIFEN
 	    void *rv = Ixsazo.ixsazo_createLabelExpression(value);
 
 	    ExceptionIxsazo.ThrowIfNull(rv);
-	    void *labelPtr = rv;
-	    return labelPtr;
+	    return rv;
 	}
     }
 }

@@ -15,8 +15,7 @@ namespace SOLRIFEN
 
 		public Node GetNode()
 		{
-			Node res = n;
-			return res;
+			return n;
 		}
 
 		public override Expression.Operator GetOperator()
@@ -32,8 +31,7 @@ namespace SOLRIFEN
 		{
 			void* node = SOLRIFEN.hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());
 			ExceptionIxsazo.ThrowIfNull(node);
-			void* expr = node;
-			return expr;
+			return node;
 		}
 	}
 

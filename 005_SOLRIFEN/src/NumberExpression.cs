@@ -14,8 +14,7 @@ namespace SOLRIFEN
 
 		public double GetNumber()
 		{
-			double res = value;
-			return res;
+			return value;
 		}
 
 		public override Expression.Operator GetOperator()
@@ -31,8 +30,7 @@ namespace SOLRIFEN
 		{
 			void* num = SOLRIFEN.hcs_CApi.hcs_C.h_number_make_expression(value);
 			ExceptionIxsazo.ThrowIfNull(num);
-			void* expr = num;
-			return expr;
+			return num;
 		}
 	}
 

@@ -11,9 +11,9 @@ namespace SOLRIFEN
 		/// deleted table fails with ExceptionObjectNotAlive instead of passing a dangling handle
 		/// on.
 		/// </summary>
-		internal unsafe void* GetHandle() { void* handle; bool alive = handleHolder.IsAlive(); if (!alive) throw new ExceptionObjectNotAlive(); handle = this.handleHolder.Peek(); return handle; }
+		internal unsafe void* GetHandle() { if (!handleHolder.IsAlive()) throw new ExceptionObjectNotAlive(); return this.handleHolder.Peek(); }
 		internal hcs_CSCallback.hcs_HObject handleHolder;
-		public bool IsAlive() { bool alive = handleHolder.IsAlive(); return alive; }
+		public bool IsAlive() { return handleHolder.IsAlive(); }
 		/// <summary>
 		/// Private so that Table objects are only made through FromHandle, which reuses an existing
 		/// wrapper for the same native table.
@@ -44,27 +44,27 @@ namespace SOLRIFEN
 		}
 		
   public unsafe void Delete() { { ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_delete(GetHandle())); } } 
-  public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2) { if (node1 == null || node2 == null) ExceptionIxsazo.ThrowArgumentIsNull(true); double result; double value = hcs_CApi.hcs_C.h_table_get_covariance(GetHandle(), IndexConversion.prune(i), node1.GetPointer(), node2.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe double GetCovariance(int i, ContinuousChanceNode node1, ContinuousChanceNode node2) { if (node1 == null || node2 == null) ExceptionIxsazo.ThrowArgumentIsNull(true); double value = hcs_CApi.hcs_C.h_table_get_covariance(GetHandle(), IndexConversion.prune(i), node1.GetPointer(), node2.GetPointer()); ExceptionIxsazo.ThrowException(); return value; } 
   /// <summary>
   /// The native size is unsigned; prune throws ExceptionUsage if it exceeds int.MaxValue instead of
   /// wrapping to a negative count.
   /// </summary>
-  public int GetSize() { int result = IndexConversion.prune(this.GetSizeNative()); return result; } 
+  public int GetSize() { return IndexConversion.prune(this.GetSizeNative()); } 
   private unsafe uint GetSizeNative() { uint result = hcs_CApi.hcs_C.h_table_get_size(GetHandle()); ExceptionIxsazo.ThrowIfUnderZero(result); return result; } 
   /// <summary>
   /// A negative index makes prune throw, and an index at or past the size throws ExceptionUsage,
   /// before the raw data pointer is read.
   /// </summary>
-  public unsafe double GetDataItem(int index) { uint uindex; double result; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } data = hcs_CApi.hcs_C.h_table_get_data(GetHandle()); ExceptionIxsazo.ThrowException(); result = *(data + uindex); return result; } 
-  public unsafe double GetMean(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hcs_CApi.hcs_C.h_table_get_mean(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
-  public unsafe NodeList GetNodes() { NodeList result = new NodeList(hcs_CApi.hcs_C.h_table_get_nodes(GetHandle())); return result; } 
-  public unsafe double GetVariance(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double result; double value = hcs_CApi.hcs_C.h_table_get_variance(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe double GetDataItem(int index) { uint size = this.GetSizeNative(); uint uindex = IndexConversion.prune(index); if(uindex >= size) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } double* data = hcs_CApi.hcs_C.h_table_get_data(GetHandle()); ExceptionIxsazo.ThrowException(); return *(data + uindex); } 
+  public unsafe double GetMean(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double value = hcs_CApi.hcs_C.h_table_get_mean(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); return value; } 
+  public unsafe NodeList GetNodes() { return new NodeList(hcs_CApi.hcs_C.h_table_get_nodes(GetHandle())); } 
+  public unsafe double GetVariance(int i, ContinuousChanceNode node) { ExceptionIxsazo.ThrowArgumentIsNull(node); double value = hcs_CApi.hcs_C.h_table_get_variance(GetHandle(), IndexConversion.prune(i), node.GetPointer()); ExceptionIxsazo.ThrowException(); return value; } 
   public unsafe void ReorderNodes(NodeList nodes) { ExceptionIxsazo.ThrowArgumentIsNull(nodes); { ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_table_reorder_nodes(GetHandle(), nodes.ToNativeList())); } } 
   /// <summary>
   /// Writes straight into the native data array, then makes a second native call on the table after
   /// the write.
   /// </summary>
-  public unsafe void SetDataItem(int index, double value) { uint uindex; double* data; bool inRange; uint size = this.GetSizeNative(); uindex = IndexConversion.prune(index); inRange = uindex < size; if(!inRange) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } data = hcs_CApi.hcs_C.h_table_get_data(GetHandle()); ExceptionIxsazo.ThrowException(); *(data + uindex) = value; { hcs_CApi.hcs_C._h_table_touch(GetHandle()); } } 
+  public unsafe void SetDataItem(int index, double value) { uint size = this.GetSizeNative(); uint uindex = IndexConversion.prune(index); if(uindex >= size) { throw new ExceptionUsage(Messages.IndexOutOfBounds); } double* data = hcs_CApi.hcs_C.h_table_get_data(GetHandle()); ExceptionIxsazo.ThrowException(); *(data + uindex) = value; { hcs_CApi.hcs_C._h_table_touch(GetHandle()); } } 
   /// <summary>
   /// Fills every entry through the raw pointer. With size 0 the loop does nothing, but the native
   /// call after it still runs.
@@ -73,7 +73,7 @@ namespace SOLRIFEN
   /// <summary>
   /// The unsigned native count passes through prune, so values above int.MaxValue throw.
   /// </summary>
-  public unsafe int GetCGSize() { int result; uint value = hcs_CApi.hcs_C.h_table_get_cg_size(GetHandle()); ExceptionIxsazo.ThrowException(); result = IndexConversion.prune(value); return result; } 
-  public unsafe double ComputeProbabilityOfInterval(double x, double y) { double result; double value = hcs_CApi.hcs_C.h_table_compute_probability_of_interval(GetHandle(), x, y); ExceptionIxsazo.ThrowException(); result = value; return result; } 
+  public unsafe int GetCGSize() { uint value = hcs_CApi.hcs_C.h_table_get_cg_size(GetHandle()); ExceptionIxsazo.ThrowException(); return IndexConversion.prune(value); } 
+  public unsafe double ComputeProbabilityOfInterval(double x, double y) { double value = hcs_CApi.hcs_C.h_table_compute_probability_of_interval(GetHandle(), x, y); ExceptionIxsazo.ThrowException(); return value; } 
 	}
 }

@@ -13,12 +13,10 @@ namespace SOLRIFEN
 		internal UtilityNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.NativeEnums.NodeCategoryCode.Code9, hcs_CSCallback.NativeEnums.SignCode.MinusOne, hcs_CSCallback.NativeEnums.NodeKindCode.Code30) {}
 		internal unsafe UtilityNode(void* handle) : base(handle) {}
 		public override Node.Category GetCategory() { 
-			Node.Category result = Category.H_CATEGORY_UTILITY;
-			return result;
+			return Category.H_CATEGORY_UTILITY;
 		}
 		public override Node.Kind GetKind() { 
-			Node.Kind result = Kind.H_KIND_DISCRETE;
-			return result;
+			return Kind.H_KIND_DISCRETE;
 		}
 		public unsafe void GenerateTable() {  ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_generate_table(GetPointer())); } 
 		/// <summary>

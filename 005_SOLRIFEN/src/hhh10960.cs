@@ -27,10 +27,8 @@ namespace SOLRIFEN
 		/// </summary>
 		public static SOLRIFEN.hcs_CSCallback.ErrorHandler GetParseErrorCallback(ParseListener parseListener)
 		{
-			SOLRIFEN.hcs_CSCallback.ErrorHandler res;
-			ExpressionParserListener @object = new ExpressionParserListener(parseListener);
-			res = new SOLRIFEN.hcs_CSCallback.ErrorHandler(@object.ParseError);
-			return res;
+			ExpressionParserListener adapter = new ExpressionParserListener(parseListener);
+			return new SOLRIFEN.hcs_CSCallback.ErrorHandler(adapter.ParseError);
 		}
 	}
 

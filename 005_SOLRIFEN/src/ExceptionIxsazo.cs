@@ -212,7 +212,7 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe static void ThrowIfNull(void* pointer)
 		{
-			if (new IntPtr(pointer) == new IntPtr(0))
+			if (pointer == null)
 			{
 				ExceptionIxsazo.ThrowException();
 			}

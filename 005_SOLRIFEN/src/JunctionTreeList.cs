@@ -23,7 +23,7 @@ namespace SOLRIFEN
 		void *p = ptr;
 		while (p != null) {
 		    Add(JunctionTree.getObject(p));
-		    p = (void *) Ixsazo.ixsazo_NeighborGetNext(p);
+		    p = Ixsazo.ixsazo_NeighborGetNext(p);
 		}
 	    }
 

@@ -20,7 +20,7 @@ namespace SOLRIFEN
 		internal unsafe NodeList(void* list)
 		{
 			ExceptionIxsazo.ThrowIfNull(list);
-			for (void* node = SOLRIFEN.hcs_CApi.hcs_C._h_node_get_node_from_list(list, 0); !((void*)node == null); node = SOLRIFEN.hcs_CApi.hcs_C._h_node_get_node_from_list(list, this.Count))
+			for (void* node = SOLRIFEN.hcs_CApi.hcs_C._h_node_get_node_from_list(list, 0); node != null; node = SOLRIFEN.hcs_CApi.hcs_C._h_node_get_node_from_list(list, this.Count))
 			{
 				Add(Node.FromPointer(node));
 			}
@@ -38,7 +38,7 @@ namespace SOLRIFEN
 			{
 				node.GetPointer();
 
-				proxyList.Add((node as Node).hhh12488);
+				proxyList.Add(node.hhh12488);
 			}
 
 			return proxyList;

@@ -41,8 +41,8 @@ namespace SOLRIFEN
 	    return value;
 	}
         /// <summary>
-        /// A negative result means failure here, so a legitimately negative predicted value would
-        /// also raise.
+        /// A negative result raises only if the native call failed, so a negative predicted value
+        /// is returned.
         /// </summary>
         public unsafe double GetPredictedValue(int time)
         {

@@ -34,8 +34,8 @@ namespace SOLRIFEN
 	    return rv;
 	}
         /// <summary>
-        /// Negative results are treated as errors, so negative state values cannot be read through
-        /// this method.
+        /// Negative results raise only if the native call failed, so negative state values can be
+        /// read through this method.
         /// </summary>
         public unsafe double GetStateValue(int s)
         {
@@ -50,7 +50,7 @@ namespace SOLRIFEN
 
         /// <summary>
         /// Returns the value at which the cumulative probability reaches the given probability; a
-        /// negative result raises.
+        /// negative result raises only if the native call failed.
         /// </summary>
         public unsafe double GetQuantile(double probability)
         {

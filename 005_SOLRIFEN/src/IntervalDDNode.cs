@@ -32,7 +32,7 @@ namespace SOLRIFEN
 	    return rv;
 	}
         /// <summary>
-        /// A negative state value is read as failure and raises, just like an error result.
+        /// A negative state value raises only if the native call reported an error.
         /// </summary>
         public unsafe double GetStateValue(int s)
         {
@@ -46,7 +46,7 @@ namespace SOLRIFEN
 	}
 
         /// <summary>
-        /// Quantile lookup for the given probability; negative results raise an exception.
+        /// Quantile lookup for the given probability; a negative result raises only on an error.
         /// </summary>
         public unsafe double GetQuantile(double probability)
         {

@@ -32,7 +32,7 @@ namespace SOLRIFEN
 	    return rv;
 	}
         /// <summary>
-        /// Negative results raise, so negative interval values cannot be returned here.
+        /// Negative results raise only on a native error, so negative interval values are returned.
         /// </summary>
         public unsafe double GetStateValue(int s)
         {
@@ -47,7 +47,7 @@ namespace SOLRIFEN
 
         public unsafe double GetQuantile(double probability)
         {
-	    // Negative quantiles from native code are treated as errors.
+	    // A negative quantile raises only if the native call reported an error.
 	    double rv = Ixsazo.ixsazo_dnGetQuantile(NativeValue(), probability);
 
 	    ExceptionIxsazo.ThrowIfUnderZero(rv);

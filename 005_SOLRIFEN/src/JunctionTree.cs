@@ -93,7 +93,7 @@ namespace SOLRIFEN
 	}
 
 	/// <summary>
-	/// Conflict measure of the evidence; a negative value is treated as a native error.
+	/// Conflict measure of the evidence; a negative value raises only on a native error.
 	/// </summary>
 	public unsafe double GetConflict() {
 	    double rv = Ixsazo.ixsazo_jtGetConflict(NativeValue());

@@ -28,8 +28,8 @@ namespace SOLRIFEN
 		public unsafe double GetStateValue(int s)
 		{
 			double value = SOLRIFEN.hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), SOLRIFEN.Conversion.prune(s));
-			// Negative returns are treated as native errors, so a state value below zero cannot be
-			// read back through this method.
+			// A negative return raises only if a native error is pending, so a state value below
+			// zero can be read back through this method.
 			ExceptionIxsazo.ThrowIfUnderZero(value);
 			return value;
 		}

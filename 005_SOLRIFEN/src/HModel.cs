@@ -67,28 +67,28 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe static HModel FromPointer(void* pointer)
 		{
-			HModel res;
+			HModel model;
 
 			// A null pointer means the native call failed, so the pending native error is raised
 			// here.
 			if (pointer == null)
 			{
 				ExceptionIxsazo.ThrowException();
-                res = null;
+                model = null;
 			}
 			else
 			{
 				int registryIndex = SOLRIFEN.hcs_CApi.hcs_C.h_model_get_backpointer(pointer);
 				if (registryIndex == -1)
 				{
-					res = new HModel(pointer);
+					model = new HModel(pointer);
 				}
 				else
 				{
-					res = (HModel)SOLRIFEN.hcs_CSCallback.hcs_Manager.hcs_GetHObject(registryIndex).hcs_GetCSApiObject();
+					model = (HModel)SOLRIFEN.hcs_CSCallback.hcs_Manager.hcs_GetHObject(registryIndex).hcs_GetCSApiObject();
 				}
 			}
-            return res;
+            return model;
 		}
 
 		public unsafe int GetSize()

@@ -29,9 +29,9 @@ namespace SOLRIFEN
 		/// </summary>
 		internal override unsafe void* CreateCPointer()
 		{
-			void* node = SOLRIFEN.hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());
-			ExceptionIxsazo.ThrowIfNull(node);
-			return node;
+			void* expression = SOLRIFEN.hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());
+			ExceptionIxsazo.ThrowIfNull(expression);
+			return expression;
 		}
 	}
 

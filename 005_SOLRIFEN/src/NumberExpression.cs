@@ -28,9 +28,9 @@ namespace SOLRIFEN
 		/// </summary>
 		internal override unsafe void* CreateCPointer()
 		{
-			void* num = SOLRIFEN.hcs_CApi.hcs_C.h_number_make_expression(value);
-			ExceptionIxsazo.ThrowIfNull(num);
-			return num;
+			void* expression = SOLRIFEN.hcs_CApi.hcs_C.h_number_make_expression(value);
+			ExceptionIxsazo.ThrowIfNull(expression);
+			return expression;
 		}
 	}
 

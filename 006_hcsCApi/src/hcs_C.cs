@@ -1967,10 +1967,9 @@ internal static class hcs_C {
 	/// </summary>
 	private static unsafe void parse_error_handler (uint line_number, IntPtr message, void* data)
 	{
-        var obj = hcs_CSCallback.hcs_Manager.hcs_GetHObject ((int) data);
         // The wrapper may hold no managed listener. In that case the error is dropped rather than
         // reported.
-        var listener = (SOLRIFEN.ParseListener) obj.hcs_GetCSApiObject ();
+        var listener = (SOLRIFEN.ParseListener) hcs_CSCallback.hcs_Manager.hcs_GetHObject ((int) data).hcs_GetCSApiObject ();
         // The message arrives as native UTF-8 and is copied before the callback returns. The
         // native buffer is not guaranteed to outlive the call.
         if (listener != null)

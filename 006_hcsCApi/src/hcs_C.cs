@@ -1983,10 +1983,10 @@ internal static class hcs_C {
 	/// </summary>
 	private static unsafe void get_class_handler (IntPtr class_name, void* cc_ref, void* data)
 	{
-        var obj_cc = hcs_CSCallback.hcs_Manager.hcs_GetHObject ((int) cc_ref);
-        var obj_dt = hcs_CSCallback.hcs_Manager.hcs_GetHObject ((int) data);
-		var cc = (SOLRIFEN.ClassCollection) obj_cc.hcs_GetCSApiObject ();
-		var listener = (SOLRIFEN.ClassParseListener) obj_dt.hcs_GetCSApiObject ();
+        var cc_wrapper = hcs_CSCallback.hcs_Manager.hcs_GetHObject ((int) cc_ref);
+        var listener_wrapper = hcs_CSCallback.hcs_Manager.hcs_GetHObject ((int) data);
+		var cc = (SOLRIFEN.ClassCollection) cc_wrapper.hcs_GetCSApiObject ();
+		var listener = (SOLRIFEN.ClassParseListener) listener_wrapper.hcs_GetCSApiObject ();
 		// The listener is expected to insert the named class into cc. The class name is copied out
 		// of native memory before the call.
 		listener.InsertClass (UTF8ToString (class_name), cc);

@@ -17,9 +17,7 @@ namespace SOLRIFEN
         }
                 public override Expression.Operator GetOperator()
         {
-            Expression.Operator result;
-            result = Expression.Operator.H_OPERATOR_EXP;
-            return result;
+            return Expression.Operator.H_OPERATOR_EXP;
         }
     };
 };

@@ -20,9 +20,7 @@ namespace SOLRIFEN
         }
                 public override Expression.Operator GetOperator()
         {
-            Expression.Operator result;
-            result = Operator.H_OPERATOR_EXPONENTIAL;
-            return result;
+            return Operator.H_OPERATOR_EXPONENTIAL;
         }
     };
 };

@@ -17,15 +17,11 @@ namespace SOLRIFEN
         }
                 public override SOLRIFEN.Node.Category GetCategory()
         {
-            SOLRIFEN.Node.Category result;
-            result = Node.Category.H_CATEGORY_FUNCTION;
-            return result;
+            return Node.Category.H_CATEGORY_FUNCTION;
         }
                 public override SOLRIFEN.Node.Kind GetKind()
         {
-            SOLRIFEN.Node.Kind result;
-            result = Node.Kind.H_KIND_OTHER;
-            return result;
+            return Node.Kind.H_KIND_OTHER;
         }
         /** @brief Get the value.
   *

@@ -19,9 +19,7 @@ namespace SOLRIFEN
         }
                 public override Expression.Operator GetOperator()
         {
-            Expression.Operator result;
-            result = Operator.H_OPERATOR_GAMMA;
-            return result;
+            return Operator.H_OPERATOR_GAMMA;
         }
     };
 };

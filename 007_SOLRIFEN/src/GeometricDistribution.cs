@@ -16,9 +16,7 @@ namespace SOLRIFEN
         }
                 public override Expression.Operator GetOperator()
         {
-            Expression.Operator result;
-            result = Operator.H_OPERATOR_GEOMETRIC;
-            return result;
+            return Operator.H_OPERATOR_GEOMETRIC;
         }
     };
 };

@@ -16,9 +16,7 @@ namespace SOLRIFEN
         }
                 public override Expression.Operator GetOperator()
         {
-            Expression.Operator result;
-            result = Expression.Operator.H_OPERATOR_GREATER_THAN;
-            return result;
+            return Expression.Operator.H_OPERATOR_GREATER_THAN;
         }
     };
 };

@@ -29,15 +29,11 @@ namespace SOLRIFEN
         }
                 public override SOLRIFEN.Node.Category GetCategory()
         {
-            SOLRIFEN.Node.Category result;
-            result = Node.Category.H_CATEGORY_INSTANCE;
-            return result;
+            return Node.Category.H_CATEGORY_INSTANCE;
         }
                 public override SOLRIFEN.Node.Kind GetKind()
         {
-            SOLRIFEN.Node.Kind result;
-            result = Node.Kind.H_KIND_DISCRETE;
-            return result;
+            return Node.Kind.H_KIND_DISCRETE;
         }
         /** @brief Get the actual input of a formal input node.
   *

@@ -24,9 +24,7 @@ namespace SOLRIFEN
         }
                 public override SOLRIFEN.Expression.Operator GetOperator()
         {
-            SOLRIFEN.Expression.Operator result;
-            result = Expression.Operator.H_OPERATOR_LABEL;
-            return result;
+            return Expression.Operator.H_OPERATOR_LABEL;
         }
                 /// <summary>
                 /// Creates a native label expression from the stored string; a null handle raises

@@ -28,8 +28,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_LOG;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_LOG;
         }
         
     }

@@ -35,8 +35,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_LOGNORMAL;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_LOGNORMAL;
         }
         
     }

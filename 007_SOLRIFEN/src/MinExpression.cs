@@ -22,8 +22,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_MIN;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_MIN;
         }
         
     }

@@ -40,8 +40,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_NODE;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_NODE;
         }
         
         /// <summary>

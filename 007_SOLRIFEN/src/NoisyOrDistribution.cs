@@ -20,8 +20,7 @@ namespace SOLRIFEN
         public override Expression.Operator GetOperator()
         {
             // Fixed operator tag for noisy-OR.
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_NOISYOR;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_NOISYOR;
         }
         
     }

@@ -30,8 +30,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_NORMAL;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_NORMAL;
         }
         
     }

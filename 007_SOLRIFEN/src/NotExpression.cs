@@ -24,8 +24,7 @@ namespace SOLRIFEN
         public override Expression.Operator GetOperator()
         {
             // Fixed operator tag for logical not.
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_NOT;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_NOT;
         }
         
     }

@@ -41,8 +41,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_NUMBER;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_NUMBER;
         }
         
         /// <summary>

@@ -27,8 +27,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_PROBABILITY;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_PROBABILITY;
         }
         
     }

@@ -29,8 +29,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = Expression.Operator.H_OPERATOR_QUANTILE;
-            return @operator;
+            return Expression.Operator.H_OPERATOR_QUANTILE;
         }
         
     }

@@ -27,8 +27,7 @@ namespace SOLRIFEN
         /// </summary>
         public override Expression.Operator GetOperator()
         {
-            Expression.Operator @operator = SOLRIFEN.Expression.Operator.H_OPERATOR_STATE_INDEX;
-            return @operator;
+            return SOLRIFEN.Expression.Operator.H_OPERATOR_STATE_INDEX;
         }
         
     }

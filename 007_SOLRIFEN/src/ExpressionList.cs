@@ -50,9 +50,7 @@ namespace SOLRIFEN
   */
         public IEnumerator GetEnumerator()
         {
-            IEnumerator result;
-            result = (IEnumerator)base.GetEnumerator();
-            return result;
+            return (IEnumerator)base.GetEnumerator();
         }
         /// <summary>
         /// The explicit indexer routes COM index access to the base list, so an out-of-range index
@@ -62,9 +60,7 @@ namespace SOLRIFEN
         {
             get
             {
-                Expression result;
-                result = base[index];
-                return result;
+                return base[index];
             }
             set
             {
@@ -73,15 +69,11 @@ namespace SOLRIFEN
         }
         int HVBA.IExpressionList.IndexOf(Expression itemp1, int index)
         {
-            int result;
-            result = this.IndexOf(itemp1, index);
-            return result;
+            return this.IndexOf(itemp1, index);
         }
         int HVBA.IExpressionList.IndexOf(Expression itemp1, int index, int count)
         {
-            int result;
-            result = this.IndexOf(itemp1, index, count);
-            return result;
+            return this.IndexOf(itemp1, index, count);
         }
         void HVBA.IExpressionList.Reverse()
         {

@@ -29,13 +29,11 @@ namespace SOLRIFEN
   */
         public unsafe double GetValue()
         {
-            double result;
             // The native getter returns no status of its own, so the pending native error is
             // checked right after the call, and before the value is returned.
             double value = hcs_CApi.hcs_C.h_node_get_value(this.GetPointer());
             ExceptionIxsazo.ThrowException();
-            result = value;
-            return result;
+            return value;
         }
         /** @brief Get the predicted value at a given time.
   *
@@ -66,13 +64,11 @@ namespace SOLRIFEN
   */
         public unsafe double GetSampledValue()
         {
-            double result;
             // Same pattern as GetValue: read first, then raise any error the native side left
             // pending.
             double value = hcs_CApi.hcs_C.h_node_get_sampled_value(this.GetPointer());
             ExceptionIxsazo.ThrowException();
-            result = value;
-            return result;
+            return value;
         }
     };
 };

@@ -47,14 +47,10 @@ namespace SOLRIFEN
         /// </summary>
         internal unsafe void* GetPointer()
         {
-            void* pointer;
-            bool alive;
-            alive = nativeModel.IsAlive();
-            if (!alive) {
+            if (!nativeModel.IsAlive()) {
                 throw new ExceptionObjectNotAlive();
             }            
-            pointer = nativeModel.Peek();
-            return pointer;
+            return nativeModel.Peek();
         }
 
         /// <summary>
@@ -66,8 +62,7 @@ namespace SOLRIFEN
         public bool IsAlive()
         {
             // Unlike GetPointer, this only reports liveness and never throws.
-            bool isAlive = nativeModel.IsAlive();
-            return isAlive;
+            return nativeModel.IsAlive();
         }
         
         /// <summary>
@@ -135,8 +130,7 @@ namespace SOLRIFEN
         public unsafe NodeList GetNodes()
         {
             // The native list pointer is read into a new managed NodeList on each call.
-            NodeList nodes = new NodeList(hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
-            return nodes;
+            return new NodeList(hcs_CApi.hcs_C.h_model_get_nodes(GetPointer()));
         }
 
         /// <summary>
@@ -176,15 +170,13 @@ namespace SOLRIFEN
         /// </remarks>
         public unsafe int GetSize()
         {
-            int size;
             uint rawSize;
             // The native size is unsigned; errors are found through ThrowException and not through
             // the return value.
             rawSize = hcs_CApi.hcs_C.h_model_get_size(GetPointer());
             ExceptionIxsazo.ThrowException();
             // prune turns the unsigned size into an int.
-            size = Conversion.prune(rawSize);
-            return size;
+            return Conversion.prune(rawSize);
         }
 
         /// <summary>
@@ -212,8 +204,7 @@ namespace SOLRIFEN
             // A negative count means a native error.
             ExceptionIxsazo.ThrowIfUnderZero(count);
             // The cast is sound only after the negative check above.
-            int samples = Conversion.prune((uint)count);
-            return samples;
+            return Conversion.prune((uint)count);
         }
 
         /// <summary>
@@ -241,8 +232,7 @@ namespace SOLRIFEN
             // that.
             void* expressionPointer = hcs_CApi.hcs_C.h_model_get_expression(GetPointer(), Conversion.prune(index));
             ExceptionIxsazo.ThrowIfNull(expressionPointer);
-            Expression result = Expression.hhh11249(expressionPointer);
-            return result;
+            return Expression.hhh11249(expressionPointer);
         }
 
 

@@ -54,15 +54,13 @@ namespace SOLRIFEN
   */
         public unsafe Node GetInput(Node formalInput)
         {
-            Node result;
             ExceptionIxsazo.ThrowArgumentIsNull(formalInput);
             ExceptionIxsazo.ThrowArgumentNotAlive(!formalInput.IsAlive());
             // A null result means either no actual input is set or an error occurred; ThrowIfNull
             // decides which, and FromPointer maps the handle to its existing wrapper.
             void* actualInput = hcs_CApi.hcs_C.h_node_get_input(this.GetPointer(), formalInput.GetPointer());
             ExceptionIxsazo.ThrowIfNull(actualInput);
-            result = Node.FromPointer(actualInput);
-            return result;
+            return Node.FromPointer(actualInput);
         }
         /** @brief Get the instance of the class.
   *
@@ -79,9 +77,7 @@ namespace SOLRIFEN
             // as an exception rather than a null Class.
             void* member = hcs_CApi.hcs_C.h_node_get_instance_class(this.GetPointer());
             ExceptionIxsazo.ThrowIfNull(member);
-            Class result;
-            result = Class.FromPointer(member);
-            return result;
+            return Class.FromPointer(member);
         }
         /** @brief Get the instantiated output node of a class node.
   *
@@ -100,13 +96,11 @@ namespace SOLRIFEN
   */
         public unsafe Node GetOutput(Node output)
         {
-            Node result;
             ExceptionIxsazo.ThrowArgumentIsNull(output);
             ExceptionIxsazo.ThrowArgumentNotAlive(!output.IsAlive());
             // Unlike GetInput, there is no explicit null check here; the result depends on how
             // FromPointer handles a zero handle.
-            result = Node.FromPointer(hcs_CApi.hcs_C.h_node_get_output(this.GetPointer(), output.GetPointer()));
-            return result;
+            return Node.FromPointer(hcs_CApi.hcs_C.h_node_get_output(this.GetPointer(), output.GetPointer()));
         }
         /** @brief Get a list of all output nodes.
   *
@@ -122,9 +116,7 @@ namespace SOLRIFEN
             // list is built.
             void* classNode = hcs_CApi.hcs_C.h_node_get_instance_class(this.GetPointer());
             ExceptionIxsazo.ThrowIfNull(classNode);
-            NodeList result;
-            result = new NodeList(hcs_CApi.hcs_C.h_class_get_outputs(classNode));
-            return result;
+            return new NodeList(hcs_CApi.hcs_C.h_class_get_outputs(classNode));
         }
         /** @brief Set the actual input of a formal input node.
   *

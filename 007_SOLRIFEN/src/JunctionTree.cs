@@ -15,13 +15,11 @@ namespace SOLRIFEN
         /// </summary>
         internal unsafe void* GetPointer()
         {
-            void* result;
             if (!hhh12488.IsAlive())
             {
                 throw new ExceptionObjectNotAlive();
             }
-            result = hhh12488.Peek();
-            return result;
+            return hhh12488.Peek();
         }
 
         /** @brief Test whether junction tree is alive.
@@ -37,9 +35,7 @@ namespace SOLRIFEN
         public bool IsAlive()
         {
             // Reads the liveness flag directly and never throws, unlike GetPointer.
-            bool result;
-            result = hhh12488.IsAlive();
-            return result;
+            return hhh12488.IsAlive();
         }
 
         internal unsafe JunctionTree(void* handle)
@@ -88,10 +84,8 @@ namespace SOLRIFEN
   */
         public unsafe bool CgEvidenceIsPropagated()
         {
-            bool result;
             // CheckBoolean converts the native flag and raises any error the call reported.
-            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_cg_evidence_is_propagated(this.GetPointer()));
-            return result;
+            return ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_cg_evidence_is_propagated(this.GetPointer()));
         }
 
         /** @brief Test whether equilibrium is @em sum or @em max.
@@ -102,10 +96,8 @@ namespace SOLRIFEN
   */
         public unsafe bool EquilibriumIs(Domain.Equilibrium equilibrium)
         {
-            bool result;
             // The managed enum is translated to the native value with Domain.toC before the call.
-            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_equilibrium_is(this.GetPointer(), Domain.toC(equilibrium)));
-            return result;
+            return ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_equilibrium_is(this.GetPointer(), Domain.toC(equilibrium)));
         }
 
         /** @brief Test whether evidence is propagated.
@@ -116,9 +108,7 @@ namespace SOLRIFEN
   */
         public unsafe bool EvidenceIsPropagated()
         {
-            bool result;
-            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_is_propagated(this.GetPointer()));
-            return result;
+            return ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_is_propagated(this.GetPointer()));
         }
 
         /** @brief Test evidence mode.
@@ -133,11 +123,9 @@ namespace SOLRIFEN
   */
         public unsafe bool EvidenceModeIs(Domain.EvidenceMode mode)
         {
-            bool result;
             // The evidence mode is translated with Domain.toC; the result comes from CheckBoolean
             // like the other predicates.
-            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_mode_is(this.GetPointer(), Domain.toC(mode)));
-            return result;
+            return ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_mode_is(this.GetPointer(), Domain.toC(mode)));
         }
         /** @brief Test whether there are evidence pending propagation.
   *
@@ -152,9 +140,7 @@ namespace SOLRIFEN
   */
         public unsafe bool EvidenceToPropagate()
         {
-            bool result;
-            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_to_propagate(this.GetPointer()));
-            return result;
+            return ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_evidence_to_propagate(this.GetPointer()));
         }
         /** @brief Iterate over the cliques of the junction tree.
   *
@@ -165,10 +151,8 @@ namespace SOLRIFEN
   */
         public unsafe CliqueList GetCliques()
         {
-            CliqueList result;
             // Builds a fresh list of cliques on each call; it is not cached.
-            result = new CliqueList(hcs_CApi.hcs_C.h_jt_get_cliques(this.GetPointer()));
-            return result;
+            return new CliqueList(hcs_CApi.hcs_C.h_jt_get_cliques(this.GetPointer()));
         }
         /** @brief Get the conflict of the loaded evidence for the junction tree.
   *
@@ -226,10 +210,8 @@ namespace SOLRIFEN
   */
         public unsafe Clique GetRoot()
         {
-            Clique result;
             // Returns the existing wrapper for the root clique's handle when one exists.
-            result = Clique.FromPointer(hcs_CApi.hcs_C.h_jt_get_root(this.GetPointer()));
-            return result;
+            return Clique.FromPointer(hcs_CApi.hcs_C.h_jt_get_root(this.GetPointer()));
         }
         /** @brief Test whether loader for the indicators for the conditional Gaussian continuous variables is propagated.
   *
@@ -240,9 +222,7 @@ namespace SOLRIFEN
   */
         public unsafe bool LikelihoodIsPropagated()
         {
-            bool result;
-            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_likelihood_is_propagated(this.GetPointer()));
-            return result;
+            return ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_likelihood_is_propagated(this.GetPointer()));
         }
 
         /** @brief Execute the Lauritzen-Spiegelhalter or Shafer-Shenoy architecture
@@ -276,9 +256,7 @@ namespace SOLRIFEN
   */
         public unsafe bool TablesToPropagate()
         {
-            bool result;
-            result = ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_tables_to_propagate(this.GetPointer()));
-            return result;
+            return ExceptionIxsazo.CheckBoolean(hcs_CApi.hcs_C.h_jt_tables_to_propagate(this.GetPointer()));
         }
         /** @brief Compute the total size.
   *
@@ -292,14 +270,12 @@ namespace SOLRIFEN
   */
         public unsafe int GetTotalSize()
         {
-            int result;
             uint size;
             // The native size is unsigned. The pending error is checked first, then prune converts
             // the size to int.
             size = hcs_CApi.hcs_C.h_jt_get_total_size(this.GetPointer());
             ExceptionIxsazo.ThrowException();
-            result = Conversion.prune(size);
-            return result;
+            return Conversion.prune(size);
         }
         /** @brief Compute the total size of conditional Gaussian tables/distributions.
   *
@@ -313,14 +289,12 @@ namespace SOLRIFEN
   */
         public unsafe int GetTotalCGSize()
         {
-            int result;
             uint size;
             // Same pattern as GetTotalSize: read the unsigned size, raise any pending error,
             // convert with prune.
             size = hcs_CApi.hcs_C.h_jt_get_total_cg_size(this.GetPointer());
             ExceptionIxsazo.ThrowException();
-            result = Conversion.prune(size);
-            return result;
+            return Conversion.prune(size);
         }
     };
 };

@@ -45,17 +45,13 @@ namespace SOLRIFEN
   */
         public IEnumerator GetEnumerator()
         {
-            IEnumerator result;
-            result = (IEnumerator)base.GetEnumerator();
-            return result;
+            return (IEnumerator)base.GetEnumerator();
         }
         JunctionTree HVBA.IJunctionTreeList.this[int index]
         {
             get
             {
-                JunctionTree result;
-                result = base[index];
-                return result;
+                return base[index];
             }
             set
             {
@@ -64,15 +60,11 @@ namespace SOLRIFEN
         }
         int HVBA.IJunctionTreeList.IndexOf(JunctionTree itemp1, int index)
         {
-            int result;
-            result = this.IndexOf(itemp1, index);
-            return result;
+            return this.IndexOf(itemp1, index);
         }
         int HVBA.IJunctionTreeList.IndexOf(JunctionTree itemp1, int index, int count)
         {
-            int result;
-            result = this.IndexOf(itemp1, index, count);
-            return result;
+            return this.IndexOf(itemp1, index, count);
         }
         /// <summary>
         /// Calls List.Reverse on this instance, reversing the elements in place.

@@ -18,9 +18,7 @@ namespace SOLRIFEN
         }
                 public string GetLabel()
         {
-            string result;
-            result = value;
-            return result;
+            return value;
         }
                 public override SOLRIFEN.Expression.Operator GetOperator()
         {

@@ -31,8 +31,7 @@ namespace SOLRIFEN
         /// </returns>
         public Node GetNode()
         {
-            Node node = n;
-            return node;
+            return n;
         }
         
         /// <summary>
@@ -50,8 +49,7 @@ namespace SOLRIFEN
         internal unsafe override void* CreateCPointer() {
             void* created = hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());
             ExceptionIxsazo.ThrowIfNull(created);
-            void* expressionPointer = created;
-            return expressionPointer;
+            return created;
         }
 
 

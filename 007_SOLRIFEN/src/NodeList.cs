@@ -53,9 +53,7 @@ namespace SOLRIFEN {
             /// Non-generic enumerator, for COM automation clients.
             /// </summary>
             public new System.Collections.IEnumerator GetEnumerator() {
-                System.Collections.IEnumerator @in;
-                @in = base.GetEnumerator();
-                return @in;
+                return base.GetEnumerator();
             }
 
           /// <summary>
@@ -64,9 +62,7 @@ namespace SOLRIFEN {
           /// </summary>
           Node HVBA.INodeList.this[int index] {
             get { 
-                Node @node;
-                @node = base[index];
-                return @node; 
+                return base[index];
             }        
             set { 
                 base[index] = value;
@@ -74,15 +70,11 @@ namespace SOLRIFEN {
           }
 
           int HVBA.INodeList.IndexOf(Node item, int index) {
-                int result;
-                result = IndexOf(item, index);
-                return result;
+                return IndexOf(item, index);
           }
 
           int HVBA.INodeList.IndexOf(Node item, int index, int count) {
-                int result;
-                result = IndexOf(item, index, count);
-                return result;
+                return IndexOf(item, index, count);
           }
 
         /// <summary>

@@ -32,8 +32,7 @@ namespace SOLRIFEN
         /// </returns>
         public double GetNumber()
         {
-            double number = value;
-            return number;
+            return value;
         }
         
         /// <summary>
@@ -50,8 +49,7 @@ namespace SOLRIFEN
         internal unsafe override void* CreateCPointer() {
             void* created = hcs_CApi.hcs_C.h_number_make_expression(value);
             ExceptionIxsazo.ThrowIfNull(created);
-            void* expressionPointer = created;
-            return expressionPointer;
+            return created;
         }
 
         

@@ -47,8 +47,7 @@ namespace SOLRIFEN {
                 // A negative result means no state has this value, or a native error, and throws.
                 int rawIndex = hcs_CApi.hcs_C.h_node_get_state_index_from_value(GetPointer(), value);
                 ExceptionIxsazo.ThrowIfUnderZero(rawIndex);
-                int index = rawIndex;
-                return index;
+                return rawIndex;
             }
 
             /// <summary>
@@ -63,8 +62,7 @@ namespace SOLRIFEN {
                 double rawValue = hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), Conversion.prune(s));
                 // Every negative result throws, so a state value below zero can never be returned.
                 ExceptionIxsazo.ThrowIfUnderZero(rawValue);
-                double stateValue = rawValue;
-                return stateValue;
+                return rawValue;
             }
 
             /// <summary>
@@ -100,8 +98,7 @@ namespace SOLRIFEN {
                 // Every negative result throws, so a quantile below zero can never be returned.
                 double rawQuantile = hcs_CApi.hcs_C.h_node_get_quantile(GetPointer(), probability);
                 ExceptionIxsazo.ThrowIfUnderZero(rawQuantile);
-                double quantile = rawQuantile;
-                return quantile;
+                return rawQuantile;
             }
 
     }

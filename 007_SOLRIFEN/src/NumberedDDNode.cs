@@ -46,8 +46,7 @@ namespace SOLRIFEN {
                 // A negative result means no state has this value, or a native error, and throws.
                 int rawIndex = hcs_CApi.hcs_C.h_node_get_state_index_from_value(GetPointer(), value);
                 ExceptionIxsazo.ThrowIfUnderZero(rawIndex);
-                int index = rawIndex;
-                return index;
+                return rawIndex;
             }
 
             /// <summary>
@@ -62,8 +61,7 @@ namespace SOLRIFEN {
                 double rawValue = hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), Conversion.prune(s));
                 // Every negative result throws, so a state value below zero can never be returned.
                 ExceptionIxsazo.ThrowIfUnderZero(rawValue);
-                double stateValue = rawValue;
-                return stateValue;
+                return rawValue;
             }
 
             /// <summary>
@@ -99,8 +97,7 @@ namespace SOLRIFEN {
                 // Every negative result throws, so a quantile below zero can never be returned.
                 double rawQuantile = hcs_CApi.hcs_C.h_node_get_quantile(GetPointer(), probability);
                 ExceptionIxsazo.ThrowIfUnderZero(rawQuantile);
-                double quantile = rawQuantile;
-                return quantile;
+                return rawQuantile;
             }
 
     }

@@ -28,11 +28,9 @@ namespace SOLRIFEN
         /// </summary>
         public static hcs_CSCallback.ErrorHandler GetParseErrorCallback(ParseListener parseListener) {
 
-            hcs_CSCallback.ErrorHandler p;
-            ParseListenerAdapter h = new ParseListenerAdapter(parseListener);
+            ParseListenerAdapter adapter = new ParseListenerAdapter(parseListener);
             
-            p = new hcs_CSCallback.ErrorHandler(h.ParseError);
-            return p;
+            return new hcs_CSCallback.ErrorHandler(adapter.ParseError);
         }
     }
 }

@@ -141,7 +141,7 @@ namespace SOLRIFEN
         {
             // A null pointer signals a native error; ThrowException is expected to raise it, and
             // null is returned only if it does not.
-            if (((IntPtr)modelPointer)==IntPtr.Zero) {
+            if (modelPointer == null) {
                 ExceptionIxsazo.ThrowException();
                 return null;
              } else {

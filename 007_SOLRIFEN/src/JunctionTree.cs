@@ -53,7 +53,7 @@ namespace SOLRIFEN
                 /// </summary>
                 internal unsafe static JunctionTree FromPointer(void* handle)
         {
-            if ((IntPtr)(handle) == IntPtr.Zero)
+            if (handle == null)
             {
                 ExceptionIxsazo.ThrowException();
                 return null;

@@ -21,7 +21,7 @@ namespace SOLRIFEN
                 internal unsafe JunctionTreeList(void* listHandle) : base()
         {
             ExceptionIxsazo.ThrowIfNull(listHandle);
-            for (void* item = listHandle; (IntPtr)(item) != IntPtr.Zero; item = hcs_CApi.hcs_C.h_jt_get_next(item))
+            for (void* item = listHandle; item != null; item = hcs_CApi.hcs_C.h_jt_get_next(item))
             {
                 this.Add(JunctionTree.FromPointer(item));
             }

@@ -26,7 +26,7 @@ namespace SOLRIFEN {
                 int i;
                 void* nodePointer;
                 nodePointer = hcs_CApi.hcs_C._h_node_get_node_from_list(listPointer, 0);
-                for (i = 1;!((IntPtr)nodePointer==IntPtr.Zero);i++) {
+                for (i = 1;nodePointer != null;i++) {
                     this.Add(Node.FromPointer(nodePointer));
                     // i starts at 1 because entry 0 was read before the loop.
                     nodePointer = hcs_CApi.hcs_C._h_node_get_node_from_list(listPointer, i);

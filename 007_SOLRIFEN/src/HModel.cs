@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // Model //////////////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents a function model.
     /// </summary>

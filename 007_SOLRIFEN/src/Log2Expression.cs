@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // Log2Expression /////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the binary base logarithm function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // LogExpression //////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the <em>natural</em> logarithm function expression.
     /// </summary>    

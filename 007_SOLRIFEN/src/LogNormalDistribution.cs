@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // LogNormalDistribution //////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the log-normal function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // MaxExpression /////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the maximum function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // MinExpression ////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the minimum function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // ModExpression /////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the modulo function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // MultiplyExpression /////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents multiply expressions.
     /// </summary>    

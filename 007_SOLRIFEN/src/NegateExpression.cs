@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // NegateExpression ///////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents unary negative expressions.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // NegativeBinomialDistribution //////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the negative binomial function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // NodeExpression /////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents <a href="class_ixsazo_expert_1_1_node.html">node</a> expressions.
     /// </summary>    

@@ -4,7 +4,6 @@ using HVBA;
 using System.Runtime.InteropServices;
 
 namespace SOLRIFEN {
-    // NodeList ///////////////////////////////////////////////////////////////////////////
     // <summary>
     // The class <b>NodeList</b> extends the generic List&lt;Node>&gt; to
     // provide automation support.

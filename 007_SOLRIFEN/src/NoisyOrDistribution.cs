@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // NoisyOrDistribution ////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the noisy-OR distribution function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // NormalDistribution /////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the normal function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // NotEqualsExpression ////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the not-equals expression.
     /// </summary>    

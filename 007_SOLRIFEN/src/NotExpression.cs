@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // NotExpression //////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the not-expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // NumberExpression ///////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents numeric expressions.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN {
 
-    // NumberedDCNode ///////////////////////////////////////////////////////////////////
     /// <summary>
     /// The class <b>NumberedDCNode</b> represents a discrete chance node that is associated
     /// with numeric data.

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN {
 
-    // NumberedDDNode ///////////////////////////////////////////////////////////////////
     /// <summary>
     /// The class <b>NumberedDDNode</b> represents a discrete decision node that is
     /// associated with numeric data.

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN {
 
-    // NumberedDFNode ///////////////////////////////////////////////////////////////////
     /// <summary>
     /// The class <b>NumberedDFNode</b> represents a function node that is
     /// associated with numeric data.

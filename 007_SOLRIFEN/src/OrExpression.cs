@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // OrExpression ///////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the or-expression.
     /// </summary>    

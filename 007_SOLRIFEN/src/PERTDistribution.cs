@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // PERTDistribution ///////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the PERT distribution expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // PoissonDistribution /////////////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the poisson function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // PowerExpression ////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents power expressions.
     /// </summary>    

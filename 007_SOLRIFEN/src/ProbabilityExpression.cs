@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // ProbabilityExpression //////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents probability expressions.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // QuantileExpression /////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents quantile expressions.
     /// </summary>    

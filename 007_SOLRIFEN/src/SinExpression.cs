@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // SinExpression //////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the sinus function expression.
     /// </summary>    

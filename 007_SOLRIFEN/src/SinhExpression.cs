@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // SinhExpression /////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the hyperbolic sinus function expression.
     /// </summary>    

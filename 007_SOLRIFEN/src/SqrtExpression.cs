@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // SqrtExpression /////////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents the square root function expression.
     /// </summary>    

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // StateIndexExpression ///////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents state index expressions.
     /// </summary>    

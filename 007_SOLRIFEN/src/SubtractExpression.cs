@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SOLRIFEN
 {
-    // SubtractExpression /////////////////////////////////////////////////////////////////
     /// <summary>
     /// This class represents subtraction expressions.
     /// </summary>    

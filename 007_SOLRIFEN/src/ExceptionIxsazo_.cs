@@ -155,7 +155,7 @@ namespace SOLRIFEN {
         }
 
         /// <summary>
-        /// Reads whatever error the engine currently holds. The helpers below call this only after
+        /// Reads whatever error the engine currently holds. Most helpers below call this only after
         /// a native result has already signalled failure. If the engine reports NoError, the call
         /// returns normally and the stale last exception is cleared rather than kept.
         /// </summary>

@@ -53,7 +53,7 @@ namespace SOLRIFEN
         {
             double result;
             // The time index goes through the same prune conversion used for state indices; a
-            // negative result from the native call is turned into an exception.
+            // negative result throws only if the engine has an error pending.
             result = hcs_CApi.hcs_C.h_node_get_predicted_value(this.GetPointer(), Conversion.prune(time));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;

@@ -20,7 +20,7 @@ namespace SOLRIFEN
         }
                 /// <summary>
                 /// Maps a numeric value to the index of the state whose interval contains it; a
-                /// negative result means an error and is raised.
+                /// negative result throws only if the engine has an error pending.
                 /// </summary>
                 public unsafe int GetStateIndex(double value)
         {
@@ -42,8 +42,8 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_set_state_value(this.GetPointer(), Conversion.prune(s), v));
         }
                 /// <summary>
-                /// A negative result is treated as an error, so this wrapper cannot return a
-                /// negative quantile.
+                /// A negative result throws only if the engine has an error pending, so this
+                /// wrapper can return a negative quantile.
                 /// </summary>
                 public unsafe double GetQuantile(double probability)
         {

@@ -18,7 +18,7 @@ namespace SOLRIFEN
         {
         }
                 /// <summary>
-                /// A negative native index signals an error and is turned into an exception.
+                /// A negative native index throws only if the engine has an error pending.
                 /// </summary>
                 public unsafe int GetStateIndex(double value)
         {
@@ -30,8 +30,8 @@ namespace SOLRIFEN
                 public unsafe double GetStateValue(int s)
         {
             double result;
-            // Because of the negative-means-error check, a state with a negative value is reported
-            // as a failure.
+            // A negative value throws only if the engine has an error pending; otherwise it is
+            // returned.
             result = hcs_CApi.hcs_C.h_node_get_state_value(this.GetPointer(), Conversion.prune(s));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
@@ -41,7 +41,7 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_set_state_value(this.GetPointer(), Conversion.prune(s), v));
         }
                 /// <summary>
-                /// A negative quantile is reported as an exception instead of being returned.
+                /// A negative quantile throws only if the engine has an error pending.
                 /// </summary>
                 public unsafe double GetQuantile(double probability)
         {

@@ -18,7 +18,7 @@ namespace SOLRIFEN
         {
         }
                 /// <summary>
-                /// Value-to-index lookup; a negative index is raised as an error.
+                /// Value-to-index lookup; a negative index throws only if an engine error is pending.
                 /// </summary>
                 public unsafe int GetStateIndex(double value)
         {
@@ -30,7 +30,7 @@ namespace SOLRIFEN
                 public unsafe double GetStateValue(int s)
         {
             double result;
-            // The index is converted with prune; a negative result is treated as a native error.
+            // The index is converted with prune; a negative result checks for a native error.
             result = hcs_CApi.hcs_C.h_node_get_state_value(this.GetPointer(), Conversion.prune(s));
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;
@@ -40,8 +40,8 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowException(hcs_CApi.hcs_C.h_node_set_state_value(this.GetPointer(), Conversion.prune(s), v));
         }
                 /// <summary>
-                /// Negative results are raised as an error, so negative quantiles cannot be
-                /// returned.
+                /// A negative result throws only if the engine has an error pending, so negative
+                /// quantiles can be returned.
                 /// </summary>
                 public unsafe double GetQuantile(double probability)
         {

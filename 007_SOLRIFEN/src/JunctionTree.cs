@@ -197,8 +197,8 @@ namespace SOLRIFEN
         public unsafe double GetConflict()
         {
             double result;
-            // A negative result is turned into an exception, so the documented -1 return does not
-            // reach the caller.
+            // A negative result throws only if the engine has an error pending, so the documented
+            // -1 can reach the caller.
             result = hcs_CApi.hcs_C.h_jt_get_conflict(this.GetPointer());
             ExceptionIxsazo.ThrowIfUnderZero(result);
             return result;

@@ -42,8 +42,8 @@ namespace SOLRIFEN
         }
         
         /// <summary>
-        /// Builds a native node expression from the node's native handle and throws if creation
-        /// returns null.
+        /// Builds a native node expression from the node's native handle; a null result raises the
+        /// engine's pending error.
         /// </summary>
         internal unsafe override void* CreateCPointer() {
             void* created = hcs_CApi.hcs_C.h_node_make_expression(n.GetPointer());

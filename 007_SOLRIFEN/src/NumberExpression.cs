@@ -43,7 +43,7 @@ namespace SOLRIFEN
         }
         
         /// <summary>
-        /// Builds a new native number expression on every call; a null result throws.
+        /// Builds a new native number expression on every call; a null result raises the engine's error.
         /// </summary>
         internal unsafe override void* CreateCPointer() {
             void* created = hcs_CApi.hcs_C.h_number_make_expression(value);

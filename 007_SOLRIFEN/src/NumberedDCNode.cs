@@ -43,7 +43,7 @@ namespace SOLRIFEN {
             /// </param>
             /// <returns>The zero-based index of a state's value.</returns>
             public unsafe int GetStateIndex(double value) {
-                // A negative result means no state has this value, or a native error, and throws.
+                // A negative result means no state has this value, or a native error; a pending error throws.
                 int rawIndex = hcs_CApi.hcs_C.h_node_get_state_index_from_value(GetPointer(), value);
                 ExceptionIxsazo.ThrowIfUnderZero(rawIndex);
                 return rawIndex;
@@ -59,7 +59,7 @@ namespace SOLRIFEN {
             public unsafe double GetStateValue(int s) {
                 // Index goes through prune before the native call.
                 double rawValue = hcs_CApi.hcs_C.h_node_get_state_value(GetPointer(), Conversion.prune(s));
-                // Every negative result throws, so a state value below zero can never be returned.
+                // A negative value throws only if an engine error is pending, else it is returned.
                 ExceptionIxsazo.ThrowIfUnderZero(rawValue);
                 return rawValue;
             }
@@ -94,7 +94,7 @@ namespace SOLRIFEN {
             /// The <i>p</i>-quantile, where <i>p</i> is the <paramref name="probability"/>.
             /// </returns>
             public unsafe double GetQuantile(double probability) {
-                // Every negative result throws, so a quantile below zero can never be returned.
+                // A negative quantile throws only if an engine error is pending, else it is returned.
                 double rawQuantile = hcs_CApi.hcs_C.h_node_get_quantile(GetPointer(), probability);
                 ExceptionIxsazo.ThrowIfUnderZero(rawQuantile);
                 return rawQuantile;

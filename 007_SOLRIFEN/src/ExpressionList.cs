@@ -67,13 +67,13 @@ namespace SOLRIFEN
                 base[index] = value;
             }
         }
-        int HVBA.IExpressionList.IndexOf(Expression itemp1, int index)
+        int HVBA.IExpressionList.IndexOf(Expression item, int index)
         {
-            return this.IndexOf(itemp1, index);
+            return this.IndexOf(item, index);
         }
-        int HVBA.IExpressionList.IndexOf(Expression itemp1, int index, int count)
+        int HVBA.IExpressionList.IndexOf(Expression item, int index, int count)
         {
-            return this.IndexOf(itemp1, index, count);
+            return this.IndexOf(item, index, count);
         }
         void HVBA.IExpressionList.Reverse()
         {

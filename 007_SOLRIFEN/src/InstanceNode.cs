@@ -15,11 +15,11 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowArgumentNotAlive(!home.IsAlive() || !instanceOf.IsAlive());
             // A null handle means the native create failed; ThrowIfNull raises the pending error
             // before any managed state is set.
-            void* H = hcs_CApi.hcs_C.h_class_new_instance(home.GetPointer(), instanceOf.GetPointer());
-            ExceptionIxsazo.ThrowIfNull(H);
+            void* nodePointer = hcs_CApi.hcs_C.h_class_new_instance(home.GetPointer(), instanceOf.GetPointer());
+            ExceptionIxsazo.ThrowIfNull(nodePointer);
             // The handle wrapper must exist before registering, because GetPointer reads it to obtain
             // the native pointer.
-            hhh12488 = new hcs_CSCallback.hcs_HObject(this, H);
+            hhh12488 = new hcs_CSCallback.hcs_HObject(this, nodePointer);
             // Stores the registry index of this wrapper on the native object, so later lookups of
             // the same handle return this instance rather than a new one.
             hcs_CApi.hcs_C.h_node_set_backpointer(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
@@ -75,9 +75,9 @@ namespace SOLRIFEN
         {
             // The class handle is checked for null before wrapping, so a native failure surfaces
             // as an exception rather than a null Class.
-            void* member = hcs_CApi.hcs_C.h_node_get_instance_class(this.GetPointer());
-            ExceptionIxsazo.ThrowIfNull(member);
-            return Class.FromPointer(member);
+            void* classPointer = hcs_CApi.hcs_C.h_node_get_instance_class(this.GetPointer());
+            ExceptionIxsazo.ThrowIfNull(classPointer);
+            return Class.FromPointer(classPointer);
         }
         /** @brief Get the instantiated output node of a class node.
   *
@@ -114,9 +114,9 @@ namespace SOLRIFEN
         {
             // Outputs are listed from the instance class; a null class handle throws before the
             // list is built.
-            void* classNode = hcs_CApi.hcs_C.h_node_get_instance_class(this.GetPointer());
-            ExceptionIxsazo.ThrowIfNull(classNode);
-            return new NodeList(hcs_CApi.hcs_C.h_class_get_outputs(classNode));
+            void* classPointer = hcs_CApi.hcs_C.h_node_get_instance_class(this.GetPointer());
+            ExceptionIxsazo.ThrowIfNull(classPointer);
+            return new NodeList(hcs_CApi.hcs_C.h_class_get_outputs(classPointer));
         }
         /** @brief Set the actual input of a formal input node.
   *

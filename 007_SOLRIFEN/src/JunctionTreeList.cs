@@ -58,13 +58,13 @@ namespace SOLRIFEN
                 base[index] = value;
             }
         }
-        int HVBA.IJunctionTreeList.IndexOf(JunctionTree itemp1, int index)
+        int HVBA.IJunctionTreeList.IndexOf(JunctionTree item, int index)
         {
-            return this.IndexOf(itemp1, index);
+            return this.IndexOf(item, index);
         }
-        int HVBA.IJunctionTreeList.IndexOf(JunctionTree itemp1, int index, int count)
+        int HVBA.IJunctionTreeList.IndexOf(JunctionTree item, int index, int count)
         {
-            return this.IndexOf(itemp1, index, count);
+            return this.IndexOf(item, index, count);
         }
         /// <summary>
         /// Calls List.Reverse on this instance, reversing the elements in place.

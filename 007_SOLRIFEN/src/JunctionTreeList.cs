@@ -29,7 +29,7 @@ namespace SOLRIFEN
                 /// <summary>
                 /// Collects the handle wrappers of all trees, in list order.
                 /// </summary>
-                internal List<hcs_CSCallback.hcs_HObject> hhh7666()
+                internal List<hcs_CSCallback.hcs_HObject> ToNativeList()
         {
             List<hcs_CSCallback.hcs_HObject> result;
             result = new List<hcs_CSCallback.hcs_HObject>();

@@ -35,7 +35,7 @@ namespace SOLRIFEN
 		/// Collects the native handles in list order; the enumerator is disposed even if a cast
 		/// fails.
 		/// </summary>
-		internal List<hcs_CSCallback.hcs_HObject> hhh7666 ()
+		internal List<hcs_CSCallback.hcs_HObject> ToNativeList ()
 		{
 			List<hcs_CSCallback.hcs_HObject> result = new List<hcs_CSCallback.hcs_HObject> ();
 			IEnumerator enumerator = GetEnumerator ();

@@ -13,16 +13,16 @@ namespace SOLRIFEN
 public class HModel
 {
   // member variable
-  internal SOLRIFEN.hcs_CSCallback.hcs_HObject hhh12488;
+  internal SOLRIFEN.hcs_CSCallback.hcs_HObject handle;
 
   // this method gets the handle of the model, throwing if it has been deleted
   internal unsafe void* GetPointer()
    {
      // Every native call in this class goes through here, so any use after Delete throws
      // ExceptionObjectNotAlive instead of passing a stale handle.
-     if (!hhh12488.IsAlive())
+     if (!handle.IsAlive())
        throw new SOLRIFEN.ExceptionObjectNotAlive();
-     return hhh12488.Peek();
+     return handle.Peek();
    }
 
   
@@ -30,7 +30,7 @@ public class HModel
   // this method tests whether the model has been deleted
   public bool IsAlive()
    {
-     return hhh12488.IsAlive();
+     return handle.IsAlive();
    }
 
   // this constructor is used internally by the system - never call it from
@@ -40,8 +40,8 @@ public class HModel
     
      // The wrapper is registered with the native side right after creation, so later lookups of
      // the same handle return this object instead of a second wrapper.
-     hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, handle);
-     SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+     this.handle = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, handle);
+     SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(this.handle));
    }
 
   // this constructor should be used only internally by the 
@@ -55,8 +55,8 @@ public class HModel
      // A null handle means the native creation failed, and this throws before any wrapper state is
      // set up.
      SOLRIFEN.ExceptionIxsazo.ThrowIfNull(handle);
-     hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, handle);
-     SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+     this.handle = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, handle);
+     SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(this.handle));
    }
 
   // this method deletes the model

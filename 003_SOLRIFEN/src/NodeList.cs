@@ -51,7 +51,7 @@ public class NodeList : List<SOLRIFEN.Node>, HVBA.INodeList
          {
            // make sure the node is still alive
            node.GetPointer();
-           references.Add(node.hhh12488);
+           references.Add(node.handle);
          }
 
        return references;

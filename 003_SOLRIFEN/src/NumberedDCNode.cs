@@ -17,7 +17,7 @@ public class NumberedDCNode : SOLRIFEN.DiscreteChanceNode, SOLRIFEN.NumericDiscr
 
   // this constructor should be used only internally by the 
   // DiscreteNode::FindUsingClass() method!
-  internal NumberedDCNode(SOLRIFEN.DiscreteNode node) : base(node.hhh12488, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
+  internal NumberedDCNode(SOLRIFEN.DiscreteNode node) : base(node.handle, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
   {
   }
 

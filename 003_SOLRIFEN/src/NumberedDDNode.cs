@@ -17,7 +17,7 @@ public class NumberedDDNode : SOLRIFEN.DiscreteDecisionNode, SOLRIFEN.NumericDis
 
   // this constructor should be used only internally by the 
   // DiscreteNode::FindUsingClass() method!
-  internal NumberedDDNode(SOLRIFEN.DiscreteNode node) : base(node.hhh12488, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
+  internal NumberedDDNode(SOLRIFEN.DiscreteNode node) : base(node.handle, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
   {
   }
 

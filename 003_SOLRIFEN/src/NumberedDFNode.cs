@@ -17,7 +17,7 @@ public class NumberedDFNode : SOLRIFEN.DiscreteFunctionNode, SOLRIFEN.NumericDis
 
   // this constructor should be used only internally by the 
   // DiscreteNode::FindUsingClass() method!
-  internal NumberedDFNode(DiscreteFunctionNode node) : base(node.hhh12488, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
+  internal NumberedDFNode(DiscreteFunctionNode node) : base(node.handle, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
   {
   }
 

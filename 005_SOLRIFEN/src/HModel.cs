@@ -4,7 +4,7 @@ namespace SOLRIFEN
 	[System.Runtime.InteropServices.Guid("07f6a2cd-3dc6-d5ce-209d-8c4968682865")]
 	public class HModel
 	{
-		internal SOLRIFEN.hcs_CSCallback.hcs_HObject hhh12488;
+		internal SOLRIFEN.hcs_CSCallback.hcs_HObject handle;
 
 		/// <summary>
 		/// Returns the native pointer, throwing ExceptionObjectNotAlive once the proxy reports it
@@ -12,17 +12,17 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void* GetPointer()
 		{
-			if (!hhh12488.IsAlive())
+			if (!handle.IsAlive())
 			{
 				throw new ExceptionObjectNotAlive();
 			}
 
-			return hhh12488.Peek();
+			return handle.Peek();
 		}
 
 		public bool IsAlive()
 		{
-            return hhh12488.IsAlive();
+            return handle.IsAlive();
 		}
 
 
@@ -32,8 +32,8 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe HModel(void* pointer)
 		{
-			hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, pointer);
-			SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+			handle = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, pointer);
+			SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(handle));
 		}
 
 		public unsafe HModel(Node belongsTo, NodeList modelNodes)
@@ -45,9 +45,9 @@ namespace SOLRIFEN
 
 			void* hModel = SOLRIFEN.hcs_CApi.hcs_C.h_node_new_model(belongsTo.GetPointer(), modelNodes.ToNativeList());
 			ExceptionIxsazo.ThrowIfNull(hModel);
-			hhh12488 = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, hModel);
+			handle = new SOLRIFEN.hcs_CSCallback.hcs_HObject(this, hModel);
 
-			SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+			SOLRIFEN.hcs_CApi.hcs_C.h_model_set_backpointer(GetPointer(), SOLRIFEN.hcs_CSCallback.hcs_Manager.toUserData(handle));
 		}
 
 		public unsafe void Delete()

@@ -38,7 +38,7 @@ namespace SOLRIFEN
 			{
 				node.GetPointer();
 
-				proxyList.Add(node.hhh12488);
+				proxyList.Add(node.handle);
 			}
 
 			return proxyList;

@@ -9,7 +9,7 @@ namespace SOLRIFEN
 		{
 		}
 
-		internal NumberedDFNode(DiscreteFunctionNode node) : base(node.hhh12488, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
+		internal NumberedDFNode(DiscreteFunctionNode node) : base(node.handle, SOLRIFEN.hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144)
 		{
 		}
 

@@ -19,10 +19,10 @@ namespace SOLRIFEN
             ExceptionIxsazo.ThrowIfNull(nodePointer);
             // The handle wrapper must exist before registering, because GetPointer reads it to obtain
             // the native pointer.
-            hhh12488 = new hcs_CSCallback.hcs_HObject(this, nodePointer);
+            handle = new hcs_CSCallback.hcs_HObject(this, nodePointer);
             // Stores the registry index of this wrapper on the native object, so later lookups of
             // the same handle return this instance rather than a new one.
-            hcs_CApi.hcs_C.h_node_set_backpointer(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+            hcs_CApi.hcs_C.h_node_set_backpointer(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(handle));
         }
                 internal unsafe InstanceNode(void* handle) : base(handle)
         {

@@ -12,7 +12,7 @@ namespace SOLRIFEN
         internal IntervalDCNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
-        internal IntervalDCNode(DiscreteNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
+        internal IntervalDCNode(DiscreteNode node) : base(node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
                 internal unsafe IntervalDCNode(void* handle) : base(handle)

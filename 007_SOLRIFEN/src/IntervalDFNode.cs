@@ -11,7 +11,7 @@ namespace SOLRIFEN
         internal IntervalDFNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
-        internal IntervalDFNode(DiscreteFunctionNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
+        internal IntervalDFNode(DiscreteFunctionNode node) : base(node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
         {
         }
                 internal unsafe IntervalDFNode(void* handle) : base(handle)

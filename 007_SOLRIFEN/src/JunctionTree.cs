@@ -8,18 +8,18 @@ namespace SOLRIFEN
     [Guid("165fb811-acff-ebb5-251a-23806b5139de"), ClassInterface(ClassInterfaceType.AutoDual)]
     public class JunctionTree
     {
-        internal hcs_CSCallback.hcs_HObject hhh12488;
+        internal hcs_CSCallback.hcs_HObject handle;
         /// <summary>
         /// Every native call goes through here, so each operation on a dead tree throws
         /// ExceptionObjectNotAlive instead of passing a stale pointer.
         /// </summary>
         internal unsafe void* GetPointer()
         {
-            if (!hhh12488.IsAlive())
+            if (!handle.IsAlive())
             {
                 throw new ExceptionObjectNotAlive();
             }
-            return hhh12488.Peek();
+            return handle.Peek();
         }
 
         /** @brief Test whether junction tree is alive.
@@ -35,7 +35,7 @@ namespace SOLRIFEN
         public bool IsAlive()
         {
             // Reads the liveness flag directly and never throws, unlike GetPointer.
-            return hhh12488.IsAlive();
+            return handle.IsAlive();
         }
 
         internal unsafe JunctionTree(void* handle)
@@ -43,8 +43,8 @@ namespace SOLRIFEN
             // Registers the wrapper on the native tree so FromPointer can find the same instance
             // again; the handle must be set before GetPointer is called.
             ExceptionIxsazo.ThrowIfNull(handle);
-            hhh12488 = new hcs_CSCallback.hcs_HObject(this, handle);
-            hcs_CApi.hcs_C.h_jt_set_backpointer(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488));
+            this.handle = new hcs_CSCallback.hcs_HObject(this, handle);
+            hcs_CApi.hcs_C.h_jt_set_backpointer(this.GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(this.handle));
         }
                 /// <summary>
                 /// Returns the existing wrapper for a handle if there is one, and creates and

@@ -35,7 +35,7 @@ namespace SOLRIFEN
             result = new List<hcs_CSCallback.hcs_HObject>();
             foreach (JunctionTree item in this)
             {
-                result.Add(item.hhh12488);
+                result.Add(item.handle);
             }
             return result;
         }

@@ -12,7 +12,7 @@ namespace SOLRIFEN
         internal LabelledDCNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
-        internal LabelledDCNode(DiscreteNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
+        internal LabelledDCNode(DiscreteNode node) : base(node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
                 internal unsafe LabelledDCNode(void* handle) : base(handle)

@@ -11,7 +11,7 @@ namespace SOLRIFEN
         internal LabelledDFNode(NetworkModel belongsTo) : base(belongsTo, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
-        internal LabelledDFNode(DiscreteFunctionNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
+        internal LabelledDFNode(DiscreteFunctionNode node) : base(node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
         {
         }
                 internal unsafe LabelledDFNode(void* handle) : base(handle)

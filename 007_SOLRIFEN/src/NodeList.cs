@@ -41,7 +41,7 @@ namespace SOLRIFEN {
                     // Called only for its check, which is expected to throw for a deleted node;
                     // the return value is discarded.
                     n.GetPointer();
-                    list.Add(n.hhh12488);
+                    list.Add(n.handle);
                 }
                 return list;
             }

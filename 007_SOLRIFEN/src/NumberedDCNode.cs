@@ -28,7 +28,7 @@ namespace SOLRIFEN {
             /// Takes over the native handle of an existing discrete node, with the numbered kind
             /// tag.
             /// </summary>
-            internal NumberedDCNode(DiscreteNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144) {}
+            internal NumberedDCNode(DiscreteNode node) : base(node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144) {}
             
             /// <summary>
             /// Wraps an existing native node.

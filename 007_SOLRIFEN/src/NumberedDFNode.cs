@@ -27,7 +27,7 @@ namespace SOLRIFEN {
             /// Only a function node is accepted here; its native handle is reused with the numbered
             /// kind tag.
             /// </summary>
-            internal NumberedDFNode(DiscreteFunctionNode node) : base(node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144) {}
+            internal NumberedDFNode(DiscreteFunctionNode node) : base(node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7144) {}
             
             /// <summary>
             /// Wraps an existing native node.

@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native collection.
 		/// </summary>
-		internal hcs_CSCallback.hcs_HObject hhh12488;
+		internal hcs_CSCallback.hcs_HObject handle;
 
 		/// <summary>
 		/// Creates a new, empty class collection.
@@ -22,8 +22,8 @@ namespace SOLRIFEN
 		{
 			void* ptr = hcs_C.h_new_class_collection ();
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
-			hcs_C.h_cc_set_backpointer (ptr, hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
+			handle = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_C.h_cc_set_backpointer (ptr, hcs_CSCallback.hcs_Manager.toUserData (handle), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		/// <summary>
@@ -31,14 +31,14 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void* GetPointer ()
 		{
-			if (!hhh12488.IsAlive ())
+			if (!handle.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			return hhh12488.Peek ();
+			return handle.Peek ();
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.IsAlive ();
+			return handle.IsAlive ();
 		}
 
 		/// <summary>

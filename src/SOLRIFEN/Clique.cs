@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native clique.
 		/// </summary>
-		internal hcs_CSCallback.hcs_HObject hhh12488;
+		internal hcs_CSCallback.hcs_HObject handle;
 
 		/// <summary>
 		/// Wraps a native clique and registers this wrapper there.
@@ -21,13 +21,13 @@ namespace SOLRIFEN
 		internal unsafe Clique (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
-			hcs_C.h_clique_set_backpointer (ptr, hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
+			handle = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_C.h_clique_set_backpointer (ptr, hcs_CSCallback.hcs_Manager.toUserData (handle), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.IsAlive ();
+			return handle.IsAlive ();
 		}
 
 		/// <summary>

@@ -24,7 +24,7 @@ namespace SOLRIFEN
 				throw new ExceptionObjectNotAlive ();
 			ExceptionIxsazo.ThrowException (hcs_C._h_node_set_discrete_type (handle.Peek (), category, subtype));
 			handle.target = this;
-			hhh12488 = handle;
+			this.handle = handle;
 		}
 
 		internal unsafe DiscreteNode (void* ptr) : base (ptr)

@@ -21,15 +21,15 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Handle to the engine object; every native call goes through it.
 		/// </summary>
-		internal hcs_HObject hhh12488;
+		internal hcs_HObject handle;
 		/// <summary>
 		/// Returns the native pointer, throwing ExceptionObjectNotAlive once the engine object is
 		/// gone, so no call ever uses a dead pointer.
 		/// </summary>
 		internal unsafe void* GetPointer()
 		{
-		if (!hhh12488.IsAlive()) { throw new ExceptionObjectNotAlive(); }
-		return hhh12488.Peek();
+		if (!handle.IsAlive()) { throw new ExceptionObjectNotAlive(); }
+		return handle.Peek();
 		}
 		/// <summary>
 		/// Tells whether the object is alive
@@ -38,7 +38,7 @@ namespace SOLRIFEN
 		public bool IsAlive()
 		{
 		// Checks the handle without throwing, unlike the pointer accessor.
-		return hhh12488.IsAlive();
+		return handle.IsAlive();
 		}
 		/// <summary>
 		/// Wraps a pointer the engine already owns and registers this wrapper with it, so later
@@ -46,8 +46,8 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe HModel(void* pointer)
 		{
-		hhh12488=new hcs_HObject(this,pointer);
-		hcs_C.h_model_set_backpointer(GetPointer(), hcs_Manager.toUserData(hhh12488), hcs_Manager.deleteObject);
+		handle=new hcs_HObject(this,pointer);
+		hcs_C.h_model_set_backpointer(GetPointer(), hcs_Manager.toUserData(handle), hcs_Manager.deleteObject);
 		
 		}
 		/// <summary>
@@ -63,7 +63,7 @@ namespace SOLRIFEN
 		void* pointer=hcs_C.h_node_new_model(belongsTo.GetPointer(),modelNodes.ToNativeList()); ExceptionIxsazo.ThrowIfNull(pointer);
 		// The wrapper is registered right after creation so lookups by pointer find this object
 		// instead of building a second one.
-		hhh12488=new hcs_HObject(this,pointer); hcs_C.h_model_set_backpointer(GetPointer(), hcs_Manager.toUserData(hhh12488), hcs_Manager.deleteObject);
+		handle=new hcs_HObject(this,pointer); hcs_C.h_model_set_backpointer(GetPointer(), hcs_Manager.toUserData(handle), hcs_Manager.deleteObject);
 		
 		}
 		/// <summary>

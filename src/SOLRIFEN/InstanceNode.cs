@@ -31,8 +31,8 @@ namespace SOLRIFEN
 			ExceptionIxsazo.ThrowIfNull (result);
 			// The wrapper is bound to the native object first, and then the native side is given a
 			// back reference so it can map back to this object.
-			hhh12488 = new hcs_CSCallback.hcs_HObject (this, result);
-			hcs_CApi.hcs_C.h_node_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
+			handle = new hcs_CSCallback.hcs_HObject (this, result);
+			hcs_CApi.hcs_C.h_node_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (handle), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		internal unsafe InstanceNode (void* ptr) : base (ptr)

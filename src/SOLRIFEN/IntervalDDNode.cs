@@ -24,7 +24,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Rebinds the native object of an existing discrete node under the interval subtype.
 		/// </summary>
-		internal IntervalDDNode (DiscreteNode node) : base (node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
+		internal IntervalDDNode (DiscreteNode node) : base (node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
 		{ }
 
 		internal unsafe IntervalDDNode (void* ptr) : base (ptr)

@@ -25,7 +25,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Rebinds the native object of an existing function node under the interval subtype.
 		/// </summary>
-		internal IntervalDFNode (DiscreteFunctionNode node) : base (node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
+		internal IntervalDFNode (DiscreteFunctionNode node) : base (node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh7918)
 		{ }
 
 		internal unsafe IntervalDFNode (void* ptr) : base (ptr)

@@ -20,7 +20,7 @@ namespace SOLRIFEN
 		/// Handle binding this wrapper to its native junction tree; all native calls pass through
 		/// it.
 		/// </summary>
-		internal hcs_CSCallback.hcs_HObject hhh12488;
+		internal hcs_CSCallback.hcs_HObject handle;
 
 		/// <summary>
 		/// Every native call goes through here, so using a tree whose native object is gone throws
@@ -28,14 +28,14 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void* GetPointer ()
 		{
-			if (!hhh12488.IsAlive ())
+			if (!handle.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			return hhh12488.Peek ();
+			return handle.Peek ();
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.IsAlive ();
+			return handle.IsAlive ();
 		}
 
 		/// <summary>
@@ -45,8 +45,8 @@ namespace SOLRIFEN
 		internal unsafe JunctionTree (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
-			hcs_CApi.hcs_C.h_jt_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
+			handle = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_CApi.hcs_C.h_jt_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (handle), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		/// <summary>

@@ -42,7 +42,7 @@ namespace SOLRIFEN
 			try {
 				while (enumerator.MoveNext ()) {
 					JunctionTree t = (JunctionTree) enumerator.Current;
-					result.Add (t.hhh12488);
+					result.Add (t.handle);
 				}
 			} finally {
 				IDisposable disposable = enumerator as IDisposable;

@@ -19,7 +19,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Rebinds the native object of an existing function node as labelled.
 		/// </summary>
-		internal LabelledDFNode (DiscreteFunctionNode node) : base (node.hhh12488, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
+		internal LabelledDFNode (DiscreteFunctionNode node) : base (node.handle, hcs_CSCallback.hcs_HType.h_node_subtype_t.hhh5920)
 		{ }
 
 		internal unsafe LabelledDFNode (void* ptr) : base (ptr)

@@ -13,7 +13,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native network.
 		/// </summary>
-		internal hcs_CSCallback.hcs_HObject hhh12488;
+		internal hcs_CSCallback.hcs_HObject handle;
 
 		/// <summary>
 		/// Wraps a native network and registers this wrapper there.
@@ -21,8 +21,8 @@ namespace SOLRIFEN
 		internal unsafe NetworkModel (void* ptr)
 		{
 			ExceptionIxsazo.ThrowIfNull (ptr);
-			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
-			hcs_C.h_network_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
+			handle = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_C.h_network_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (handle), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		/// <summary>
@@ -30,14 +30,14 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void* GetPointer ()
 		{
-			if (!hhh12488.IsAlive ())
+			if (!handle.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			return hhh12488.Peek ();
+			return handle.Peek ();
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.IsAlive ();
+			return handle.IsAlive ();
 		}
 	}
 }

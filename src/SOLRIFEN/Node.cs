@@ -36,7 +36,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Binds this wrapper to its native node.
 		/// </summary>
-		internal hcs_CSCallback.hcs_HObject hhh12488;
+		internal hcs_CSCallback.hcs_HObject handle;
 
 		/// <summary>
 		/// For constructors that bind the handle themselves.
@@ -70,8 +70,8 @@ namespace SOLRIFEN
 		/// </summary>
 		private unsafe void Bind (void* ptr)
 		{
-			hhh12488 = new hcs_CSCallback.hcs_HObject (this, ptr);
-			hcs_C.h_node_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
+			handle = new hcs_CSCallback.hcs_HObject (this, ptr);
+			hcs_C.h_node_set_backpointer (GetPointer (), hcs_CSCallback.hcs_Manager.toUserData (handle), hcs_CSCallback.hcs_Manager.deleteObject);
 		}
 
 		/// <summary>
@@ -79,14 +79,14 @@ namespace SOLRIFEN
 		/// </summary>
 		internal unsafe void* GetPointer ()
 		{
-			if (!hhh12488.IsAlive ())
+			if (!handle.IsAlive ())
 				throw new ExceptionObjectNotAlive ();
-			return hhh12488.Peek ();
+			return handle.Peek ();
 		}
 
 		public bool IsAlive ()
 		{
-			return hhh12488.IsAlive ();
+			return handle.IsAlive ();
 		}
 
 		public abstract Node.Category GetCategory ();

@@ -41,7 +41,7 @@ namespace SOLRIFEN
 		Node node;
 		enumerator=GetEnumerator();
 		try
-		{ while (enumerator.MoveNext()) {node=(Node)(enumerator.Current); node.GetPointer(); handles.Add(node.hhh12488);}
+		{ while (enumerator.MoveNext()) {node=(Node)(enumerator.Current); node.GetPointer(); handles.Add(node.handle);}
 		}
 		finally
 		{ System.IDisposable disposable = enumerator as System.IDisposable; if (disposable!=null) {disposable.Dispose();} }

@@ -22,7 +22,7 @@ namespace SOLRIFEN
 		/// <summary>
 		/// Reuses the existing node's handle with the numbered subtype.
 		/// </summary>
-		internal NumberedDDNode(DiscreteNode node):base(node.hhh12488,hcs_HType.h_node_subtype_t.hhh7144)
+		internal NumberedDDNode(DiscreteNode node):base(node.handle,hcs_HType.h_node_subtype_t.hhh7144)
 		{}
 		
 		

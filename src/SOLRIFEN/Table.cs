@@ -13,23 +13,23 @@ namespace SOLRIFEN
         /// </summary>
         internal unsafe void* GetPointer()
         {
-            if (!hhh12488.IsAlive())
+            if (!handle.IsAlive())
             {
                 throw new ExceptionObjectNotAlive();
             }
-            return hhh12488.Peek();
+            return handle.Peek();
         }
 
         public bool IsAlive()
         {
-            return hhh12488.IsAlive();
+            return handle.IsAlive();
         }
 
         /// <summary>
         /// Link between this wrapper and its native object; it is created in the constructor and
         /// consulted on every access.
         /// </summary>
-        internal unsafe hcs_CSCallback.hcs_HObject hhh12488;
+        internal unsafe hcs_CSCallback.hcs_HObject handle;
 
         /// <summary>
         /// Private so that wrappers are only made through FromPointer, which reuses an existing wrapper
@@ -37,11 +37,11 @@ namespace SOLRIFEN
         /// </summary>
         private unsafe Table(void* native)
         {
-            hhh12488 = new hcs_CSCallback.hcs_HObject(this, native);
+            handle = new hcs_CSCallback.hcs_HObject(this, native);
 
             // Registers the new wrapper with the native object; this must follow the assignment of
-            // hhh12488, because GetPointer reads it.
-            hcs_CApi.hcs_C.h_table_set_backpointer(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(hhh12488), hcs_CSCallback.hcs_Manager.deleteObject);
+            // handle, because GetPointer reads it.
+            hcs_CApi.hcs_C.h_table_set_backpointer(GetPointer(), hcs_CSCallback.hcs_Manager.toUserData(handle), hcs_CSCallback.hcs_Manager.deleteObject);
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace SOLRIFEN
 		}
 	}
 	
-	internal class hhh10960
+	internal class ParseErrorCallbackFactory
 	{
 		public static ErrorHandler GetParseErrorCallback(ParseListener parseListener)
 		{

@@ -20,7 +20,7 @@ namespace SOLRIFEN
 		}
 	}
 
-	internal class hhh10960
+	internal class ParseErrorCallbackFactory
 	{
 		/// <summary>
 		/// The delegate returned keeps the adapter object reachable through its target.

@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace SOLRIFEN
 {
-internal class hhh10960
+internal class ParseErrorCallbackFactory
 {
 
   public static hcs_CSCallback.ErrorHandler GetParseErrorCallback(ParseListener parseListener)
